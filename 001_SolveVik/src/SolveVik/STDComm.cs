@@ -1,0 +1,1380 @@
+using System;
+using System.Collections.Generic;
+using System.Diagnostics;
+using System.Linq;
+using System.Runtime.CompilerServices;
+using System.Text;
+using System.IO.Ports;
+using System.Threading;
+using System.Windows.Forms;
+using Microsoft.VisualBasic;
+using Microsoft.VisualBasic.CompilerServices;
+using SolveVik.My;
+
+namespace SolveVik
+{
+/// <summary>
+/// Driver for one serial port. Settings, frame state and receive buffers live in the shared
+/// Header.STD fields, so every instance works on the same buffers. ComStat bits: 4 suppresses
+/// DoEvents, 8 to 256 flag invalid settings, 1024 means the port is open, 4096 enables ComEvent.
+/// </summary>
+public class STDComm
+{
+  [AccessedThroughProperty("mcomm")]
+  private SerialPort _mcomm;
+  
+  private STDComm.OnCommEventHandler OnCommEvent;
+  
+  private STDComm.ComEventEventHandler ComEventEvent;
+  
+  private SerialPort mcomm
+  {
+    [DebuggerNonUserCode]
+    get
+    {
+      return this._mcomm;
+    }
+    
+    [MethodImpl(MethodImplOptions.Synchronized)]
+    [DebuggerNonUserCode]
+    set
+    {
+      this._mcomm = value;
+    }
+  }
+  
+  public event STDComm.OnCommEventHandler OnComm
+  {
+    [MethodImpl(MethodImplOptions.Synchronized)]
+    [DebuggerNonUserCode]
+    add
+    {
+      STDComm.OnCommEventHandler onCommEventHandler = this.OnCommEvent;
+      STDComm.OnCommEventHandler onCommEventHandler2;
+      // Retries until no other thread swapped the handler list between the read and the
+      // compare-exchange, so concurrent subscriptions are not lost.
+      do
+      {
+        onCommEventHandler2 = onCommEventHandler;
+        STDComm.OnCommEventHandler value2 = (STDComm.OnCommEventHandler)Delegate.Combine(onCommEventHandler2, value);
+        onCommEventHandler = Interlocked.CompareExchange<STDComm.OnCommEventHandler>(ref this.OnCommEvent, value2, onCommEventHandler2);
+      }
+      while (onCommEventHandler != onCommEventHandler2);
+    }
+    [MethodImpl(MethodImplOptions.Synchronized)]
+    [DebuggerNonUserCode]
+    remove
+    {
+      STDComm.OnCommEventHandler onCommEventHandler = this.OnCommEvent;
+      STDComm.OnCommEventHandler onCommEventHandler2;
+      do
+      {
+        onCommEventHandler2 = onCommEventHandler;
+        STDComm.OnCommEventHandler value2 = (STDComm.OnCommEventHandler)Delegate.Remove(onCommEventHandler2, value);
+        onCommEventHandler = Interlocked.CompareExchange<STDComm.OnCommEventHandler>(ref this.OnCommEvent, value2, onCommEventHandler2);
+      }
+      while (onCommEventHandler != onCommEventHandler2);
+    }
+  }
+  
+  public event STDComm.ComEventEventHandler ComEvent
+  {
+    [MethodImpl(MethodImplOptions.Synchronized)]
+    [DebuggerNonUserCode]
+    add
+    {
+      STDComm.ComEventEventHandler comEventEventHandler = this.ComEventEvent;
+      STDComm.ComEventEventHandler comEventEventHandler2;
+      do
+      {
+        comEventEventHandler2 = comEventEventHandler;
+        STDComm.ComEventEventHandler value2 = (STDComm.ComEventEventHandler)Delegate.Combine(comEventEventHandler2, value);
+        comEventEventHandler = Interlocked.CompareExchange<STDComm.ComEventEventHandler>(ref this.ComEventEvent, value2, comEventEventHandler2);
+      }
+      while (comEventEventHandler != comEventEventHandler2);
+    }
+    [MethodImpl(MethodImplOptions.Synchronized)]
+    [DebuggerNonUserCode]
+    remove
+    {
+      STDComm.ComEventEventHandler comEventEventHandler = this.ComEventEvent;
+      STDComm.ComEventEventHandler comEventEventHandler2;
+      do
+      {
+        comEventEventHandler2 = comEventEventHandler;
+        STDComm.ComEventEventHandler value2 = (STDComm.ComEventEventHandler)Delegate.Remove(comEventEventHandler2, value);
+        comEventEventHandler = Interlocked.CompareExchange<STDComm.ComEventEventHandler>(ref this.ComEventEvent, value2, comEventEventHandler2);
+      }
+      while (comEventEventHandler != comEventEventHandler2);
+    }
+  }
+  
+  /// <summary>
+  /// In RTU mode this holds the reply as hex text, two characters per byte. In the other modes it
+  /// holds the reply text itself.
+  /// </summary>
+  public string OutputBuffer
+  {
+    get
+    {
+      return Header.STD.SendDT.OutBuffer;
+    }
+  }
+  
+  public string ReciBuffer
+  {
+    get
+    {
+      return Header.STD.SendDT.rxbff;
+    }
+  }
+  
+  public string InputBuffer
+  {
+    get
+    {
+      return Header.STD.SendDT.InBuffer;
+    }
+  }
+  
+  public int OutputBufSize
+  {
+    get
+    {
+      return Header.STD.Comm.OutputBufSize;
+    }
+    set
+    {
+      Header.STD.Comm.OutputBufSize = value;
+    }
+  }
+  
+  public int InputBufSize
+  {
+    get
+    {
+      return Header.STD.Comm.InputBufSize;
+    }
+    set
+    {
+      Header.STD.Comm.InputBufSize = value;
+    }
+  }
+  
+  public string Port
+  {
+    get
+    {
+      return Header.STD.Comm.Port;
+    }
+    set
+    {
+      Header.STD.Comm.Port = value;
+      // A valid port clears bit 8 and an invalid one sets it; -9 is the complement of 8. PortOpen
+      // reads these bits. The setters below use bits 16 to 256 the same way.
+      if (this.FncPortCheck())
+        Header.ComStat = (short) ((int) Header.ComStat & -9);
+      else
+        Header.ComStat = (short) ((int) Header.ComStat | 8);
+    }
+  }
+  
+  public string BaudRate
+  {
+    get
+    {
+      return Header.STD.Comm.Speed;
+    }
+    set
+    {
+      Header.STD.Comm.Speed = value;
+      // FncBaudCheck also sets chrlen, the RTU inter-frame gap in milliseconds, so the baud rate
+      // must be set before RTU traffic.
+      if (this.FncBaudCheck())
+        Header.ComStat = (short) ((int) Header.ComStat & -17);
+      else
+        Header.ComStat = (short) ((int) Header.ComStat | 16);
+    }
+  }
+  
+  public Parity Parity
+  {
+    get
+    {
+      return Header.STD.Comm.Parity;
+    }
+    set
+    {
+      Header.STD.Comm.Parity = value;
+      if (this.FncParityCheck())
+        Header.ComStat = (short) ((int) Header.ComStat & -33);
+      else
+        Header.ComStat = (short) ((int) Header.ComStat | 32);
+    }
+  }
+  
+  public string DataBit
+  {
+    get
+    {
+      return Header.STD.Comm.Databit;
+    }
+    set
+    {
+      Header.STD.Comm.Databit = value;
+      if (this.FncDataBitCheck())
+        Header.ComStat = (short) ((int) Header.ComStat & -65);
+      else
+        Header.ComStat = (short) ((int) Header.ComStat | 64);
+    }
+  }
+  
+  public StopBits StopBit
+  {
+    get
+    {
+      return Header.STD.Comm.Stopbit;
+    }
+    set
+    {
+      Header.STD.Comm.Stopbit = value;
+      if (this.FncStopBitCheck())
+        Header.ComStat = (short) ((int) Header.ComStat & -129);
+      else
+        Header.ComStat = (short) ((int) Header.ComStat | 128);
+    }
+  }
+  
+  public Handshake Flow
+  {
+    get
+    {
+      return Header.STD.Comm.Handshake;
+    }
+    set
+    {
+      Header.STD.Comm.Handshake = value;
+      if (this.FncFlowCheck())
+        Header.ComStat = (short) ((int) Header.ComStat & -257);
+      else
+        Header.ComStat = (short) ((int) Header.ComStat | 256);
+    }
+  }
+  
+  /// <summary>
+  /// Milliseconds. Used as the write timeout, the wait for the first reply byte, the limit on the
+  /// whole reply, and the drain wait in PortClose.
+  /// </summary>
+  public int TimeOut
+  {
+    get
+    {
+      return Header.STD.Comm.TimeOut;
+    }
+    set
+    {
+      Header.STD.Comm.TimeOut = value;
+    }
+  }
+  
+  public int RThreshold
+  {
+    get
+    {
+      return Header.STD.Comm.RThreshold;
+    }
+    set
+    {
+      Header.STD.Comm.RThreshold = value;
+    }
+  }
+  
+  public string RWcomm(string StrAddr, string StrSubAddr, string StrCmdType, string StrItem, string StrData, int Retry, string StrDatanum = "", string StrBytenum = "")
+  {
+    ComEventArgs e = new ComEventArgs();
+    string boto = (string) null;
+    try
+    {
+      // Bit 1024 is set only when PortOpen succeeds. Without it nothing is sent and null is
+      // returned.
+      bool flag = ((int) Header.ComStat & 1024) == 0;
+      if (flag)
+      {
+        e.ErrMsg = My.Resources.Resources.msg009;
+        e.ErrCode = (short) 9;
+        boto = (string) null;
+      }
+      else
+      {
+        Header.STD.SendDT.strAdr = StrAddr;
+        Header.STD.SendDT.strSub = StrSubAddr;
+        Header.STD.SendDT.strCommand = StrCmdType;
+        Header.STD.SendDT.strKoumoku = StrItem;
+        Header.STD.SendDT.strData = StrData;
+        Header.STD.SendDT.Retry = Retry;
+        Header.STD.SendDT.strDatanum = StrDatanum;
+        Header.STD.SendDT.strBytenum = StrBytenum;
+        // The frame is rebuilt and resent on each pass. A Retry of zero or less sends nothing and
+        // returns null.
+        while (Retry > 0)
+        {
+          Header.STD.SendDT.InBuffer = this.Mkcomm();
+          boto = this.Sendcomm(Header.STD.SendDT.InBuffer);
+          if (Header.STD.Comm.Protocol == Header.PRC._RTU)
+          {
+            string str1 = (string) null;
+            bool flag2 = (object) boto != null;
+            if (flag2)
+            {
+              int num1 = 0;
+              int num2 = checked (boto.Length - 1);
+              int index = num1;
+              while (index <= num2)
+              {
+                // Each reply character holds one raw byte. For example, byte 0x0A becomes "0A",
+                // since Hex gives "A" and it is padded on the left to two digits.
+                str1 = Conversions.ToString(str1 + Strings.Right("00" + Conversion.Hex(Strings.AscW(boto.Substring(index, 1))), 2));
+                index = checked (index + 1);
+              }
+            }
+            Header.STD.SendDT.OutBuffer = str1;
+          }
+          else
+            Header.STD.SendDT.OutBuffer = boto;
+          // A null or empty result (timeout or error) or ESC (checksum mismatch) uses up one
+          // retry; any other reply ends the loop.
+          if (!string.IsNullOrEmpty(boto) && Operators.CompareString(boto, "\x1B", false) != 0)
+            break;
+          checked { --Retry; }
+        }
+      }
+    }
+    catch (Exception ex1)
+    {
+      ProjectData.SetProjectError(ex1);
+      boto = (string) null;
+      ProjectData.ClearProjectError();
+    }
+    return boto;
+  }
+  
+  private string Mkcomm()
+  {
+    // Builds the request from the SendDT fields. For RTU it builds hex text, which Sendcomm turns
+    // into bytes. Commands with no branch here fall through to the STX/ETX frame at the end.
+    if (Header.STD.Comm.Protocol == Header.PRC._MEW && (Operators.CompareString(Header.STD.SendDT.strCommand, "RD", false) == 0 || Operators.CompareString(Header.STD.SendDT.strCommand, "WD", false) == 0))
+    {
+      // The checksum covers the frame from "%" onward, and CR ends the frame.
+      string str = "%" + Header.STD.SendDT.strAdr + "#" + Header.STD.SendDT.strCommand + "D" + Header.STD.SendDT.strKoumoku + Header.STD.SendDT.strData;
+      return str + Header.Mkchecksum2(str) + "\r";
+    }
+    else if (Header.STD.Comm.Protocol == Header.PRC._ASCII && Operators.CompareString(Header.STD.SendDT.strCommand, "03", false) == 0)
+    {
+      string str = Header.STD.SendDT.strAdr + Header.STD.SendDT.strCommand + Header.STD.SendDT.strKoumoku + Header.STD.SendDT.strDatanum;
+      // The checksum covers the text between ":" and CRLF.
+      return ":" + str + Header.Mkchecksum3(str) + "\r\n";
+    }
+    else if (Header.STD.Comm.Protocol == Header.PRC._ASCII && Operators.CompareString(Header.STD.SendDT.strCommand, "04", false) == 0)
+    {
+      string str = Header.STD.SendDT.strAdr + Header.STD.SendDT.strCommand + Header.STD.SendDT.strKoumoku + Header.STD.SendDT.strDatanum;
+      return ":" + str + Header.Mkchecksum3(str) + "\r\n";
+    }
+    else if (Header.STD.Comm.Protocol == Header.PRC._ASCII && Operators.CompareString(Header.STD.SendDT.strCommand, "06", false) == 0)
+    {
+      string str = Header.STD.SendDT.strAdr + Header.STD.SendDT.strCommand + Header.STD.SendDT.strKoumoku + Header.STD.SendDT.strData;
+      return ":" + str + Header.Mkchecksum3(str) + "\r\n";
+    }
+    else if (Header.STD.Comm.Protocol == Header.PRC._ASCII && Operators.CompareString(Header.STD.SendDT.strCommand, "10", false) == 0)
+    {
+      string str = Header.STD.SendDT.strAdr + Header.STD.SendDT.strCommand + Header.STD.SendDT.strKoumoku + Header.STD.SendDT.strDatanum + Header.STD.SendDT.strBytenum + Header.STD.SendDT.strData;
+      return ":" + str + Header.Mkchecksum3(str) + "\r\n";
+    }
+    else if (Header.STD.Comm.Protocol == Header.PRC._ASCII && Operators.CompareString(Header.STD.SendDT.strCommand, "08", false) == 0)
+    {
+      string str = Header.STD.SendDT.strAdr + Header.STD.SendDT.strCommand + Header.STD.SendDT.strKoumoku + Header.STD.SendDT.strData;
+      return ":" + str + Header.Mkchecksum3(str) + "\r\n";
+    }
+    else if (Header.STD.Comm.Protocol == Header.PRC._ASCII && Operators.CompareString(Header.STD.SendDT.strCommand, "2B", false) == 0)
+    {
+      string str = Header.STD.SendDT.strAdr + Header.STD.SendDT.strCommand + Header.STD.SendDT.strData;
+      return ":" + str + Header.Mkchecksum3(str) + "\r\n";
+    }
+    else if (Header.STD.Comm.Protocol == Header.PRC._RTU && Operators.CompareString(Header.STD.SendDT.strCommand, "03", false) == 0)
+    {
+      string str = Header.STD.SendDT.strAdr + Header.STD.SendDT.strCommand + Header.STD.SendDT.strKoumoku + Header.STD.SendDT.strDatanum;
+      // The CRC text is appended to the hex body, so strAdr and the other fields must already be
+      // hex digit pairs.
+      return str + Header.Mkchecksum4(str);
+    }
+    else if (Header.STD.Comm.Protocol == Header.PRC._RTU && Operators.CompareString(Header.STD.SendDT.strCommand, "04", false) == 0)
+    {
+      string str = Header.STD.SendDT.strAdr + Header.STD.SendDT.strCommand + Header.STD.SendDT.strKoumoku + Header.STD.SendDT.strDatanum;
+      return str + Header.Mkchecksum4(str);
+    }
+    else if (Header.STD.Comm.Protocol == Header.PRC._RTU && Operators.CompareString(Header.STD.SendDT.strCommand, "06", false) == 0)
+    {
+      string str = Header.STD.SendDT.strAdr + Header.STD.SendDT.strCommand + Header.STD.SendDT.strKoumoku + Header.STD.SendDT.strData;
+      return str + Header.Mkchecksum4(str);
+    }
+    else if (Header.STD.Comm.Protocol == Header.PRC._RTU && Operators.CompareString(Header.STD.SendDT.strCommand, "10", false) == 0)
+    {
+      string str = Header.STD.SendDT.strAdr + Header.STD.SendDT.strCommand + Header.STD.SendDT.strKoumoku + Header.STD.SendDT.strDatanum + Header.STD.SendDT.strBytenum + Header.STD.SendDT.strData;
+      return str + Header.Mkchecksum4(str);
+    }
+    else if (Header.STD.Comm.Protocol == Header.PRC._RTU && Operators.CompareString(Header.STD.SendDT.strCommand, "08", false) == 0)
+    {
+      string str = Header.STD.SendDT.strAdr + Header.STD.SendDT.strCommand + Header.STD.SendDT.strKoumoku + Header.STD.SendDT.strData;
+      return str + Header.Mkchecksum4(str);
+    }
+    else if (Header.STD.Comm.Protocol == Header.PRC._RTU && Operators.CompareString(Header.STD.SendDT.strCommand, "2B", false) == 0)
+    {
+      string str = Header.STD.SendDT.strAdr + Header.STD.SendDT.strCommand + Header.STD.SendDT.strData;
+      return str + Header.Mkchecksum4(str);
+    }
+    else if (Header.STD.Comm.Protocol == Header.PRC._TALVILIO && Operators.CompareString(Header.STD.SendDT.strCommand, "$", false) == 0)
+    {
+      // "$" sends the data count in place of the data.
+      string str = Header.STD.SendDT.strAdr + Header.STD.SendDT.strSub + Header.STD.SendDT.strCommand + Header.STD.SendDT.strKoumoku + Header.STD.SendDT.strDatanum;
+      return "\x0002" + str + Header.Mkchecksum(str) + "\x0003";
+    }
+    else
+    {
+      string str = Header.STD.SendDT.strAdr + Header.STD.SendDT.strSub + Header.STD.SendDT.strCommand + Header.STD.SendDT.strKoumoku + Header.STD.SendDT.strData;
+      return "\x0002" + str + Header.Mkchecksum(str) + "\x0003";
+    }
+  }
+  
+  /// <summary>
+  /// Sends one frame and waits for a complete reply. Returns the reply, null on timeout or error,
+  /// or ESC when the checksum does not match.
+  /// </summary>
+  private string Sendcomm(string strData)
+  {
+    try
+    {
+      string str2 = (string) null;
+      Stopwatch stopwatch1 = Stopwatch.StartNew();
+      Stopwatch stopwatch2 = Stopwatch.StartNew();
+      stopwatch1.Start();
+      // Fixed pre-send delay of Sendwait ms, 0 to 300. The UI keeps pumping unless EventsCheck is
+      // set.
+      do
+      {
+        if (((int) Header.ComStat & 4) == 0)
+          Application.DoEvents();
+      }
+      while (stopwatch1.ElapsedMilliseconds <= Header.STD.Comm.Sendwait);
+      stopwatch1.Reset();
+      byte[] numArray1;
+      if (Header.STD.Comm.Protocol == Header.PRC._RTU)
+      {
+        stopwatch1.Start();
+        // Hex text is read two characters per byte. For example, a 12-character string gives 12/2
+        // - 1 = 5, so 6 bytes.
+        int num1 = checked ((int) Math.Round((double) strData.Length / 2.0 - 1.0));
+        byte[] numArray2 = new byte[checked (num1 + 1)];
+        int num2 = 0;
+        int index1 = num1;
+        int index2 = num2;
+        while (index2 <= index1)
+        {
+          numArray2[index2] = checked ((byte) Math.Round(Conversion.Val("&H" + strData.Substring(index2 * 2, 2))));
+          index2 = checked (index2 + 1);
+        }
+        numArray1 = (byte[]) numArray2.Clone();
+        // Keeps the line silent for at least chrlen ms before an RTU frame.
+        do
+        {
+          if (((int) Header.ComStat & 4) == 0)
+            Application.DoEvents();
+        }
+        while (stopwatch1.ElapsedMilliseconds <= Header.STD.SendDT.chrlen);
+        stopwatch1.Reset();
+      }
+      else
+        numArray1 = Header.encSjis.GetBytes(strData);
+      // Clears "frame started" (bit 1) and "frame complete" (bit 2) and drops stale bytes, so
+      // leftovers from an earlier exchange are not taken as this reply.
+      Header.BuffStat = (short) ((int) Header.BuffStat & -4);
+      Header.STD.SendDT.rxbff = "";
+      Header.STD.SendDT.rxpo = 0;
+      this.mcomm.DiscardInBuffer();
+      this.mcomm.DiscardOutBuffer();
+      this.mcomm.WriteTimeout = Header.STD.Comm.TimeOut;
+      this.mcomm.Write(numArray1, 0, checked (numArray1.GetUpperBound(0) + 1));
+      stopwatch1.Start();
+      // stopwatch1 keeps running from the write onward and also bounds the whole reply.
+      do
+      {
+        if (((int) Header.ComStat & 4) == 0)
+          Application.DoEvents();
+      }
+      while (this.mcomm.BytesToRead == 0 && (double) stopwatch1.ElapsedMilliseconds <= (double) Header.STD.Comm.TimeOut);
+      stopwatch2.Start();
+      while (true)
+      {
+        try
+        {
+          if (((int) Header.ComStat & 4) == 0)
+            Application.DoEvents();
+          if (this.mcomm.BytesToRead != 0)
+          {
+            // Gives more bytes of the same frame time to arrive before the read.
+            Thread.Sleep(5);
+            // stopwatch2 measures silence since the last chunk and is restarted after each one.
+            stopwatch2.Reset();
+            int count = this.mcomm.BytesToRead;
+            byte[] buffer1 = new byte[checked (count - 1 + 1)];
+            this.mcomm.Read(buffer1, 0, count);
+            byte[] bytes = Encoding.Convert(Header.encSjis, Header.encUni, buffer1);
+            string s = (string) null;
+            if (Header.STD.Comm.Protocol == Header.PRC._RTU)
+            {
+              int num1 = 0;
+              int upperBound = buffer1.GetUpperBound(0);
+              int index = num1;
+              while (index <= upperBound)
+              {
+                // RTU bytes are mapped one-to-one to characters, because decoding binary data as
+                // Shift_JIS would merge or alter bytes.
+                s = Conversions.ToString(s + Conversions.ToString(Strings.ChrW((int) buffer1[index])));
+                index = checked (index + 1);
+              }
+            }
+            else
+              s = Header.encUni.GetString(bytes);
+            // Until a frame has started, a chunk is kept only if it begins with the protocol's
+            // lead character; other chunks are dropped.
+            if (((int) Header.BuffStat & 1) == 0)
+            {
+              switch (Header.STD.Comm.Protocol)
+              {
+                case Header.PRC._MEW:
+                  if (Operators.CompareString(s.Substring(0, 1), "%", false) == 0)
+                  {
+                    Header.BuffStat = (short) ((int) Header.BuffStat | 1);
+                    Header.STD.SendDT.rxbff = "";
+                    Header.STD.SendDT.rxbff = s;
+                    Header.STD.SendDT.rxpo = s.Length;
+                    break;
+                  }
+                  break;
+                case Header.PRC._ASCII:
+                  if (Operators.CompareString(s.Substring(0, 1), ":", false) == 0)
+                  {
+                    Header.BuffStat = (short) ((int) Header.BuffStat | 1);
+                    Header.STD.SendDT.rxbff = "";
+                    Header.STD.SendDT.rxbff = s;
+                    Header.STD.SendDT.rxpo = s.Length;
+                    break;
+                  }
+                  break;
+                case Header.PRC._RTU:
+                  // RTU has no lead character, so the first chunk always starts the frame.
+                  Header.BuffStat = (short) ((int) Header.BuffStat | 1);
+                  Header.STD.SendDT.rxbff = "";
+                  Header.STD.SendDT.rxbff = s;
+                  Header.STD.SendDT.rxpo = s.Length;
+                  break;
+                default:
+                  // InStr is 1-based. A position above 1 means noise came before ACK (0x06) or NAK
+                  // (0x15), and that noise is cut off.
+                  int num3 = Strings.InStr(s, "\x0006", CompareMethod.Binary);
+                  if (num3 <= 1)
+                    num3 = Strings.InStr(s, "\x0015", CompareMethod.Binary);
+                  if (num3 > 1)
+                    s = Strings.Mid(s, num3);
+                  if (Operators.CompareString(s.Substring(0, 1), "\x0006", false) == 0 || Operators.CompareString(s.Substring(0, 1), "\x0015", false) == 0)
+                  {
+                    Header.BuffStat = (short) ((int) Header.BuffStat | 1);
+                    Header.STD.SendDT.rxbff = "";
+                    Header.STD.SendDT.rxbff = s;
+                    Header.STD.SendDT.rxpo = s.Length;
+                    break;
+                  }
+                  break;
+              }
+            }
+            else
+            {
+              // Later chunks are appended, and rxpo tracks the total length.
+              Header.STD.SendDT.rxbff = Conversions.ToString(Operators.ConcatenateObject((object) Header.STD.SendDT.rxbff, RuntimeHelpers.GetObjectValue(RuntimeHelpers.GetObjectValue(s.Clone()))));
+              Header.STD.SendDT.rxpo = Conversions.ToInteger(Operators.AddObject((object) Header.STD.SendDT.rxpo, NewLateBinding.LateGet(RuntimeHelpers.GetObjectValue(s.Clone()), (System.Type) null, "Length", new object[0], (string[]) null, (System.Type[]) null, (bool[]) null)));
+            }
+            bool ended;
+            // Frame end: CR for MEWTOCOL, CRLF for ASCII, the expected length for RTU, and ETX
+            // otherwise.
+            switch (Header.STD.Comm.Protocol)
+            {
+              case Header.PRC._MEW:
+                ended = ((int) Header.BuffStat & 1) != 0 && Operators.CompareString(Strings.Right(Header.STD.SendDT.rxbff, 1), "\r", false) == 0;
+                break;
+              case Header.PRC._ASCII:
+                ended = ((int) Header.BuffStat & 1) != 0 && Operators.CompareString(Strings.Right(Header.STD.SendDT.rxbff, 2), "\r\n", false) == 0;
+                break;
+              case Header.PRC._RTU:
+                ended = ((int) Header.BuffStat & 1) != 0 && this.RTUDelchk();
+                break;
+              default:
+                ended = ((int) Header.BuffStat & 1) != 0 && Operators.CompareString(Strings.Right(Header.STD.SendDT.rxbff, 1), "\x0003", false) == 0;
+                break;
+            }
+            if (ended)
+            {
+              Header.BuffStat = (short) ((int) Header.BuffStat | 2);
+              break;
+            }
+            stopwatch2.Start();
+          }
+          // For RTU replies whose length cannot be known, the frame ends after 3.5 character times
+          // plus 10 ms of silence. At 9600 baud (chrlen 4) that is 24 ms.
+          if (Header.STD.Comm.Protocol == Header.PRC._RTU & Header.Nochecklen && (double) stopwatch2.ElapsedMilliseconds > 3.5 * (double) Header.STD.SendDT.chrlen + 10.0)
+          {
+            Header.BuffStat = (short) ((int) Header.BuffStat | 2);
+            break;
+          }
+        }
+        catch (Exception ex1)
+        {
+          ProjectData.SetProjectError(ex1);
+          str2 = (string) null;
+          ProjectData.ClearProjectError();
+          return str2;
+        }
+        if (((int) Header.BuffStat & 2) != 0)
+          break;
+        // The overall TimeOut ends the exchange even while bytes keep arriving.
+        if ((double) stopwatch1.ElapsedMilliseconds > (double) Header.STD.Comm.TimeOut)
+          return (string) null;
+      }
+      stopwatch1.Reset();
+      // Both "started" and "complete" must be set before the checksum is checked.
+      if (((int) Header.BuffStat & 3) != 3)
+        return (string) null;
+      if (Operators.CompareString(Header.STD.SendDT.rxbff, "", false) == 0)
+        return (string) null;
+      switch (Header.STD.Comm.Protocol)
+      {
+        case Header.PRC._MEW:
+          // Layout is "%" ... checksum(2) CR. For example, with rxpo 10, Mid at position 8 reads
+          // characters 8 and 9. The checksum covers characters 2 to rxpo-3.
+          if (Operators.CompareString(Strings.Mid(Header.STD.SendDT.rxbff, checked (Header.STD.SendDT.rxpo - 2), 2), Header.Mkchecksum2(Header.STD.SendDT.rxbff.Substring(1, checked (Header.STD.SendDT.rxpo - 4))), false) == 0)
+            str2 = Header.STD.SendDT.rxbff;
+          else
+            str2 = "\x001B";
+          break;
+        case Header.PRC._ASCII:
+          // Layout is ":" ... LRC(2) CR LF. The checksum covers the text between ":" and the LRC.
+          if (Operators.CompareString(Strings.Mid(Header.STD.SendDT.rxbff, checked (Header.STD.SendDT.rxpo - 3), 2), Header.Mkchecksum3(Header.STD.SendDT.rxbff.Substring(1, checked (Header.STD.SendDT.rxpo - 5))), false) == 0)
+            str2 = Header.STD.SendDT.rxbff;
+          else
+            str2 = "\x001B";
+          break;
+        case Header.PRC._RTU:
+          // The last two raw characters are the CRC, which is compared with the value computed
+          // over all the bytes before it.
+          if (Operators.CompareString(Strings.Mid(Header.STD.SendDT.rxbff, checked (Header.STD.SendDT.rxpo - 1), 2), Header.Mkchecksum5(Header.STD.SendDT.rxbff.Substring(0, checked (Header.STD.SendDT.rxpo - 2))), false) == 0)
+            str2 = Header.STD.SendDT.rxbff;
+          else
+            str2 = "\x001B";
+          break;
+        default:
+          // Layout is ACK/NAK ... checksum(2) ETX. The leading ACK/NAK is left out of the
+          // checksum.
+          if (Operators.CompareString(Strings.Mid(Header.STD.SendDT.rxbff, checked (Header.STD.SendDT.rxpo - 2), 2), Header.Mkchecksum(Header.STD.SendDT.rxbff.Substring(1, checked (Header.STD.SendDT.rxpo - 4))), false) == 0)
+            str2 = Header.STD.SendDT.rxbff;
+          else
+            str2 = "\x001B";
+          break;
+      }
+      return str2;
+    }
+    catch (Exception ex)
+    {
+      ProjectData.SetProjectError(ex);
+      ProjectData.ClearProjectError();
+      return (string) null;
+    }
+  }
+  
+  /// <summary>
+  /// Uses the same start and append rules as the receive loop in Sendcomm, writing to the same
+  /// shared buffers. The two must stay in step.
+  /// </summary>
+  private void SerialPort1_DataReceived(object sender, SerialDataReceivedEventArgs e)
+  {
+    int count = this.mcomm.BytesToRead;
+    byte[] buffer = new byte[checked (count - 1 + 1)];
+    this.mcomm.Read(buffer, 0, count);
+    byte[] bytes = Encoding.Convert(Header.encSjis, Header.encUni, buffer);
+    string s = (string) null;
+    if (Header.STD.Comm.Protocol == Header.PRC._RTU)
+    {
+      int num1 = 0;
+      int upperBound = buffer.GetUpperBound(0);
+      int index = num1;
+      while (index <= upperBound)
+      {
+        s = Conversions.ToString(s + Conversions.ToString(Strings.ChrW((int) buffer[index])));
+        index = checked (index + 1);
+      }
+    }
+    else
+      s = Header.encUni.GetString(bytes);
+    if (Information.IsNothing((object) s))
+      return;
+    if (Operators.CompareString(s, "", false) == 0)
+      return;
+    if (((int) Header.BuffStat & 1) == 0)
+    {
+      switch (Header.STD.Comm.Protocol)
+      {
+        case Header.PRC._MEW:
+          if (Operators.CompareString(s.Substring(0, 1), "%", false) == 0)
+          {
+            Header.BuffStat = (short) ((int) Header.BuffStat | 1);
+            Header.STD.SendDT.rxbff = "";
+            Header.STD.SendDT.rxbff = s;
+            Header.STD.SendDT.rxpo = s.Length;
+            break;
+          }
+          break;
+        case Header.PRC._ASCII:
+          if (Operators.CompareString(s.Substring(0, 1), ":", false) == 0)
+          {
+            Header.BuffStat = (short) ((int) Header.BuffStat | 1);
+            Header.STD.SendDT.rxbff = "";
+            Header.STD.SendDT.rxbff = s;
+            Header.STD.SendDT.rxpo = s.Length;
+            break;
+          }
+          break;
+        case Header.PRC._RTU:
+          Header.BuffStat = (short) ((int) Header.BuffStat | 1);
+          Header.STD.SendDT.rxbff = "";
+          Header.STD.SendDT.rxbff = s;
+          Header.STD.SendDT.rxpo = s.Length;
+          break;
+        default:
+          int num2 = Strings.InStr(s, "\x0006", CompareMethod.Binary);
+          if (num2 <= 1)
+            num2 = Strings.InStr(s, "\x0015", CompareMethod.Binary);
+          if (num2 > 1)
+            s = Strings.Mid(s, num2);
+          if (Operators.CompareString(s.Substring(0, 1), "\x0006", false) == 0 || Operators.CompareString(s.Substring(0, 1), "\x0015", false) == 0)
+          {
+            Header.BuffStat = (short) ((int) Header.BuffStat | 1);
+            Header.STD.SendDT.rxbff = "";
+            Header.STD.SendDT.rxbff = s;
+            Header.STD.SendDT.rxpo = s.Length;
+            break;
+          }
+          break;
+      }
+    }
+    else
+    {
+      Header.STD.SendDT.rxbff = Conversions.ToString(Operators.ConcatenateObject((object) Header.STD.SendDT.rxbff, RuntimeHelpers.GetObjectValue(RuntimeHelpers.GetObjectValue(s.Clone()))));
+      Header.STD.SendDT.rxpo = Conversions.ToInteger(Operators.AddObject((object) Header.STD.SendDT.rxpo, NewLateBinding.LateGet(RuntimeHelpers.GetObjectValue(s.Clone()), (System.Type) null, "Length", new object[0], (string[]) null, (System.Type[]) null, (bool[]) null)));
+    }
+  }
+  
+  /// <summary>
+  /// Decides whether an RTU reply is complete from its function code (the second byte).
+  /// </summary>
+  private bool RTUDelchk()
+  {
+    // At least 4 bytes are needed so the hex text has the byte-count field at offset 4.
+    if (Header.STD.SendDT.rxpo < 4)
+      return false;
+    string str = (string) null;
+    int num1 = 0;
+    int num2 = checked (Header.STD.SendDT.rxpo - 1);
+    int index = num1;
+    while (index <= num2)
+    {
+      str = Conversions.ToString(str + Strings.Right("00" + Conversion.Hex(Strings.AscW(Header.STD.SendDT.rxbff.Substring(index, 1))), 2));
+      index = checked (index + 1);
+    }
+    string strB = str.Substring(2, 2);
+    if (Operators.CompareString(strB, "03", false) == 0 || Operators.CompareString(strB, "04", false) == 0)
+    {
+      int num3 = checked ((int) Math.Round(Conversion.Val("&H" + str.Substring(4, 2))));
+      // Length is address + function + count + data + CRC(2) = 5 + count. For example, a count of
+      // 4 needs 9 bytes.
+      if (Conversion.Fix(Header.STD.SendDT.rxpo) >= checked (5 + num3))
+        return true;
+      else
+        return false;
+    }
+    else if (Operators.CompareString(strB, "06", false) == 0 || Operators.CompareString(strB, "10", false) == 0)
+    {
+      // Echo replies are fixed at 8 bytes: address, function, two 2-byte fields and the CRC.
+      if (Conversion.Fix(Header.STD.SendDT.rxpo) >= 8)
+        return true;
+      else
+        return false;
+    }
+    else if (Operators.CompareString(strB, "83", false) == 0 || Operators.CompareString(strB, "86", false) == 0 || (Operators.CompareString(strB, "84", false) == 0 || Operators.CompareString(strB, "90", false) == 0) || (Operators.CompareString(strB, "88", false) == 0 || Operators.CompareString(strB, "AB", false) == 0))
+    {
+      // Exception replies (function code with bit 0x80 set) are address, function, error code and
+      // CRC, which is 5 bytes.
+      if (Conversion.Fix(Header.STD.SendDT.rxpo) >= 5)
+        return true;
+      else
+        return false;
+    }
+    else if (Operators.CompareString(strB, "2B", false) == 0 || Operators.CompareString(strB, "08", false) == 0)
+    {
+      // Length is unknown for these codes, so the silence timeout in Sendcomm ends the frame
+      // instead.
+      Header.Nochecklen = true;
+      return false;
+    }
+    else
+      return false;
+  }
+  
+  /// <summary>
+  /// Defaults are written straight to Header.STD.Comm, so the setter checks do not run. The ComStat
+  /// error bits and chrlen are left as they were.
+  /// </summary>
+  public STDComm()
+  {
+    this.mcomm = new SerialPort();
+    Header.STD.Comm.Port = "COM1";
+    Header.STD.Comm.Speed = "9600";
+    Header.STD.Comm.Databit = "7";
+    Header.STD.Comm.Parity = Parity.Even;
+    Header.STD.Comm.Stopbit = StopBits.One;
+    Header.STD.Comm.Handshake = Handshake.None;
+    Header.STD.Comm.InputBufSize = 1024;
+    Header.STD.Comm.OutputBufSize = 512;
+    Header.STD.Comm.TimeOut = 100;
+    Header.STD.Comm.RThreshold = 1;
+    // Clears bit 4 so the wait loops pump UI messages.
+    Header.ComStat = (short) ((int) Header.ComStat & -5);
+    this.mcomm.Encoding = Encoding.GetEncoding("Shift_JIS");
+  }
+  
+  public void RecvBufClear()
+  {
+    this.mcomm.DiscardInBuffer();
+  }
+  
+  public void SendBufClear()
+  {
+    this.mcomm.DiscardOutBuffer();
+  }
+  
+  /// <summary>
+  /// Gives pending bytes up to TimeOut ms to drain, then closes. Bit 1024 is cleared even if the
+  /// port was already closed. Exceptions are swallowed.
+  /// </summary>
+  public void PortClose()
+  {
+    try
+    {
+      if (!this.mcomm.IsOpen)
+      {
+        Header.ComStat = (short) ((int) Header.ComStat & -1025);
+      }
+      else
+      {
+        if (this.mcomm.BytesToWrite != 0 || this.mcomm.BytesToRead != 0)
+        {
+          Stopwatch stopwatch = Stopwatch.StartNew();
+          stopwatch.Start();
+          do
+          {
+            Application.DoEvents();
+          }
+          while (checked (this.mcomm.BytesToWrite + this.mcomm.BytesToRead) != 0 && (double) stopwatch.ElapsedMilliseconds <= (double) Header.STD.Comm.TimeOut);
+        }
+        this.mcomm.Close();
+        Header.ComStat = (short) ((int) Header.ComStat & -1025);
+      }
+    }
+    catch (Exception ex)
+    {
+      ProjectData.SetProjectError(ex);
+      ProjectData.ClearProjectError();
+    }
+  }
+  
+  public bool PortOpen()
+  {
+    bool flag1 = false;
+    ComEventArgs e = new ComEventArgs();
+    try
+    {
+      // Closes the port first so the new settings take effect on reopen.
+      if (this.mcomm.IsOpen)
+        this.mcomm.Close();
+      // Checks run in bit order (8 to 256), and only the first failing one is reported.
+      if (((int) Header.ComStat & 8) != 0)
+      {
+        e.ErrMsg = My.Resources.Resources.msg003;
+        e.ErrCode = (short) 3;
+        if (((int) Header.ComStat & 4096) != 0)
+        {
+          STDComm.ComEventEventHandler comEventEvent = this.ComEventEvent;
+          if (comEventEvent != null)
+            comEventEvent((object) this, e);
+          flag1 = false;
+          return flag1;
+        }
+      }
+      if (((int) Header.ComStat & 16) != 0)
+      {
+        e.ErrMsg = My.Resources.Resources.msg004;
+        e.ErrCode = (short) 4;
+        if (((int) Header.ComStat & 4096) != 0)
+        {
+          STDComm.ComEventEventHandler comEventEvent = this.ComEventEvent;
+          if (comEventEvent != null)
+            comEventEvent((object) this, e);
+          flag1 = false;
+          return flag1;
+        }
+      }
+      if (((int) Header.ComStat & 32) != 0)
+      {
+        e.ErrMsg = My.Resources.Resources.msg005;
+        e.ErrCode = (short) 5;
+        if (((int) Header.ComStat & 4096) != 0)
+        {
+          STDComm.ComEventEventHandler comEventEvent = this.ComEventEvent;
+          if (comEventEvent != null)
+            comEventEvent((object) this, e);
+          flag1 = false;
+          return flag1;
+        }
+      }
+      if (((int) Header.ComStat & 64) != 0)
+      {
+        e.ErrMsg = My.Resources.Resources.msg006;
+        e.ErrCode = (short) 6;
+        if (((int) Header.ComStat & 4096) != 0)
+        {
+          STDComm.ComEventEventHandler comEventEvent = this.ComEventEvent;
+          if (comEventEvent != null)
+            comEventEvent((object) this, e);
+          flag1 = false;
+          return flag1;
+        }
+      }
+      if (((int) Header.ComStat & 128) != 0)
+      {
+        e.ErrMsg = My.Resources.Resources.msg007;
+        e.ErrCode = (short) 7;
+        if (((int) Header.ComStat & 4096) != 0)
+        {
+          STDComm.ComEventEventHandler comEventEvent = this.ComEventEvent;
+          if (comEventEvent != null)
+            comEventEvent((object) this, e);
+          flag1 = false;
+          return flag1;
+        }
+      }
+      if (((int) Header.ComStat & 256) != 0)
+      {
+        e.ErrMsg = My.Resources.Resources.msg008;
+        e.ErrCode = (short) 8;
+        if (((int) Header.ComStat & 4096) != 0)
+        {
+          STDComm.ComEventEventHandler comEventEvent = this.ComEventEvent;
+          if (comEventEvent != null)
+            comEventEvent((object) this, e);
+          flag1 = false;
+          return flag1;
+        }
+      }
+      // Settings can only be applied while the port is closed, so they are all set before Open.
+      this.mcomm.PortName = Header.STD.Comm.Port;
+      this.mcomm.BaudRate = Conversions.ToInteger(Header.STD.Comm.Speed);
+      this.mcomm.Parity = Header.STD.Comm.Parity;
+      this.mcomm.DataBits = Conversions.ToInteger(Header.STD.Comm.Databit);
+      this.mcomm.StopBits = Header.STD.Comm.Stopbit;
+      this.mcomm.Handshake = Header.STD.Comm.Handshake;
+      this.mcomm.ReadBufferSize = Header.STD.Comm.InputBufSize;
+      this.mcomm.WriteBufferSize = Header.STD.Comm.OutputBufSize;
+      this.mcomm.ReceivedBytesThreshold = Header.STD.Comm.RThreshold;
+      this.mcomm.Open();
+      // Bit 1024 is the precondition that RWcomm checks.
+      Header.ComStat = (short) ((int) Header.ComStat | 1024);
+      flag1 = true;
+    }
+    catch (Exception ex1)
+    {
+      ProjectData.SetProjectError(ex1);
+      Exception ex2 = ex1;
+      Header.ComStat = (short) ((int) Header.ComStat & -1025);
+      // Error code 1 carries the exception text; code 2 is used when there is no message.
+      if (Information.IsNothing((object) ex2.Message))
+      {
+        e.ErrMsg = My.Resources.Resources.msg002;
+        e.ErrCode = (short) 2;
+        if (((int) Header.ComStat & 4096) != 0)
+        {
+          STDComm.ComEventEventHandler comEventEvent = this.ComEventEvent;
+          if (comEventEvent != null)
+            comEventEvent((object) this, e);
+        }
+      }
+      else
+      {
+        e.ErrMsg = ex2.Message;
+        e.ErrCode = (short) 1;
+        if (((int) Header.ComStat & 4096) != 0)
+        {
+          STDComm.ComEventEventHandler comEventEvent = this.ComEventEvent;
+          if (comEventEvent != null)
+            comEventEvent((object) this, e);
+        }
+      }
+      ProjectData.ClearProjectError();
+    }
+    return flag1;
+  }
+  
+  /// <summary>
+  /// Accepts "COM1" to "COM256" in any letter case, 4 to 6 characters long.
+  /// </summary>
+  private bool FncPortCheck()
+  {
+    string str1 = Header.STD.Comm.Port;
+    str1 = str1.ToUpper();
+    if (str1.Length < 4 || str1.Length > 6)
+      return false;
+    if (str1.IndexOf("COM") < 0 || str1.IndexOf("COM") > 1)
+      return false;
+    if (!Versioned.IsNumeric((object) str1.Substring(3)) || Conversion.Val(str1.Substring(3)) < 1.0 || Conversion.Val(str1.Substring(3)) > 256.0)
+      return false;
+    return true;
+  }
+  
+  /// <summary>
+  /// Only 2400 to 38400 baud are accepted. chrlen falls as the baud rate rises, from 15 ms down to
+  /// 1 ms.
+  /// </summary>
+  private bool FncBaudCheck()
+  {
+    string strB = Header.STD.Comm.Speed;
+    if (Operators.CompareString(strB, "2400", false) == 0)
+      Header.STD.SendDT.chrlen = (short) 15;
+    else if (Operators.CompareString(strB, "4800", false) == 0)
+      Header.STD.SendDT.chrlen = (short) 7;
+    else if (Operators.CompareString(strB, "9600", false) == 0)
+      Header.STD.SendDT.chrlen = (short) 4;
+    else if (Operators.CompareString(strB, "19200", false) == 0)
+    {
+      Header.STD.SendDT.chrlen = (short) 2;
+    }
+    else
+    {
+      if (Operators.CompareString(strB, "38400", false) != 0)
+        return false;
+      Header.STD.SendDT.chrlen = (short) 1;
+    }
+    return true;
+  }
+  
+  private bool FncParityCheck()
+  {
+    switch (Header.STD.Comm.Parity)
+    {
+      case Parity.None:
+      case Parity.Odd:
+      case Parity.Even:
+        return true;
+      default:
+        return false;
+    }
+  }
+  
+  private bool FncDataBitCheck()
+  {
+    if (Operators.CompareString(Header.STD.Comm.Databit, "7", false) == 0 || Operators.CompareString(Header.STD.Comm.Databit, "8", false) == 0)
+      return true;
+    else
+      return false;
+  }
+  
+  private bool FncStopBitCheck()
+  {
+    if (Header.STD.Comm.Stopbit == StopBits.One || Header.STD.Comm.Stopbit == StopBits.Two)
+      return true;
+    else
+      return false;
+  }
+  
+  private bool FncFlowCheck()
+  {
+    switch (Header.STD.Comm.Handshake)
+    {
+      case Handshake.None:
+      case Handshake.XOnXOff:
+      case Handshake.RequestToSend:
+      case Handshake.RequestToSendXOnXOff:
+        return true;
+      default:
+        return false;
+    }
+  }
+  
+  /// <summary>
+  /// Returns the data part of a reply. n = 0 gives all the data, n = k gives the k-th word. A null
+  /// StrRecv means OutputBuffer is used. Returns "" when the reply is too short.
+  /// </summary>
+  public string GetNData(string StrRecv = null, int n = 0)
+  {
+    string buf_str = "";
+    if (Operators.CompareString(StrRecv, (string) null, false) == 0)
+      StrRecv = Header.STD.SendDT.OutBuffer;
+    int len1 = StrRecv.Length;
+    switch (Header.STD.Comm.Protocol)
+    {
+      case Header.PRC._MEW:
+        if (len1 >= 13L)
+        {
+          // Skips the 6-character header and drops the checksum and CR (len - 9).
+          string str1 = Strings.Mid(StrRecv, 7, checked ((int) unchecked (len1 - 9L)));
+          if (n == 0)
+          {
+            string str2 = "";
+            int num1 = 0;
+            int len2 = checked ((int) Math.Round(Conversion.Val(Strings.Len((object) str1)) / 2.0 - 1.0));
+            int index = num1;
+            while (index <= len2)
+            {
+              // Swaps the two byte pairs of each 4-character word, so "3412" becomes "1234".
+              // Positions past the end add "".
+              str2 = Conversions.ToString(str2 + Strings.Mid(str1, 3 + index * 4, 2) + Strings.Mid(str1, 1 + index * 4, 2));
+              index = checked (index + 1);
+            }
+            buf_str = str2;
+            break;
+          }
+          int mod = 4;
+          int num2 = checked ((int) unchecked (Strings.Len((object) StrRecv)));
+          int num3 = checked ((n - 1) * mod);
+          if (checked (num3 + mod) <= num2)
+          {
+            string str2 = Strings.Mid(StrRecv, checked (1 + num3), mod);
+            buf_str = Strings.Mid(StrRecv, 3, 2) + Strings.Mid(StrRecv, 1, 2);
+            break;
+          }
+          else
+            break;
+        }
+        else
+          break;
+      case Header.PRC._ASCII:
+        int mod1 = 4;
+        int num4 = checked ((int) unchecked (Strings.Len((object) StrRecv)));
+        if (Operators.CompareString(Strings.Mid(StrRecv, 4, 2), "03", false) == 0 || Operators.CompareString(Strings.Mid(StrRecv, 4, 2), "04", false) == 0)
+        {
+          // With n = 1 this starts at position 8, the first register after ":", address, function
+          // and count.
+          int num1 = checked ((n + 1) * mod1);
+          if (n == 0)
+          {
+            // Skips the 7-character header and drops the LRC and CRLF (len - 11).
+            buf_str = Strings.Mid(StrRecv, 8, checked ((int) unchecked (num4 - 11)));
+            break;
+          }
+          if (checked (num1 + mod1) < num4)
+          {
+            buf_str = Strings.Mid(StrRecv, num1, mod1);
+            break;
+          }
+          else
+            break;
+        }
+        else
+          break;
+      case Header.PRC._RTU:
+        int mod2 = 4;
+        int num5 = checked ((int) unchecked (Strings.Len((object) StrRecv)));
+        if (Operators.CompareString(Strings.Mid(StrRecv, 3, 2), "03", false) == 0 || Operators.CompareString(Strings.Mid(StrRecv, 3, 2), "04", false) == 0)
+        {
+          int num1 = checked ((n + 1) * mod2 - 1);
+          if (n == 0)
+          {
+            // Works on hex text: skips address, function and count (6 characters) and drops the
+            // 4-character CRC.
+            buf_str = Strings.Mid(StrRecv, 7, checked ((int) unchecked (num5 - 10)));
+            break;
+          }
+          if (checked (num1 + mod2) < num5)
+          {
+            buf_str = Strings.Mid(StrRecv, num1, mod2);
+            break;
+          }
+          else
+            break;
+        }
+        else
+          break;
+      default:
+        if (len1 >= 15L)
+        {
+          // Skips the 8-character header and drops the checksum and ETX.
+          string str1 = Strings.Mid(StrRecv, 9, checked ((int) unchecked (len1 - 11L)));
+          if (n == 0)
+          {
+            buf_str = str1;
+            break;
+          }
+          else
+          {
+            string Left = Strings.Mid(StrRecv, 4, 1);
+            string flag = Left;
+            int mod3;
+            // The command character at position 4 sets the word width: 4 or 8 characters.
+            if (Operators.CompareString(flag, " ", false) == 0 || Operators.CompareString(flag, "\"", false) == 0 || (Operators.CompareString(flag, "`", false) == 0 || Operators.CompareString(flag, "a", false) == 0) || Operators.CompareString(flag, "b", false) == 0)
+            {
+              mod3 = 4;
+            }
+            else
+            {
+              if (Operators.CompareString(flag, "!", false) != 0 && Operators.CompareString(flag, "#", false) != 0 && Operators.CompareString(flag, "c", false) != 0)
+                break;
+              mod3 = 8;
+            }
+            int num = checked ((int) unchecked (Strings.Len((object) StrRecv)));
+            int num1 = checked (8 + (n - 1) * mod3);
+            if (checked (num1 + mod3) <= num)
+            {
+              buf_str = Strings.Mid(StrRecv, checked (1 + num1), mod3);
+              break;
+            }
+            else
+              break;
+          }
+        }
+        else
+          break;
+    }
+    return buf_str;
+  }
+  
+  /// <summary>
+  /// Counts the data words in a reply, choosing the layout by its first character. Returns 0 if the
+  /// data length is not a whole number of words.
+  /// </summary>
+  public int isDataNum(string StrRecv = null)
+  {
+    if (Operators.CompareString(StrRecv, (string) null, false) == 0)
+      StrRecv = Header.STD.SendDT.OutBuffer;
+    int num1 = 0;
+    int num2 = checked ((int) unchecked (Strings.Len((object) StrRecv)));
+    if (Operators.CompareString(Strings.Left(StrRecv, 1), "%", false) == 0)
+    {
+      if (num2 >= 13)
+      {
+        string str = Strings.Mid(StrRecv, 7, checked (num2 - 9));
+        int mod = 4;
+        int num3 = checked ((int) unchecked (Strings.Len((object) str)));
+        if (num3 % mod == 0)
+          num1 = checked ((int) unchecked ((long) num3 / (long) mod));
+      }
+    }
+    else if (Operators.CompareString(Strings.Left(StrRecv, 1), ":", false) == 0)
+    {
+      if (num2 >= 15)
+      {
+        string str = Strings.Mid(StrRecv, 8, checked ((int) unchecked (num2 - 11)));
+        int mod = 4;
+        int num3 = checked ((int) unchecked (Strings.Len((object) str)));
+        if (num3 % mod == 0)
+          num1 = checked ((int) unchecked ((long) num3 / (long) mod));
+      }
+    }
+    else if (num2 >= 15)
+    {
+      string str = Strings.Mid(StrRecv, 9, checked (num2 - 11));
+      string Left = Strings.Mid(StrRecv, 4, 1);
+      string flag = Left;
+      int mod;
+      if (Operators.CompareString(flag, " ", false) == 0 || Operators.CompareString(flag, "\"", false) == 0 || (Operators.CompareString(flag, "`", false) == 0 || Operators.CompareString(flag, "a", false) == 0) || (Operators.CompareString(flag, "b", false) == 0 || Operators.CompareString(flag, "$", false) == 0))
+      {
+        mod = 4;
+      }
+      else
+      {
+        if (Operators.CompareString(flag, "!", false) != 0 && Operators.CompareString(flag, "#", false) != 0)
+          return num1;
+        mod = 8;
+      }
+      int num3 = checked ((int) unchecked (Strings.Len((object) str)));
+      if (num3 % mod == 0)
+        num1 = checked ((int) unchecked ((long) num3 / (long) mod));
+    }
+    return num1;
+  }
+  
+  public int SelectProtocol
+  {
+    get
+    {
+      return (int) Header.STD.Comm.Protocol;
+    }
+    set
+    {
+      // Clamped to 0 to 3, the range of the protocol values.
+      Header.STD.Comm.Protocol = (Header.PRC) Math.Max(0, Math.Min(3, value));
+    }
+  }
+  
+  public int Sendwait
+  {
+    get
+    {
+      return Header.STD.Comm.Sendwait;
+    }
+    set
+    {
+      // Pre-send delay in ms, clamped to 0 to 300.
+      Header.STD.Comm.Sendwait = Math.Max(0, Math.Min(300, value));
+    }
+  }
+  
+  public bool ComMsgCheck
+  {
+    get
+    {
+      // When this bit is set, ComEvent is raised for port errors.
+      return ((int) Header.ComStat & 4096) == 4096;
+    }
+    set
+    {
+      if (value)
+        Header.ComStat = (short) ((int) Header.ComStat | 4096);
+      else
+        Header.ComStat = (short) ((int) Header.ComStat & -4097);
+    }
+  }
+  
+  public bool EventsCheck
+  {
+    get
+    {
+      // When this bit is set, the wait loops skip Application.DoEvents.
+      return ((int) Header.ComStat & 4) == 4;
+    }
+    set
+    {
+      if (value)
+        Header.ComStat = (short) ((int) Header.ComStat | 4);
+      else
+        Header.ComStat = (short) ((int) Header.ComStat & -5);
+    }
+  }
+  
+  public delegate void ComEventEventHandler(object sender, ComEventArgs e);
+  
+  public delegate void OnCommEventHandler(object ComEvent);
+}
+}

@@ -1,0 +1,12 @@
+namespace BRISAVIA
+{
+    public enum EThreadState
+    {
+        /// <summary>
+        /// Processing is 0, so a new state field starts out as running.
+        /// </summary>
+        Processing,
+        End,
+        Abort,
+    }
+}
