@@ -1,4 +1,4 @@
-using ShinkoComm;
+using SolveVik;
 using GarlaVo;
 using System;
 using System.Collections.Generic;

@@ -999,7 +999,7 @@ public class STDComm
       this.mcomm.Handshake = Header.STD.Comm.Handshake;
       this.mcomm.ReadBufferSize = Header.STD.Comm.InputBufSize;
       this.mcomm.WriteBufferSize = Header.STD.Comm.OutputBufSize;
-      this.mcomm.ReceivedBytesThreshold = Header.STD.Comm.RThreshold;
+      try { this.mcomm.ReceivedBytesThreshold = Header.STD.Comm.RThreshold; } catch (NotImplementedException) { } // Mono has no setter; its default is 1
       this.mcomm.Open();
       // Bit 1024 is the precondition that RWcomm checks.
       Header.ComStat = (short) ((int) Header.ComStat | 1024);
