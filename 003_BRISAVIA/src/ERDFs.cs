@@ -10,6 +10,7 @@ namespace BRISAVIA
         _ReadFile,     // 設定無しﾌｧｲﾙ (TYP2.1固有)
         _PCB1File,     // SW-PCB101M用設定ﾌｧｲﾙ
         _CopyData,     // データコピー用
+        _None = _NoneFile,
 
     }
 }

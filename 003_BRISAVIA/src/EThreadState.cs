@@ -8,5 +8,7 @@ namespace BRISAVIA
         Processing,
         End,
         Abort,
+        Running = Processing,
+        Loading = Processing,
     }
 }

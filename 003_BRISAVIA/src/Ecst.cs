@@ -15,5 +15,8 @@ namespace BRISAVIA
         _KeyStat = 5,   // ｷｰｽﾃｰﾀｽの時受付不可
         _NonRespon = 6, // 応答なし
         _chksum = 7,    // ﾁｪｯｸｻﾑｴﾗｰ
+        _NmlEnd = _OK,  // 正常終了 (= _OK)
+        _RXERR = _NonCmd, // これ以上は受信エラー
+        _Init = 98,     // 未判定
     }
 }

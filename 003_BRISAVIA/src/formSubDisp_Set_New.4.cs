@@ -4,12 +4,7 @@ using System.Drawing;
 using System.Windows.Forms;
 using System.Drawing.Printing;
 
-using Tools.Trend;
-using SPEF.Communication;
-using ShinkoComLib;
 using System.Reflection;
-using BRISAVIA.My;
-using ShinkoComLogLib;
 using System.Collections.Generic;
 
 namespace BRISAVIA

@@ -3,10 +3,6 @@ using System.Windows.Forms;
 
 namespace BRISAVIA {
 	public partial class formSubDisp_Set_New : Form {
-		public bool EndFlag {
-			set { _bEndFlag = value; }
-		}
-
 		private void EndOfTheSettingScreenEToolStripMenuItem_Click(object sender, EventArgs e) {
 			this.Hide();
 		}

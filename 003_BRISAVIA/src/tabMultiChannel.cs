@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Drawing;
 using System.Windows.Forms;
 
-using Controller_Manager.GUI_Common.UIUnit;
 
 namespace BRISAVIA {
     public partial class tabMultiChannel : UserControl {

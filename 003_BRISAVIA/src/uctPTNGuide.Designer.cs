@@ -1,4 +1,3 @@
-using Common;
 namespace BRISAVIA
 {
 	partial class uctPTNGuide : global::System.Windows.Forms.UserControl

@@ -2,7 +2,6 @@ using System;
 using System.Windows.Forms;
 using System.Drawing;
 using System.Collections.Generic;
-using Common;
 using System.Drawing.Drawing2D;
 using System.Reflection;
 
@@ -165,7 +164,7 @@ namespace BRISAVIA
 				foreach (Control C1 in Controls)
 				{
 					//フォームのコントロール配置情報を登録しておく
-					_uctF0.Add(Common.Common.CreateControlPos(C1));
+					_uctF0.Add(Common.CreateControlPos(C1));
 				}
 				//フォームのサイズ
 				_uctWid = Width;
@@ -205,7 +204,7 @@ namespace BRISAVIA
 			foreach (Control C1 in Controls)
 			{
 				//各コントロールの座標とサイズを移動前のフォームサイズからの比率で変更する
-				ind = Common.Common.SearchCtrlIndex(C1, _uctF0);
+				ind = Common.SearchCtrlIndex(C1, _uctF0);
 				if (ind >= 0)
 				{
 					//サイズの設定は位置を移動させてから行った方が良い!!
