@@ -164,11 +164,11 @@ namespace BRISAVIA
         {
             _systemXML = new SystemXML();
 
-            SetDataDir = Path.Combine(Application.StartupPath, Common.SETDATA_FOLDER);
-            string historyDir = Path.Combine(Application.StartupPath, Common.HISTORY_FOLDER);
+            SetDataDir = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, Common.SETDATA_FOLDER);
+            string historyDir = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, Common.HISTORY_FOLDER);
             Directory.CreateDirectory(SetDataDir);
             Directory.CreateDirectory(historyDir);
-            Directory.CreateDirectory(Path.Combine(Application.StartupPath, Common.LOGGING_FOLDER));
+            Directory.CreateDirectory(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, Common.LOGGING_FOLDER));
             AlarmHistory = new AlarmHistory();
             AlarmHistory.HistoryDir = historyDir;
 
@@ -190,7 +190,7 @@ namespace BRISAVIA
                 SourceEqName[eq] = string.Empty;
             }
 
-            ItemTableRead(Path.Combine(Application.StartupPath, Common.DataFile));
+            ItemTableRead(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, Common.DataFile));
 
             // どの機器・項目・パターン(ブロック)のキーも引けるように全キーを用意する
             for (int eq = 0; eq <= Common.MaxEqCount; eq++)
