@@ -80,11 +80,14 @@ namespace BRISAVIA.Tests
             Assert.Equal("00FA", com.GetNData(null, 1));
         }
 
+        // After a failed exchange ComCheck closes and reopens the port (odd parity on a pty).
         [Fact]
-        public void AbsentUnitGivesNull()
+        public void AbsentUnitGivesNullAndThePortReopens()
         {
             Open("rtu");
             Assert.Null(com.RWcomm("02", "", "03", "007D", "", 2, "0001"));
+            com.PortClose();
+            Assert.True(com.PortOpen());
             Assert.NotNull(com.RWcomm("01", "", "03", "007D", "", 1, "0001"));
         }
     }
