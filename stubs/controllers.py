@@ -16,8 +16,10 @@ program polls, by the register codes of 003_BRISAVIA/src/DadrPCB1.dat.
 
 Control commands (line protocol on the UNIX socket DIR/PORT.ctl; registers in hex, values in
 decimal): `set U REG V...`, `get U REG [N]`, `dump`, `units U,U...`, `corrupt [N]` (spoil the
-checksum of the next N replies). The seed file is JSON {"unit": {"REG": value}}. Run the program
-with LD_PRELOAD=<this folder>/obj/ptyshim.so (built by `start`) so Mono's SerialPort opens the pty.
+checksum of the next N replies); `set` on a command item acts as the program's write. The seed
+file is JSON {"unit": {"REG": value}}; `dump` answers in the same form. STX-mode unit = address
+character - 0x20. `start` also leaves DIR/PORT.pid and DIR/PORT.log. Run the program with
+LD_PRELOAD=<this folder>/obj/ptyshim.so (built by `start`) so Mono's SerialPort opens the pty.
 """
 import argparse, json, os, selectors, signal, socket, subprocess, sys, time
 
@@ -49,8 +51,8 @@ def stx_sum(text):
 class Controllers:
     def __init__(self, protocol, units, store, codes, at_seconds):
         self.protocol, self.units, self.store = protocol, set(units), store
-        self.codes, self.at_seconds = codes, at_seconds
-        self.corrupt, self.timers, self.at_gen = 0, [], {}
+        self.item_of, self.reg_of = codes, {item: reg for reg, item in codes.items()}
+        self.at_seconds, self.corrupt, self.timers, self.at_gen = at_seconds, 0, [], {}
         self.buf, self.last = b"", 0.0
 
     def get(self, unit, reg):
@@ -58,17 +60,17 @@ class Controllers:
 
     def put(self, unit, reg, value):
         self.store[(unit, reg & 0xFFFF)] = value & 0xFFFF
-        self.command(unit, reg & 0xFFFF, value & 0xFFFF)
+        self.command(unit, self.item_of.get(reg & 0xFFFF), value & 0xFFFF)
 
     # Status bits that the controller itself sets when the program writes a command item.
-    def command(self, unit, reg, value):
-        item = self.codes.get(reg)
-        if item not in (45, 120, 121, 122) or 136 not in self.codes.values():
+    def command(self, unit, item, value):
+        if item not in (45, 120, 121, 122) or 136 not in self.reg_of:
             return
-        mon3 = {v: k for k, v in self.codes.items()}[136]
-        m = self.get(unit, mon3)
-        if item == 120:
-            m = (m | RUN | ATSTEP) & ~END if value == 1 else m & ~(RUN | ATSTEP | DH | ADV | WAITING) if value == 0 else m
+        m = self.get(unit, self.reg_of[136])
+        if item == 120 and value == 1:
+            m = (m | RUN | ATSTEP) & ~END
+        elif item == 120 and value == 0:
+            m &= ~(RUN | ATSTEP | DH | ADV | WAITING)
         elif item == 121:
             gen = self.at_gen[unit] = self.at_gen.get(unit, 0) + 1
             if value == 1:
@@ -76,22 +78,22 @@ class Controllers:
                 self.timers.append((time.monotonic() + self.at_seconds, unit, gen))
             elif value == 0:
                 m &= ~HOLD
-        elif item == 122 and value == 1:
-            r130 = {v: k for k, v in self.codes.items()}.get(130)
-            if r130 is not None:
-                p = self.get(unit, r130)
-                self.store[(unit, r130)] = (p & 0xFF0F) | ((((p >> 4) + 1) & 0xF) << 4)
-        elif item == 45:
-            m = m | DH if value == 1 else m & ~DH if value == 0 else m
-        self.store[(unit, mon3)] = m & 0xFFFF
+        elif item == 122 and value == 1 and 130 in self.reg_of:
+            p = self.get(unit, self.reg_of[130])
+            self.store[(unit, self.reg_of[130])] = (p & 0xFF0F) | ((((p >> 4) + 1) & 0xF) << 4)
+        elif item == 45 and value == 1:
+            m |= DH
+        elif item == 45 and value == 0:
+            m &= ~DH
+        self.store[(unit, self.reg_of[136])] = m
 
+    # Ends auto-tuning (clears HOLD) at_seconds after it was started, unless restarted or cancelled.
     def tick(self):
         now = time.monotonic()
         for t in [t for t in self.timers if t[0] <= now]:
             self.timers.remove(t)
             if self.at_gen.get(t[1]) == t[2]:
-                mon3 = {v: k for k, v in self.codes.items()}[136]
-                self.store[(t[1], mon3)] = self.get(t[1], mon3) & ~HOLD
+                self.store[(t[1], self.reg_of[136])] = self.get(t[1], self.reg_of[136]) & ~HOLD
 
     # Modbus PDU after the address: returns the reply PDU.
     def modbus(self, unit, pdu):
