@@ -1,0 +1,128 @@
+using System;
+using System.IO;
+using System.Linq;
+using Xunit;
+
+namespace BRISAVIA.Tests
+{
+    // TaskMgr with its ComCheck and STDComm, set up from System.xml's settings, against the
+    // controller stand-in.
+    public class TaskMgrStandInTests : IDisposable
+    {
+        private readonly string dir = Path.Combine(Path.GetTempPath(), "core-" + Guid.NewGuid().ToString("N"));
+        private ControllerStandIn sim;
+        private TaskMgr task;
+
+        private void Start(string protocol, int maxConnect, params int[] units)
+        {
+            sim = new ControllerStandIn(dir, "COM1", protocol, units);
+            task = new TaskMgr();
+            var p = task.SystemXML.Paramater;
+            p.CommPort = sim.PortPath;
+            p.CommProtocol = protocol == "rtu" ? "Modbus RTU" : protocol == "ascii" ? "Modbus ASCII" : "STX";
+            p.CommSpeed = "38400";
+            p.CommDatabitParity = "8 odd";
+            p.MaxConnect = maxConnect;
+            Assert.True(task.ComOpen());
+        }
+
+        public void Dispose()
+        {
+            task?.EndProc();
+            sim?.Dispose();
+            Directory.Delete(dir, true);
+        }
+
+        private static string K(int eq, ushort nCom, int h = 0)
+        {
+            return Common.GetDicKey(eq, nCom, h);
+        }
+
+        [Theory]
+        [InlineData("rtu")]
+        [InlineData("stx")]
+        public void ConnectChkFindsExactlyTheAnsweringUnits(string protocol)
+        {
+            Start(protocol, 4, 1, 3);
+            sim.Set(3, 0x7D, 250);
+            Assert.True(task.Sendcomm.ConnectChk());
+            Assert.Equal(new short[] { 1, 3 }, task.RunItemArr.ToArray());
+            Assert.False(task.DataConnect[2]);
+            Assert.True(task.DataEmpty[K(2, 125)]);
+            Assert.Equal(250, task.DataRD[K(3, 125)]);
+        }
+
+        // ComErrMk sorts each reply: good, exception/NAK (with its code), none.
+        [Theory]
+        [InlineData("rtu")]
+        [InlineData("ascii")]
+        [InlineData("stx")]
+        public void RepliesAreClassified(string protocol)
+        {
+            Start(protocol, 2, 1);
+            Assert.Equal(Ecst._OK, task.Sendcomm.OneItemRead(1, 125, 0, 0));
+            if (protocol == "stx")
+                Assert.Equal(Ecst._OutRange, task.Sendcomm.OneItemWrite(1, 112, 0, 0, "123", false));  // data not whole words
+            else
+                Assert.Equal(Ecst._OutRange, task.Sendcomm.OneItemRead(1, 125, 0, 200));               // more words than a frame holds
+            Assert.Equal(Ecst._NonRespon, task.Sendcomm.OneItemRead(2, 125, 0, 0));
+            Assert.True(task.ReadError);
+            Assert.True(task.ComunicationError[2]);
+        }
+
+        // A setting of pattern 3 goes to pattern 3's register and comes back into DataRD.
+        [Theory]
+        [InlineData("rtu")]
+        [InlineData("stx")]
+        public void WrittenSettingIsReadBack(string protocol)
+        {
+            Start(protocol, 1, 1);
+            Assert.Equal(Ecst._OK, task.Sendcomm.OneItemWrite(1, 4, 2, 0, "00FA", true));
+            Assert.Equal(250, sim.Get(1, 0xA304)[0]);
+            Assert.Equal(250, task.DataRD[K(1, 4, 2)]);
+            Assert.Equal(0, task.DataRD[K(1, 4, 1)]);
+
+            sim.Set(1, 0xA304, 300);
+            Assert.Equal(Ecst._OK, task.Sendcomm.OneItemRead(1, 4, 2, 0));
+            Assert.Equal(300, task.DataRD[K(1, 4, 2)]);
+        }
+
+        // With SyncRunStart RUN and STOP go to every connected unit, else only to the one given.
+        [Fact]
+        public void RunWithSyncRunStartReachesEveryConnectedUnit()
+        {
+            Start("rtu", 4, 1, 2, 4);
+            task.Sendcomm.ConnectChk();
+            task.SystemXML.Paramater.SyncRunStart = true;
+            task.RUNButtonProc(1);
+            foreach (int eq in new[] { 1, 2, 4 })
+            {
+                Assert.Equal(1, sim.Get(eq, 0x78)[0]);
+                Assert.True(task.Mon3_StateFlag[eq].BitONCheck(TaskMgr.MON_RUNSTOP_RUN));
+            }
+
+            task.SystemXML.Paramater.SyncRunStart = false;
+            task.STOPButtonProc(2);
+            Assert.Equal(new[] { 1, 0, 1 }, new[] { 1, 2, 4 }.Select(eq => sim.Get(eq, 0x78)[0]).ToArray());
+            Assert.False(task.Mon3_StateFlag[2].BitONCheck(TaskMgr.MON_RUNSTOP_RUN));
+        }
+
+        // HOLD toggles on the unit's own hold bit; AT starts, and cancels while it runs.
+        [Fact]
+        public void HoldAndAtToggleByTheUnitsState()
+        {
+            Start("rtu", 1, 1);
+            task.RUNButtonProc(1);
+            task.HOLDButtonProc(1);
+            Assert.True(task.Mon3_StateFlag[1].BitONCheck(TaskMgr.MON_RUNSTOP_DH));
+            task.HOLDButtonProc(1);
+            Assert.False(task.Mon3_StateFlag[1].BitONCheck(TaskMgr.MON_RUNSTOP_DH));
+
+            task.ATButtonProc(1);
+            Assert.True(task.ATProhibition(1, false));
+            task.ATButtonProc(1);
+            Assert.Equal(0, sim.Get(1, 0x79)[0]);
+            Assert.False(task.ATProhibition(1, false));
+        }
+    }
+}
