@@ -155,6 +155,7 @@ namespace BRISAVIA
         private ThreadRegularReading _regularReading;
         private ThreadRead _readThread;
         private volatile EThreadState _readState = EThreadState.End;
+        private bool _bRegularPaused;
         #endregion
 
         /// <summary>
@@ -352,6 +353,8 @@ namespace BRISAVIA
             PCB1Com.Flow = Handshake.None;
             PCB1Com.SelectProtocol = OCK.Com.Protocol;
             PCB1Com.TimeOut = OCK.Com.TimeOut;
+            // 設定の誤りは ComEvent ではなく ComCheck (CommErrorShow) が扱う (設定は共有なので明示する)
+            PCB1Com.ComMsgCheck = false;
 
             Sendcomm = new ComCheck(this);
             Live = true;
@@ -613,6 +616,13 @@ namespace BRISAVIA
         /// </summary>
         public void ThreadReadStart(int nEqNo, List<ComRWInf> lstItems, bool bLoadingDisp)
         {
+            // 定期読込とは応答バッファ (PCB1Com) を共有するので、読込の間は止める
+            if (_regularReading != null)
+            {
+                _regularReading.ProcEnd();
+                _regularReading = null;
+                _bRegularPaused = true;
+            }
             ThreadRead th = new ThreadRead(this);
             th.LoadingDisp = bLoadingDisp;
             th.SetParameter(nEqNo, lstItems);
@@ -627,6 +637,11 @@ namespace BRISAVIA
         {
             ThreadRead th = (ThreadRead)sender;
             _readState = th.Abort ? EThreadState.Abort : EThreadState.End;
+            if (th == _readThread && _bRegularPaused && Live)
+            {
+                _bRegularPaused = false;
+                StartRegularReading();
+            }
         }
 
         /// <summary>
