@@ -15,7 +15,7 @@ namespace GarlaVo
     /// <summary>
     /// グラフコントロール
     /// </summary>
-    [System.Drawing.ToolboxBitmap(typeof(Graph), "GarlaVo.bmp")]//コンテンツ内のビットマップをXX.bmpという名前で埋め込む
+    //[System.Drawing.ToolboxBitmap(typeof(Graph), "GarlaVo.bmp")]//コンテンツ内のビットマップをXX.bmpという名前で埋め込む
 
     public partial class Graph : UserControl //パブリッククラスGraph、UserControlクラスを継承。このUerControlがマウスイベント、グラフィックスイベントも実装してくれる
     //partialでコードを分割
