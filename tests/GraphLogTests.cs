@@ -1,0 +1,107 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Windows.Forms;
+using GarlaVo;
+using Xunit;
+
+namespace BRISAVIA.Tests
+{
+    // The trend graph reads Logging\yyyyMMdd.csv next to the program; these tests write their own
+    // files there, so they run one after another.
+    [Collection("Logging folder")]
+    public class GraphLogTests : IDisposable
+    {
+        static readonly string Folder = Path.Combine(Application.StartupPath, "Logging");
+
+        public GraphLogTests()
+        {
+            if (Directory.Exists(Folder)) Directory.Delete(Folder, true);
+            Directory.CreateDirectory(Folder);
+            File.Delete(Path.Combine(Application.StartupPath, "GraphSystemInfor.xml"));
+        }
+
+        public void Dispose()
+        {
+            Directory.Delete(Folder, true);
+            File.Delete(Path.Combine(Application.StartupPath, "GraphSystemInfor.xml"));
+        }
+
+        // Rows "time -> PV of unit A" go to the file of their day, under a header naming A:PV and A:SV.
+        static void Log(params (DateTime t, string pv)[] rows)
+        {
+            foreach (var day in rows.GroupBy(r => r.t.Date))
+                File.AppendAllLines(Path.Combine(Folder, day.Key.ToString("yyyyMMdd") + ".csv"),
+                    new[] { "Date,Time,A:PV,A:SV" }.Concat(day.Select(r => r.t.ToString("yyyy/MM/dd,HH:mm:ss", System.Globalization.CultureInfo.InvariantCulture) + "," + r.pv + ",1.0")));
+        }
+
+        // Unit "A" with channels PV and SV; one trend line on A:PV.
+        static Graph NewGraph()
+        {
+            var g = new Graph();
+            var p = g.MyGraphSystemInfor.MySystemParamater;
+            p.AddDevice("A", new List<ChanelInfor> { new ChanelInfor("PV", "C"), new ChanelInfor("SV", "C") });
+            p.DeviceConnect = 1;
+            p.AddGraphChanel(new GraphChanelInfor());
+            return g;
+        }
+
+        static string Cell(DataGridView dgv, int col) => Convert.ToString(dgv.Rows[0].Cells[col].Value);
+
+        [Fact]
+        public void ShownGraphLoadsTheLastHoursAndShowsMinMaxAverage()
+        {
+            DateTime now = DateTime.Now;
+            Log((now.AddMinutes(-90), "99.0"), (now.AddMinutes(-50), "20.0"), (now.AddMinutes(-30), "30.5"), (now.AddMinutes(-10), ""), (now.AddMinutes(-5), "25.0"));
+            using (var form = new Form())
+            {
+                var graph = NewGraph();
+                form.Controls.Add(graph);
+                form.Show();
+                var dgv = (DataGridView)graph.Controls.Find("DataGridView1", true)[0];
+                for (int i = 0; i < 100 && Cell(dgv, Graph.DGV_INDEX.MIN_VALUE) == ""; i++)
+                {
+                    Application.DoEvents();
+                    System.Threading.Thread.Sleep(100);
+                }
+                Assert.Equal("20.0", Cell(dgv, Graph.DGV_INDEX.MIN_VALUE));
+                Assert.Equal("30.5", Cell(dgv, Graph.DGV_INDEX.MAX_VALUE));
+                Assert.Equal("25.2", Cell(dgv, Graph.DGV_INDEX.AVERAGE_VALUE));
+                Assert.Equal("25.0", Cell(dgv, Graph.DGV_INDEX.VALUE));
+                Assert.Equal("A", Cell(dgv, Graph.DGV_INDEX.DEVICE_LIST));
+                Assert.Equal("PV", Cell(dgv, Graph.DGV_INDEX.CHANEL_LIST));
+            }
+        }
+
+        [Fact]
+        public void EachTimeModeSelectsItsSpanOfRecords()
+        {
+            DateTime d = new DateTime(2020, 1, 2);
+            Log((d.AddHours(-1), "1"), (d.AddHours(9.99), "2"), (d.AddHours(10), "3"), (d.AddHours(11.5), "4"), (d.AddHours(12), "5"),
+                (d.AddHours(12.5), "6"), (d.AddHours(23), "7"), (d.AddHours(25), "8"), (d.AddHours(47), "9"), (d.AddHours(49), "10"));
+            var graph = NewGraph();
+            var chart = graph.MyGraphSystemInfor.MySystemParamater.MyChartInfor;
+            Func<string> span = () =>
+            {
+                graph.readlogdata();
+                var m = graph.maxMinData;
+                return m.averageCount[0, 0] + ":" + m.minValue[0, 0] + "-" + m.maxValue[0, 0];
+            };
+
+            chart.ChartMode = 1;
+            chart.HoursModeDay = d;
+            chart.HoursModeStart = 10;
+            chart.HoursModeEnd = 12;
+            Assert.Equal("3:3-5", span());
+            chart.HoursModeStart = 22;
+            chart.HoursModeEnd = 2;     // over midnight into the next day's file
+            Assert.Equal("2:7-8", span());
+
+            chart.ChartMode = 2;
+            chart.DayModeStart = d;
+            chart.DayModeEnd = d.AddDays(1);
+            Assert.Equal("8:2-9", span());
+        }
+    }
+}
