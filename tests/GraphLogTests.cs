@@ -9,22 +9,22 @@ using Xunit;
 namespace BRISAVIA.Tests
 {
     // The trend graph reads Logging\yyyyMMdd.csv next to the program; these tests write their own
-    // files there, so they run one after another.
+    // files there, so they run one after another. GraphSystemInfor.xml (in Application.StartupPath)
+    // is removed so that no saved setting is read.
     [Collection("Logging folder")]
     public class GraphLogTests : IDisposable
     {
-        static readonly string Folder = Path.Combine(Application.StartupPath, "Logging");
+        static readonly string Folder = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Logging");
 
         public GraphLogTests()
         {
-            if (Directory.Exists(Folder)) Directory.Delete(Folder, true);
             Directory.CreateDirectory(Folder);
-            File.Delete(Path.Combine(Application.StartupPath, "GraphSystemInfor.xml"));
+            Dispose();
         }
 
         public void Dispose()
         {
-            Directory.Delete(Folder, true);
+            foreach (string f in Directory.GetFiles(Folder, "*.csv")) File.Delete(f);
             File.Delete(Path.Combine(Application.StartupPath, "GraphSystemInfor.xml"));
         }
 

@@ -67,7 +67,7 @@ namespace GarlaVo
                 long lastSample = -1;
                 for (DateTime day = start.Date; day <= end; day = day.AddDays(1))
                 {
-                    string path = Path.Combine(Application.StartupPath, CONST_COMMON.loggingfolder, day.ToString("yyyyMMdd", CultureInfo.InvariantCulture) + ".csv");
+                    string path = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, CONST_COMMON.loggingfolder, day.ToString("yyyyMMdd", CultureInfo.InvariantCulture) + ".csv");
                     if (!File.Exists(path))
                     {
                         continue;

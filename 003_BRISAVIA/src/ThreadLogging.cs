@@ -124,7 +124,7 @@ namespace BRISAVIA
         /// <param name="now">Record time</param>
         private void LoggingProc(DateTime now)
         {
-            string strFolder = Path.Combine(Application.StartupPath, Common.LOGGING_FOLDER);
+            string strFolder = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, Common.LOGGING_FOLDER);
             Directory.CreateDirectory(strFolder);
             string strPath = Path.Combine(strFolder, now.ToString("yyyyMMdd", CultureInfo.InvariantCulture) + ".csv");
 
