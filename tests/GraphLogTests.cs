@@ -8,6 +8,8 @@ using Xunit;
 
 namespace BRISAVIA.Tests
 {
+    using Graph = GarlaVo.Graph;   // not the namespace BRISAVIA.Graph
+
     // The trend graph reads Logging\yyyyMMdd.csv next to the program; these tests write their own
     // files there, so they run one after another. GraphSystemInfor.xml (in Application.StartupPath)
     // is removed so that no saved setting is read.
