@@ -817,30 +817,32 @@ namespace BRISAVIA
         }
 
         /// <summary>
-        /// 画面を印刷する
+        /// 画面を既定のプリンタに印刷する
         /// </summary>
         public void Printset(Form owner)
         {
-            Bitmap bmp = new Bitmap(owner.Width, owner.Height);
-            owner.DrawToBitmap(bmp, new Rectangle(0, 0, owner.Width, owner.Height));
-
-            PrintDocument doc = new PrintDocument();
-            doc.DocumentName = owner.Text;
-            doc.DefaultPageSettings.Landscape = owner.Width > owner.Height;
-            doc.PrintPage += (sender, e) =>
+            try
             {
-                Rectangle m = e.MarginBounds;
-                float scale = Math.Min((float)m.Width / bmp.Width, (float)m.Height / bmp.Height);
-                e.Graphics.DrawImage(bmp, m.Left, m.Top, bmp.Width * scale, bmp.Height * scale);
-            };
+                Bitmap bmp = new Bitmap(owner.Width, owner.Height);
+                owner.DrawToBitmap(bmp, new Rectangle(0, 0, owner.Width, owner.Height));
 
-            PrintDialog dlg = new PrintDialog();
-            dlg.Document = doc;
-            if (dlg.ShowDialog(owner) == DialogResult.OK)
-            {
+                PrintDocument doc = new PrintDocument();
+                doc.DocumentName = owner.Text;
+                doc.DefaultPageSettings.Landscape = owner.Width > owner.Height;
+                doc.PrintPage += (sender, e) =>
+                {
+                    // 余白内に縦横比を保って収める
+                    Rectangle m = e.MarginBounds;
+                    float scale = Math.Min((float)m.Width / bmp.Width, (float)m.Height / bmp.Height);
+                    e.Graphics.DrawImage(bmp, m.Left, m.Top, bmp.Width * scale, bmp.Height * scale);
+                };
                 doc.Print();
+                bmp.Dispose();
             }
-            bmp.Dispose();
+            catch (Exception ex)
+            {
+                MessageBox.Show(ex.Message, System.Reflection.MethodBase.GetCurrentMethod().Name);
+            }
         }
         #endregion
     }
