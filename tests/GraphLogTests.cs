@@ -37,9 +37,9 @@ namespace BRISAVIA.Tests
         }
 
         // Unit "A" with channels PV and SV; one trend line on A:PV.
-        static Graph NewGraph()
+        static GarlaVo.Graph NewGraph()
         {
-            var g = new Graph();
+            var g = new GarlaVo.Graph();
             var p = g.MyGraphSystemInfor.MySystemParamater;
             p.AddDevice("A", new List<ChanelInfor> { new ChanelInfor("PV", "C"), new ChanelInfor("SV", "C") });
             p.DeviceConnect = 1;
@@ -60,17 +60,17 @@ namespace BRISAVIA.Tests
                 form.Controls.Add(graph);
                 form.Show();
                 var dgv = (DataGridView)graph.Controls.Find("DataGridView1", true)[0];
-                for (int i = 0; i < 100 && Cell(dgv, Graph.DGV_INDEX.MIN_VALUE) == ""; i++)
+                for (int i = 0; i < 100 && Cell(dgv, GarlaVo.Graph.DGV_INDEX.MIN_VALUE) == ""; i++)
                 {
                     Application.DoEvents();
                     System.Threading.Thread.Sleep(100);
                 }
-                Assert.Equal("20.0", Cell(dgv, Graph.DGV_INDEX.MIN_VALUE));
-                Assert.Equal("30.5", Cell(dgv, Graph.DGV_INDEX.MAX_VALUE));
-                Assert.Equal("25.2", Cell(dgv, Graph.DGV_INDEX.AVERAGE_VALUE));
-                Assert.Equal("25.0", Cell(dgv, Graph.DGV_INDEX.VALUE));
-                Assert.Equal("A", Cell(dgv, Graph.DGV_INDEX.DEVICE_LIST));
-                Assert.Equal("PV", Cell(dgv, Graph.DGV_INDEX.CHANEL_LIST));
+                Assert.Equal("20.0", Cell(dgv, GarlaVo.Graph.DGV_INDEX.MIN_VALUE));
+                Assert.Equal("30.5", Cell(dgv, GarlaVo.Graph.DGV_INDEX.MAX_VALUE));
+                Assert.Equal("25.2", Cell(dgv, GarlaVo.Graph.DGV_INDEX.AVERAGE_VALUE));
+                Assert.Equal("25.0", Cell(dgv, GarlaVo.Graph.DGV_INDEX.VALUE));
+                Assert.Equal("A", Cell(dgv, GarlaVo.Graph.DGV_INDEX.DEVICE_LIST));
+                Assert.Equal("PV", Cell(dgv, GarlaVo.Graph.DGV_INDEX.CHANEL_LIST));
             }
         }
 

@@ -122,7 +122,7 @@ namespace BRISAVIA
         /// Writes one record of the connected units
         /// </summary>
         /// <param name="now">Record time</param>
-        private void LoggingProc(DateTime now)
+        internal void LoggingProc(DateTime now)
         {
             string strFolder = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, Common.LOGGING_FOLDER);
             Directory.CreateDirectory(strFolder);
