@@ -1774,7 +1774,11 @@ namespace BRISAVIA
             int pt;
             // Each step takes three consecutive item numbers within a pattern: SV at 1+3(k-1),
             // time at 2+3(k-1) and PID number at 3+3(k-1). For step 4 these are items 10, 11 and
-            // 12. The pattern index is nPtn-1, so pattern 1 reads index 0.
+            // 12. The pattern index is nPtn-1, so pattern 1 reads index 0. Pattern 0 (item 119
+            // when stopped) is shown as 1, as in StatusShow.
+            if (nPtn == 0) {
+                nPtn = 1;
+            }
             for (pt = 1; pt <= 10; pt++) {
                 no = (ushort)(1 + (pt - 1) * 3);
                 strKey = Common.GetDicKey(nEqNo, no, nPtn - 1);
