@@ -121,6 +121,8 @@ namespace BRISAVIA
             }
             if (this._setDlg.Visible == false)
             {
+                // The blocks are drawn on an update request only.
+                this._task.SubDispUpdateReq = true;
                 this._setDlg.LoadProc();
                 this._setDlg.Show(this);
             }
