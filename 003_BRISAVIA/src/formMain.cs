@@ -56,6 +56,7 @@ namespace BRISAVIA
             this.tabMultiChannel1.LoadProc();
             this.tabSingleChannel1.InitializeProc(this._task);
             this.tabSingleChannel1.LoadProc();
+            ThreadLogging.GraphSetup(this._task, this.graph1);
 
             this.tmRefresh.Start();
         }
