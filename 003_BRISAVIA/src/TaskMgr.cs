@@ -169,6 +169,7 @@ namespace BRISAVIA
             Directory.CreateDirectory(SetDataDir);
             Directory.CreateDirectory(historyDir);
             Directory.CreateDirectory(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, Common.LOGGING_FOLDER));
+            Directory.CreateDirectory(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, Common.CHARTDATA_FOLDER));
             AlarmHistory = new AlarmHistory();
             AlarmHistory.HistoryDir = historyDir;
 
