@@ -1,6 +1,7 @@
 using System;
 using System.IO;
 using System.Linq;
+using System.Threading;
 using Xunit;
 
 namespace BRISAVIA.Tests
@@ -94,7 +95,7 @@ namespace BRISAVIA.Tests
             Start("rtu", 4, 1, 2, 4);
             task.Sendcomm.ConnectChk();
             task.SystemXML.Paramater.SyncRunStart = true;
-            task.RUNButtonProc(1);
+            Yes(() => task.RUNButtonProc(1));
             foreach (int eq in new[] { 1, 2, 4 })
             {
                 Assert.Equal(1, sim.Get(eq, 0x78)[0]);
@@ -102,7 +103,7 @@ namespace BRISAVIA.Tests
             }
 
             task.SystemXML.Paramater.SyncRunStart = false;
-            task.STOPButtonProc(2);
+            Yes(() => task.STOPButtonProc(2));
             Assert.Equal(new[] { 1, 0, 1 }, new[] { 1, 2, 4 }.Select(eq => sim.Get(eq, 0x78)[0]).ToArray());
             Assert.False(task.Mon3_StateFlag[2].BitONCheck(TaskMgr.MON_RUNSTOP_RUN));
         }
@@ -112,17 +113,63 @@ namespace BRISAVIA.Tests
         public void HoldAndAtToggleByTheUnitsState()
         {
             Start("rtu", 1, 1);
-            task.RUNButtonProc(1);
-            task.HOLDButtonProc(1);
+            Yes(() => task.RUNButtonProc(1));
+            Yes(() => task.HOLDButtonProc(1));
             Assert.True(task.Mon3_StateFlag[1].BitONCheck(TaskMgr.MON_RUNSTOP_DH));
-            task.HOLDButtonProc(1);
+            Yes(() => task.HOLDButtonProc(1));
             Assert.False(task.Mon3_StateFlag[1].BitONCheck(TaskMgr.MON_RUNSTOP_DH));
 
-            task.ATButtonProc(1);
+            Yes(() => task.ATButtonProc(1));
             Assert.True(task.ATProhibition(1, false));
-            task.ATButtonProc(1);
+            Yes(() => task.ATButtonProc(1));
             Assert.Equal(0, sim.Get(1, 0x79)[0]);
             Assert.False(task.ATProhibition(1, false));
+        }
+
+        // The polling thread records each change of a unit's alarm bits in the alarm history.
+        [Fact]
+        public void PollingRecordsAlarmsTheUnitRaises()
+        {
+            string xml = Path.Combine(System.Windows.Forms.Application.StartupPath, "AlarmHistory.xml");
+            bool hadXml = File.Exists(xml);
+            try
+            {
+                Start("rtu", 2, 2);
+                task.EqNames[1] = "Oven";
+                task.Sendcomm.ConnectChk();
+                task.StartRegularReading();
+                sim.Set(2, 0x87, TaskMgr.MON_EVT2 | TaskMgr.MON_MVOUT1);
+                Assert.True(WaitFor(() => task.AlarmHistory[0]?.Content == Properties.Resources.msg127));
+                Assert.Equal("Oven", task.AlarmHistory[0].EqName);
+                sim.Set(2, 0x87, TaskMgr.MON_MVOUT1);
+                Assert.True(WaitFor(() => task.AlarmHistory[0]?.Content == Properties.Resources.msg135));
+                Assert.Equal(Properties.Resources.msg127, task.AlarmHistory[1].Content);
+            }
+            finally
+            {
+                task?.EndProc();
+                task = null;
+                if (!hadXml) File.Delete(xml);
+            }
+        }
+
+        private static bool WaitFor(Func<bool> done)
+        {
+            for (int i = 0; i < 100 && !done(); i++) Thread.Sleep(50);
+            return done();
+        }
+
+        // Answers the program's confirmation with Yes.
+        private static void Yes(Action act)
+        {
+            var timer = new System.Windows.Forms.Timer { Interval = 50 };
+            timer.Tick += (o, e) =>
+            {
+                foreach (var f in System.Windows.Forms.Application.OpenForms.Cast<System.Windows.Forms.Form>().Where(f => f.Modal).ToList())
+                    f.DialogResult = System.Windows.Forms.DialogResult.Yes;
+            };
+            timer.Start();
+            try { act(); } finally { timer.Dispose(); }
         }
     }
 }

@@ -373,7 +373,7 @@ namespace BRISAVIA
         }
 
         /// <summary>
-        /// 終了処理: 通信を止め、スレッドを終え、ポートを閉じ、設定を保存する
+        /// 終了処理: 通信を止め、スレッドを終え、ポートを閉じる (System.xml は変更した画面が保存する)
         /// </summary>
         public void EndProc()
         {
@@ -391,11 +391,6 @@ namespace BRISAVIA
             if (PCB1Com != null)
             {
                 PCB1Com.PortClose();
-            }
-            if (!_systemXML.bInitSystemFileFlag)
-            {
-                _systemXML.Paramater.EqNameList = new List<string>(EqNames);
-                _systemXML.Write();
             }
         }
         #endregion
@@ -668,14 +663,15 @@ namespace BRISAVIA
         public void AlarmCheck(int nEqNo)
         {
             int[] bits = { MON_EVT1, MON_EVT2, MON_EVT3, MON_HB, MON_LP };
-            string[] names = { "EVT1", "EVT2", "EVT3", "HB", "LP" };
+            string[] onTexts = { Properties.Resources.msg126, Properties.Resources.msg127, Properties.Resources.msg129, Properties.Resources.msg1291, Properties.Resources.msg130 };
+            string[] offTexts = { Properties.Resources.msg134, Properties.Resources.msg135, Properties.Resources.msg136, Properties.Resources.msg137, Properties.Resources.msg138 };
             int now = Mon1_StateFlag[nEqNo].IntData;
             for (int i = 0; i < bits.Length; i++)
             {
                 bool on = (now & bits[i]) != 0;
                 if (on != ((_nLastAlarm[nEqNo] & bits[i]) != 0))
                 {
-                    AlarmHistory.Add(new AlarmRecord(DateTime.Now, EqNames[nEqNo - 1], names[i] + (on ? " ON" : " OFF")));
+                    AlarmHistory.Add(new AlarmRecord(DateTime.Now, EqNames[nEqNo - 1], on ? onTexts[i] : offTexts[i]));
                 }
             }
             _nLastAlarm[nEqNo] = now;
@@ -692,6 +688,7 @@ namespace BRISAVIA
                 ReadStat[nEqNo] = false;
                 RDFStat[nEqNo] = ERDFs._NoneFile;
                 SubDispUpdateReq = true;
+                AlarmHistory.Add(new AlarmRecord(DateTime.Now, EqNames[nEqNo - 1], Properties.Resources.msg141));
             }
             _nLastMon1[nEqNo] = now;
         }
@@ -709,6 +706,7 @@ namespace BRISAVIA
                     Sendcomm.OneItemRead(nEqNo, inf.nCom, inf.hundredsDigit, inf.DataNo);
                 }
                 if (OCK.SubSelectEqNo == nEqNo) SubDispUpdateReq = true;
+                AlarmHistory.Add(new AlarmRecord(DateTime.Now, EqNames[nEqNo - 1], Properties.Resources.msg142));
             }
             _nLastMon3[nEqNo] = now;
         }
@@ -716,11 +714,19 @@ namespace BRISAVIA
 
         #region 操作
         /// <summary>
+        /// 操作の確認
+        /// </summary>
+        private bool Confirm(string szMsg)
+        {
+            return MessageBox.Show(szMsg, Properties.Resources.msg000, MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes;
+        }
+
+        /// <summary>
         /// RUN (SyncRunStart なら接続中の全機器)
         /// </summary>
         public void RUNButtonProc(int nEqNo)
         {
-            RunStopWrite(nEqNo, "0001");
+            if (Confirm(Properties.Resources.msg043)) RunStopWrite(nEqNo, "0001");
         }
 
         /// <summary>
@@ -728,7 +734,7 @@ namespace BRISAVIA
         /// </summary>
         public void STOPButtonProc(int nEqNo)
         {
-            RunStopWrite(nEqNo, "0000");
+            if (Confirm(Properties.Resources.msg044)) RunStopWrite(nEqNo, "0000");
         }
 
         private void RunStopWrite(int nEqNo, string szData)
@@ -751,8 +757,9 @@ namespace BRISAVIA
         /// </summary>
         public void ATButtonProc(int nEqNo)
         {
-            string szData = Mon3_StateFlag[nEqNo].BitONCheck(MON_RUNSTOP_HOLD) ? "0000" : "0001";
-            Sendcomm.OneItemWrite(nEqNo, 121, 0, 0, szData, false);
+            bool bCancel = Mon3_StateFlag[nEqNo].BitONCheck(MON_RUNSTOP_HOLD);
+            if (!Confirm(bCancel ? Properties.Resources.msg046 : Properties.Resources.msg045)) return;
+            Sendcomm.OneItemWrite(nEqNo, 121, 0, 0, bCancel ? "0000" : "0001", false);
         }
 
         /// <summary>
@@ -760,8 +767,9 @@ namespace BRISAVIA
         /// </summary>
         public void HOLDButtonProc(int nEqNo)
         {
-            string szData = Mon3_StateFlag[nEqNo].BitONCheck(MON_RUNSTOP_DH) ? "0000" : "0001";
-            Sendcomm.OneItemWrite(nEqNo, 45, 0, 0, szData, true);
+            bool bRelease = Mon3_StateFlag[nEqNo].BitONCheck(MON_RUNSTOP_DH);
+            if (!Confirm(bRelease ? Properties.Resources.msg048 : Properties.Resources.msg047)) return;
+            Sendcomm.OneItemWrite(nEqNo, 45, 0, 0, bRelease ? "0000" : "0001", true);
         }
 
         /// <summary>
@@ -769,28 +777,21 @@ namespace BRISAVIA
         /// </summary>
         public void ADVButtonProc(int nEqNo)
         {
+            if (!Confirm(Properties.Resources.msg049)) return;
             MainDispEnable = false;
             SubDispEnable = false;
             Sendcomm.OneItemWrite(nEqNo, 122, 0, 0, "0001", false);
         }
 
         /// <summary>
-        /// 停止中のパターン番号 (項目119) の指定
+        /// 予約解除: 画面から書いたパターン番号 (項目119) をやめ、DI のパターン選択の表示に戻す
         /// </summary>
         public void PTNLableProc(int nEqNo, Control owner)
         {
-            if (ATProhibition(nEqNo)) return;
-
-            formSettingDisp frm = new formSettingDisp(this);
-            frm.DispMode = formSettingDisp.EDispMode.VALUE;
-            frm.EqNo = nEqNo;
-            frm.nCom = 119;
-            frm.hundredsDigit = 0;
-            frm.tensDigit = 0;
-            frm.CurrentValue = DataRD[Common.GetDicKey(nEqNo, 119, 0)];
-            if (frm.ShowDialog(owner) != DialogResult.Cancel)
+            if (!_PTNChangeDIFlag[nEqNo]) return;
+            if (MessageBox.Show(owner, Properties.Resources.msg050, Properties.Resources.msg000, MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
             {
-                SubDispUpdateReq = true;
+                _PTNChangeDIFlag[nEqNo] = false;
             }
         }
 
@@ -842,7 +843,8 @@ namespace BRISAVIA
             }
             catch (Exception ex)
             {
-                MessageBox.Show(ex.Message, System.Reflection.MethodBase.GetCurrentMethod().Name);
+                _ = ex.Message;
+                MessageBox.Show(Properties.Resources.msg149, Properties.Resources.msg000, MessageBoxButtons.OK, MessageBoxIcon.Warning);
             }
         }
         #endregion
