@@ -126,6 +126,25 @@ namespace BRISAVIA.Tests
             Assert.False(task.ATProhibition(1, false));
         }
 
+        // A settings read (with its progress screen) fills DataRD from the unit; the polling, held
+        // off meanwhile, goes on afterwards.
+        [Fact]
+        public void SettingsReadWhilePollingGetsTheUnitsValues()
+        {
+            Start("rtu", 1, 1);
+            sim.Set(1, 0xA501, 777);
+            sim.Set(1, 0x0057, 900);
+            task.Sendcomm.ConnectChk();
+            task.StartRegularReading();
+            task.ThreadReadStart(1, task.GetItemList(EListType._OnlineRD, 0), true);
+            Assert.True(WaitFor(() => task.ThreadReadState == EThreadState.End, 600));
+            Assert.Equal(777, task.DataRD[K(1, 1, 4)]);
+            Assert.Equal(900, task.DataRD[K(1, 87)]);
+            Assert.Equal(0, task.DataRD[K(1, 119)]);
+            sim.Set(1, 0x7D, 321);
+            Assert.True(WaitFor(() => task.DataRD[K(1, 125)] == 321));
+        }
+
         // The polling thread records each change of a unit's alarm bits in the alarm history.
         [Fact]
         public void PollingRecordsAlarmsTheUnitRaises()
@@ -153,9 +172,9 @@ namespace BRISAVIA.Tests
             }
         }
 
-        private static bool WaitFor(Func<bool> done)
+        private static bool WaitFor(Func<bool> done, int times = 100)
         {
-            for (int i = 0; i < 100 && !done(); i++) Thread.Sleep(50);
+            for (int i = 0; i < times && !done(); i++) Thread.Sleep(50);
             return done();
         }
 
