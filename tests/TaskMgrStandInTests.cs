@@ -172,6 +172,40 @@ namespace BRISAVIA.Tests
             }
         }
 
+        // When auto-tuning ends the PID blocks are read again; a change made at the unit's keys
+        // marks its settings as unread. Both go into the history.
+        [Fact]
+        public void PollingNoticesAtEndAndKeyOperation()
+        {
+            string xml = Path.Combine(System.Windows.Forms.Application.StartupPath, "AlarmHistory.xml");
+            bool hadXml = File.Exists(xml);
+            try
+            {
+                Start("rtu", 1, 1);
+                task.Sendcomm.ConnectChk();
+                task.RDFStat[1] = ERDFs._PCB1File;
+                task.ReadStat[1] = true;
+                task.StartRegularReading();
+                sim.Set(1, 0x88, TaskMgr.MON_RUNSTOP_RUN | TaskMgr.MON_RUNSTOP_HOLD);
+                Assert.True(WaitFor(() => task.ATProhibition(1, false)));
+                sim.Set(1, 0xA43F, 55);
+                sim.Set(1, 0x88, TaskMgr.MON_RUNSTOP_RUN);
+                Assert.True(WaitFor(() => task.AlarmHistory[0]?.Content == Properties.Resources.msg142));
+                Assert.Equal(55, task.DataRD[K(1, 63, 3)]);
+
+                sim.Set(1, 0x87, 0x0080);
+                Assert.True(WaitFor(() => task.AlarmHistory[0]?.Content == Properties.Resources.msg141));
+                Assert.False(task.ReadStat[1]);
+                Assert.Equal(ERDFs._NoneFile, task.RDFStat[1]);
+            }
+            finally
+            {
+                task?.EndProc();
+                task = null;
+                if (!hadXml) File.Delete(xml);
+            }
+        }
+
         private static bool WaitFor(Func<bool> done, int times = 100)
         {
             for (int i = 0; i < times && !done(); i++) Thread.Sleep(50);
