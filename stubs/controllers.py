@@ -6,8 +6,9 @@ program's working folder) and runs this file's `serve` behind it. It parses the 
 that SolveVik.STDComm sends (Modbus RTU, Modbus ASCII, STX mode), checks their checksum and
 answers as a controller: read (03), write single (06), write multiple (10), with a correct
 checksum, only for its own unit numbers. Every written value is kept per unit and register and
-read back. Writes to the command items RUN/STOP, AT, ADV and HOLD set the status bits that the
-program polls, by the register codes of 003_BRISAVIA/src/DadrPCB1.dat.
+read back; a register never written holds that table's factory default. Writes to the command
+items RUN/STOP, AT, ADV and HOLD set the status bits that the program polls (RUN also starts the
+selected pattern at step 1), by the register codes of 003_BRISAVIA/src/DadrPCB1.dat.
 
   controllers.py start --dir DIR [--port COM1] [--protocol rtu|ascii|stx] [--units 1,2]
                        [--seed FILE] [--map FILE] [--at-seconds 3]
@@ -49,14 +50,14 @@ def stx_sum(text):
 
 
 class Controllers:
-    def __init__(self, protocol, units, store, codes, at_seconds):
-        self.protocol, self.units, self.store = protocol, set(units), store
+    def __init__(self, protocol, units, store, codes, defaults, at_seconds):
+        self.protocol, self.units, self.store, self.defaults = protocol, set(units), store, defaults
         self.item_of, self.reg_of = codes, {item: reg for reg, item in codes.items()}
         self.at_seconds, self.corrupt, self.timers, self.at_gen = at_seconds, 0, [], {}
         self.buf, self.last = b"", 0.0
 
     def get(self, unit, reg):
-        return self.store.get((unit, reg & 0xFFFF), 0)
+        return self.store.get((unit, reg & 0xFFFF), self.defaults.get(reg & 0xFFFF, 0))
 
     def put(self, unit, reg, value):
         self.store[(unit, reg & 0xFFFF)] = value & 0xFFFF
@@ -69,6 +70,9 @@ class Controllers:
         m = self.get(unit, self.reg_of[136])
         if item == 120 and value == 1:
             m = (m | RUN | ATSTEP) & ~END
+            if 130 in self.reg_of and 119 in self.reg_of:
+                # The selected pattern (0 counts as 1) starts at step 1.
+                self.store[(unit, self.reg_of[130])] = 0x10 | (self.get(unit, self.reg_of[119]) or 1)
         elif item == 120 and value == 0:
             m &= ~(RUN | ATSTEP | DH | ADV | WAITING)
         elif item == 121:
@@ -236,17 +240,22 @@ class Controllers:
         return "error " + line
 
 
+# Register -> item number, and register -> factory default (field 8; per-pattern/per-block
+# items have one register for each index, char 1 = 1..A).
 def load_codes(path):
-    codes = {}
+    codes, defaults = {}, {}
     try:
         with open(path, encoding="utf-8-sig") as f:
             for line in f:
                 if line.strip() and not line.startswith("#"):
                     fields = line.split(",")
-                    codes[int(fields[1].strip(), 16)] = int(fields[0])
+                    reg = int(fields[1].strip(), 16)
+                    codes[reg] = int(fields[0])
+                    for i in range(1, 11) if fields[2] in "PB" else [0]:
+                        defaults[reg | i << 8] = int(fields[8]) & 0xFFFF
     except OSError as e:
         print("controllers: no item table (%s): command items set no status bits" % e, file=sys.stderr)
-    return codes
+    return codes, defaults
 
 
 def serve(cfg):
@@ -256,7 +265,7 @@ def serve(cfg):
             for u, regs in json.load(f).items():
                 for r, v in regs.items():
                     store[(int(u), int(r, 16))] = int(v) & 0xFFFF
-    sim = Controllers(cfg["protocol"], cfg["units"], store, load_codes(cfg["map"]), cfg["at_seconds"])
+    sim = Controllers(cfg["protocol"], cfg["units"], store, *load_codes(cfg["map"]), cfg["at_seconds"])
     ctl_path = cfg["port"] + ".ctl"
     if os.path.exists(ctl_path):
         os.unlink(ctl_path)
