@@ -134,13 +134,14 @@ namespace BRISAVIA.Tests
             Start("rtu", 1, 1);
             sim.Set(1, 0xA501, 777);
             sim.Set(1, 0x0057, 900);
+            sim.Set(1, 0x0077, 3);
             task.Sendcomm.ConnectChk();
             task.StartRegularReading();
             task.ThreadReadStart(1, task.GetItemList(EListType._OnlineRD, 0), true);
             Assert.True(WaitFor(() => task.ThreadReadState == EThreadState.End, 600));
             Assert.Equal(777, task.DataRD[K(1, 1, 4)]);
             Assert.Equal(900, task.DataRD[K(1, 87)]);
-            Assert.Equal(0, task.DataRD[K(1, 119)]);
+            Assert.Equal(3, task.DataRD[K(1, 119)]);
             sim.Set(1, 0x7D, 321);
             Assert.True(WaitFor(() => task.DataRD[K(1, 125)] == 321));
         }
