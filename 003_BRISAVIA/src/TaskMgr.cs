@@ -207,7 +207,8 @@ namespace BRISAVIA
                         DataCopy[key] = _itemDefault[n];
                         DataRead[key] = _itemDefault[n];
                         DataTemporary[key] = _itemDefault[n];
-                        DataEmpty[key] = true;
+                        // 空 (値なし) にするのは通信側 (接続確認・定期読込) とファイル読込だけ
+                        DataEmpty[key] = false;
                     }
                 }
             }
