@@ -27,19 +27,24 @@ namespace BRISAVIA.Tests
         {
             task?.EndProc();
             sim.Dispose();
+            // written by EndProc
             File.Delete(Path.Combine(Application.StartupPath, "System.xml"));
             Directory.Delete(dir, true);
         }
 
-        // System.xml as the opening screen's panel writes it; ValueRead 0 reads the settings at start.
+        // No System.xml: the settings are entered as in the opening screen's first-run panel
+        // (its OK also writes the file, left out here). ValueRead 0 reads the settings at start.
         private void Start(int valueRead)
         {
-            SystemXML xml = new SystemXML();
-            xml.Paramater.MaxConnect = 3;
-            xml.Paramater.CommPort = sim.PortPath;
-            xml.Paramater.ValueRead = valueRead;
-            xml.Write();
             task = new TaskMgr();
+            SystemXML.SystemParamater p = task.SystemXML.Paramater;
+            p.MaxConnect = 3;
+            p.CommPort = sim.PortPath;
+            p.CommProtocol = "Modbus RTU";
+            p.CommSpeed = "38400";
+            p.CommDatabitParity = "8 odd";
+            p.ValueRead = valueRead;
+            task._systemXML.bInitSystemFileFlag = false;
             Assert.True(task.Initialize());
         }
 
