@@ -18,9 +18,10 @@ namespace BRISAVIA.Tests
         public ProgramStartTests()
         {
             sim = new ControllerStandIn(dir, "COM1", "rtu", new[] { 1, 2 });
-            // Unit 1's step 1 SV of pattern 1 (item 1) and scale high limit (item 87); all else 0.
+            // Step 1 SV of pattern 1 (item 1) and scale high limit (item 87) off their defaults.
             sim.Set(1, 0xA101, 1234);
             sim.Set(1, 0x0057, 900);
+            sim.Set(2, 0x0057, 800);
         }
 
         public void Dispose()
@@ -69,7 +70,7 @@ namespace BRISAVIA.Tests
             Assert.Equal(new short[] { 1, 2 }, task.RunItemArr);
             Assert.Equal(1234, task.DataRD[Common.GetDicKey(1, 1, 0)]);
             Assert.Equal(900, task.DataRD[Common.GetDicKey(1, 87, 0)]);
-            Assert.Equal(0, task.DataRD[Common.GetDicKey(2, 87, 0)]);
+            Assert.Equal(800, task.DataRD[Common.GetDicKey(2, 87, 0)]);
             Assert.True(task.ReadStat[2]);
         }
 
