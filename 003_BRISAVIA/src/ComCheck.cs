@@ -264,6 +264,7 @@ namespace BRISAVIA
                         ushort snCom2 = (ushort)(sznCom + i);
                         dicKey = Common.GetDicKey(nEqNo, snCom2, szhundredsDigit);
                         _task.DataRD[dicKey] = readdata;
+                        _task.DataEmpty[dicKey] = false;
                     }
                 }
                 else
@@ -274,6 +275,7 @@ namespace BRISAVIA
                         ushort snCom2 = (ushort)(sznCom + i);
                         dicKey = Common.GetDicKey(nEqNo, snCom2, szhundredsDigit);
                         _task.DataRD[dicKey] = readdata;
+                        _task.DataEmpty[dicKey] = false;
                     }
                 }
 
