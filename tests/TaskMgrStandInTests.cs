@@ -1,6 +1,7 @@
 using System;
 using System.IO;
 using System.Linq;
+using System.Threading;
 using Xunit;
 
 namespace BRISAVIA.Tests
@@ -94,7 +95,7 @@ namespace BRISAVIA.Tests
             Start("rtu", 4, 1, 2, 4);
             task.Sendcomm.ConnectChk();
             task.SystemXML.Paramater.SyncRunStart = true;
-            task.RUNButtonProc(1);
+            Yes(() => task.RUNButtonProc(1));
             foreach (int eq in new[] { 1, 2, 4 })
             {
                 Assert.Equal(1, sim.Get(eq, 0x78)[0]);
@@ -102,7 +103,7 @@ namespace BRISAVIA.Tests
             }
 
             task.SystemXML.Paramater.SyncRunStart = false;
-            task.STOPButtonProc(2);
+            Yes(() => task.STOPButtonProc(2));
             Assert.Equal(new[] { 1, 0, 1 }, new[] { 1, 2, 4 }.Select(eq => sim.Get(eq, 0x78)[0]).ToArray());
             Assert.False(task.Mon3_StateFlag[2].BitONCheck(TaskMgr.MON_RUNSTOP_RUN));
         }
@@ -112,17 +113,117 @@ namespace BRISAVIA.Tests
         public void HoldAndAtToggleByTheUnitsState()
         {
             Start("rtu", 1, 1);
-            task.RUNButtonProc(1);
-            task.HOLDButtonProc(1);
+            Yes(() => task.RUNButtonProc(1));
+            Yes(() => task.HOLDButtonProc(1));
             Assert.True(task.Mon3_StateFlag[1].BitONCheck(TaskMgr.MON_RUNSTOP_DH));
-            task.HOLDButtonProc(1);
+            Yes(() => task.HOLDButtonProc(1));
             Assert.False(task.Mon3_StateFlag[1].BitONCheck(TaskMgr.MON_RUNSTOP_DH));
 
-            task.ATButtonProc(1);
+            Yes(() => task.ATButtonProc(1));
             Assert.True(task.ATProhibition(1, false));
-            task.ATButtonProc(1);
+            Yes(() => task.ATButtonProc(1));
             Assert.Equal(0, sim.Get(1, 0x79)[0]);
             Assert.False(task.ATProhibition(1, false));
+        }
+
+        // A settings read (with its progress screen) fills DataRD from the unit; the polling, held
+        // off meanwhile, goes on afterwards.
+        [Fact]
+        public void SettingsReadWhilePollingGetsTheUnitsValues()
+        {
+            Start("rtu", 1, 1);
+            sim.Set(1, 0xA501, 777);
+            sim.Set(1, 0x0057, 900);
+            sim.Set(1, 0x0077, 3);
+            task.Sendcomm.ConnectChk();
+            task.StartRegularReading();
+            task.ThreadReadStart(1, task.GetItemList(EListType._OnlineRD, 0), true);
+            Assert.True(WaitFor(() => task.ThreadReadState == EThreadState.End, 600));
+            Assert.Equal(777, task.DataRD[K(1, 1, 4)]);
+            Assert.Equal(900, task.DataRD[K(1, 87)]);
+            Assert.Equal(3, task.DataRD[K(1, 119)]);
+            sim.Set(1, 0x7D, 321);
+            Assert.True(WaitFor(() => task.DataRD[K(1, 125)] == 321));
+        }
+
+        // The polling thread records each change of a unit's alarm bits in the alarm history.
+        [Fact]
+        public void PollingRecordsAlarmsTheUnitRaises()
+        {
+            string xml = Path.Combine(System.Windows.Forms.Application.StartupPath, "AlarmHistory.xml");
+            bool hadXml = File.Exists(xml);
+            try
+            {
+                Start("rtu", 2, 2);
+                task.EqNames[1] = "Oven";
+                task.Sendcomm.ConnectChk();
+                task.StartRegularReading();
+                sim.Set(2, 0x87, TaskMgr.MON_EVT2 | TaskMgr.MON_MVOUT1);
+                Assert.True(WaitFor(() => task.AlarmHistory[0]?.Content == Properties.Resources.msg127));
+                Assert.Equal("Oven", task.AlarmHistory[0].EqName);
+                sim.Set(2, 0x87, TaskMgr.MON_MVOUT1);
+                Assert.True(WaitFor(() => task.AlarmHistory[0]?.Content == Properties.Resources.msg135));
+                Assert.Equal(Properties.Resources.msg127, task.AlarmHistory[1].Content);
+            }
+            finally
+            {
+                task?.EndProc();
+                task = null;
+                if (!hadXml) File.Delete(xml);
+            }
+        }
+
+        // When auto-tuning ends the PID blocks are read again; a change made at the unit's keys
+        // marks its settings as unread. Both go into the history.
+        [Fact]
+        public void PollingNoticesAtEndAndKeyOperation()
+        {
+            string xml = Path.Combine(System.Windows.Forms.Application.StartupPath, "AlarmHistory.xml");
+            bool hadXml = File.Exists(xml);
+            try
+            {
+                Start("rtu", 1, 1);
+                task.Sendcomm.ConnectChk();
+                task.RDFStat[1] = ERDFs._PCB1File;
+                task.ReadStat[1] = true;
+                task.StartRegularReading();
+                sim.Set(1, 0x88, TaskMgr.MON_RUNSTOP_RUN | TaskMgr.MON_RUNSTOP_HOLD);
+                Assert.True(WaitFor(() => task.ATProhibition(1, false)));
+                sim.Set(1, 0xA43F, 55);
+                sim.Set(1, 0x88, TaskMgr.MON_RUNSTOP_RUN);
+                Assert.True(WaitFor(() => task.AlarmHistory[0]?.Content == Properties.Resources.msg142));
+                Assert.Equal(55, task.DataRD[K(1, 63, 3)]);
+
+                sim.Set(1, 0x87, 0x0080);
+                Assert.True(WaitFor(() => task.AlarmHistory[0]?.Content == Properties.Resources.msg141));
+                Assert.False(task.ReadStat[1]);
+                Assert.Equal(ERDFs._NoneFile, task.RDFStat[1]);
+            }
+            finally
+            {
+                task?.EndProc();
+                task = null;
+                if (!hadXml) File.Delete(xml);
+            }
+        }
+
+        private static bool WaitFor(Func<bool> done, int times = 100)
+        {
+            for (int i = 0; i < times && !done(); i++) Thread.Sleep(50);
+            return done();
+        }
+
+        // Answers the program's confirmation with Yes.
+        private static void Yes(Action act)
+        {
+            var timer = new System.Windows.Forms.Timer { Interval = 50 };
+            timer.Tick += (o, e) =>
+            {
+                foreach (var f in System.Windows.Forms.Application.OpenForms.Cast<System.Windows.Forms.Form>().Where(f => f.Modal).ToList())
+                    f.DialogResult = System.Windows.Forms.DialogResult.Yes;
+            };
+            timer.Start();
+            try { act(); } finally { timer.Dispose(); }
         }
     }
 }
