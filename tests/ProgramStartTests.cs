@@ -72,8 +72,6 @@ namespace BRISAVIA.Tests
             Assert.Equal(900, task.DataRD[Common.GetDicKey(1, 87, 0)]);
             Assert.Equal(800, task.DataRD[Common.GetDicKey(2, 87, 0)]);
             Assert.True(task.ReadStat[2]);
-            // a value read is no longer "no value" (the setting screen shows no-communication on it)
-            Assert.False(task.DataEmpty[Common.GetDicKey(1, 86, 0)]);
         }
 
         [Fact]

@@ -264,7 +264,6 @@ namespace BRISAVIA
                         ushort snCom2 = (ushort)(sznCom + i);
                         dicKey = Common.GetDicKey(nEqNo, snCom2, szhundredsDigit);
                         _task.DataRD[dicKey] = readdata;
-                        _task.DataEmpty[dicKey] = false;
                     }
                 }
                 else
@@ -275,7 +274,6 @@ namespace BRISAVIA
                         ushort snCom2 = (ushort)(sznCom + i);
                         dicKey = Common.GetDicKey(nEqNo, snCom2, szhundredsDigit);
                         _task.DataRD[dicKey] = readdata;
-                        _task.DataEmpty[dicKey] = false;
                     }
                 }
 
