@@ -18,28 +18,34 @@ namespace BRISAVIA.Tests
         public ProgramStartTests()
         {
             sim = new ControllerStandIn(dir, "COM1", "rtu", new[] { 1, 2 });
-            // Unit 1's step 1 SV of pattern 1 (item 1) and scale high limit (item 87); all else 0.
+            // Step 1 SV of pattern 1 (item 1) and scale high limit (item 87) off their defaults.
             sim.Set(1, 0xA101, 1234);
             sim.Set(1, 0x0057, 900);
+            sim.Set(2, 0x0057, 800);
         }
 
         public void Dispose()
         {
             task?.EndProc();
             sim.Dispose();
+            // written by EndProc
             File.Delete(Path.Combine(Application.StartupPath, "System.xml"));
             Directory.Delete(dir, true);
         }
 
-        // System.xml as the opening screen's panel writes it; ValueRead 0 reads the settings at start.
+        // No System.xml: the settings are entered as in the opening screen's first-run panel
+        // (its OK also writes the file, left out here). ValueRead 0 reads the settings at start.
         private void Start(int valueRead)
         {
-            SystemXML xml = new SystemXML();
-            xml.Paramater.MaxConnect = 3;
-            xml.Paramater.CommPort = sim.PortPath;
-            xml.Paramater.ValueRead = valueRead;
-            xml.Write();
             task = new TaskMgr();
+            SystemXML.SystemParamater p = task.SystemXML.Paramater;
+            p.MaxConnect = 3;
+            p.CommPort = sim.PortPath;
+            p.CommProtocol = "Modbus RTU";
+            p.CommSpeed = "38400";
+            p.CommDatabitParity = "8 odd";
+            p.ValueRead = valueRead;
+            task._systemXML.bInitSystemFileFlag = false;
             Assert.True(task.Initialize());
         }
 
@@ -64,7 +70,7 @@ namespace BRISAVIA.Tests
             Assert.Equal(new short[] { 1, 2 }, task.RunItemArr);
             Assert.Equal(1234, task.DataRD[Common.GetDicKey(1, 1, 0)]);
             Assert.Equal(900, task.DataRD[Common.GetDicKey(1, 87, 0)]);
-            Assert.Equal(0, task.DataRD[Common.GetDicKey(2, 87, 0)]);
+            Assert.Equal(800, task.DataRD[Common.GetDicKey(2, 87, 0)]);
             Assert.True(task.ReadStat[2]);
         }
 
