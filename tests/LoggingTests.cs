@@ -24,7 +24,7 @@ namespace BRISAVIA.Tests
         }
 
         // Three PV records of unit 1 (two written for earlier minutes, one by the running job) come
-        // back through the graph's reader with their min/max/average; SV, never read, stays empty.
+        // back through the graph's reader with their min/max/average; SV, marked empty (no answer), has no values.
         [Fact]
         public void LoggedValuesAreReadBackByTheGraph()
         {
@@ -33,6 +33,7 @@ namespace BRISAVIA.Tests
             task.DataConnect[1] = true;
             string pv = Common.GetDicKey(1, 125, 0);
             task.DataEmpty[pv] = false;
+            task.DataEmpty[Common.GetDicKey(1, 128, 0)] = true;
             var log = new ThreadLogging(task);
             var values = new double[3];
             DateTime now = DateTime.Now;
