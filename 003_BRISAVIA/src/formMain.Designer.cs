@@ -42,6 +42,9 @@ namespace BRISAVIA
             this.mnu_FileStop = new System.Windows.Forms.ToolStripMenuItem();
             this.AlarmHistoryAToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.PasswordRegistrationPToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.CommunicationConditionCToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.mnu_Help = new System.Windows.Forms.ToolStripMenuItem();
+            this.VersionInformationVToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.tabMain = new System.Windows.Forms.TabControl();
             this.tabMulti = new System.Windows.Forms.TabPage();
             this.tabMultiChannel1 = new BRISAVIA.tabMultiChannel();
@@ -62,7 +65,8 @@ namespace BRISAVIA
             this.menuStrip1.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
             this.mnu_File,
             this.mnu_Set,
-            this.mnu_User});
+            this.mnu_User,
+            this.mnu_Help});
             this.menuStrip1.Location = new System.Drawing.Point(0, 0);
             this.menuStrip1.Name = "menuStrip1";
             this.menuStrip1.Size = new System.Drawing.Size(1016, 24);
@@ -117,7 +121,8 @@ namespace BRISAVIA
             this.mnu_User.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
             this.LoggingLToolStripMenuItem,
             this.AlarmHistoryAToolStripMenuItem,
-            this.PasswordRegistrationPToolStripMenuItem});
+            this.PasswordRegistrationPToolStripMenuItem,
+            this.CommunicationConditionCToolStripMenuItem});
             this.mnu_User.Name = "mnu_User";
             // 
             // LoggingLToolStripMenuItem
@@ -150,6 +155,24 @@ namespace BRISAVIA
             this.PasswordRegistrationPToolStripMenuItem.Image = global::BRISAVIA.Properties.Resources.Password;
             this.PasswordRegistrationPToolStripMenuItem.Name = "PasswordRegistrationPToolStripMenuItem";
             this.PasswordRegistrationPToolStripMenuItem.Click += new System.EventHandler(this.PasswordRegistrationPToolStripMenuItem_Click);
+            // 
+            // CommunicationConditionCToolStripMenuItem
+            // 
+            this.CommunicationConditionCToolStripMenuItem.Image = global::BRISAVIA.Properties.Resources.Portt;
+            this.CommunicationConditionCToolStripMenuItem.Name = "CommunicationConditionCToolStripMenuItem";
+            this.CommunicationConditionCToolStripMenuItem.Click += new System.EventHandler(this.CommunicationConditionCToolStripMenuItem_Click);
+            // 
+            // mnu_Help
+            // 
+            this.mnu_Help.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.VersionInformationVToolStripMenuItem});
+            this.mnu_Help.Name = "mnu_Help";
+            // 
+            // VersionInformationVToolStripMenuItem
+            // 
+            this.VersionInformationVToolStripMenuItem.Image = global::BRISAVIA.Properties.Resources.Information;
+            this.VersionInformationVToolStripMenuItem.Name = "VersionInformationVToolStripMenuItem";
+            this.VersionInformationVToolStripMenuItem.Click += new System.EventHandler(this.VersionInformationVToolStripMenuItem_Click);
             // 
             // tabMain
             // 
@@ -239,6 +262,9 @@ namespace BRISAVIA
         internal System.Windows.Forms.ToolStripMenuItem mnu_FileStop;
         internal System.Windows.Forms.ToolStripMenuItem AlarmHistoryAToolStripMenuItem;
         internal System.Windows.Forms.ToolStripMenuItem PasswordRegistrationPToolStripMenuItem;
+        internal System.Windows.Forms.ToolStripMenuItem CommunicationConditionCToolStripMenuItem;
+        internal System.Windows.Forms.ToolStripMenuItem mnu_Help;
+        internal System.Windows.Forms.ToolStripMenuItem VersionInformationVToolStripMenuItem;
         internal System.Windows.Forms.TabControl tabMain;
         internal System.Windows.Forms.TabPage tabMulti;
         internal BRISAVIA.tabMultiChannel tabMultiChannel1;

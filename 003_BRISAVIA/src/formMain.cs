@@ -13,6 +13,7 @@ namespace BRISAVIA
         private TaskMgr _task;
         // Created on first use and kept; hidden, not closed, until the program ends.
         private formSubDisp_Set_New _setDlg = null;
+        // Hidden when closed; the menu replaces a hidden one with a new one.
         private formSubDisp_History _historyDlg = null;
         private ThreadLogging _logging = null;
 
@@ -35,6 +36,9 @@ namespace BRISAVIA
             this.mnu_FileStop.Text = Resources.Main_011_mnu_FileStop;
             this.AlarmHistoryAToolStripMenuItem.Text = Resources.Main_013_AlarmHistoryAToolStripMenuItem;
             this.PasswordRegistrationPToolStripMenuItem.Text = Resources.Main_014_PasswordRegistrationPToolStripMenuItem;
+            this.CommunicationConditionCToolStripMenuItem.Text = Resources.Main_015_CommunicationConditionCToolStripMenuItem;
+            this.mnu_Help.Text = Resources.Main_016_mnu_Help;
+            this.VersionInformationVToolStripMenuItem.Text = Resources.Main_018_VersionInformationVToolStripMenuItem;
             this.tabMulti.Text = Resources.Main_019_tabMulti;
             this.tabOne.Text = Resources.Main_020_tabOne;
             this.tabChart.Text = Resources.Main_021_tabChart;
@@ -162,6 +166,13 @@ namespace BRISAVIA
 
         private void AlarmHistoryAToolStripMenuItem_Click(object sender, EventArgs e)
         {
+            // The screen's timer starts only on Load, so a hidden one would show stale records.
+            if (this._historyDlg != null && this._historyDlg.Visible == false)
+            {
+                this._historyDlg.ModelessClose -= this.historyDlg_ModelessClose;
+                this._historyDlg.Dispose();
+                this._historyDlg = null;
+            }
             if (this._historyDlg == null)
             {
                 this._historyDlg = new formSubDisp_History(this._task);
@@ -192,13 +203,48 @@ namespace BRISAVIA
             }
         }
 
+        /// <summary>
+        /// The opening screen's communication panel, filled from System.xml. Its OK folds the
+        /// panel away on unchanged conditions, or saves changed ones and raises ForceEnd; either
+        /// closes the screen, and ForceEnd ends the program through this window's closing.
+        /// </summary>
+        private void CommunicationConditionCToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            formOpening frm = new formOpening(this._task);
+            // The closing question msg001 is for the start-up only.
+            frm.EndFlag = true;
+            frm.pnlCommCondition.Visible = true;
+            frm.btnOK.Click += (s, ev) =>
+            {
+                if (frm.pnlCommCondition.Visible == false || this._task.ForceEnd)
+                {
+                    frm.Close();
+                }
+            };
+            frm.ShowDialog(this);
+            if (this._task.ForceEnd)
+            {
+                this.Close();
+            }
+        }
+
+        #endregion
+
+        #region ヘルプ
+
+        private void VersionInformationVToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            formSubDisp_About frm = new formSubDisp_About();
+            frm.ShowDialog(this);
+        }
+
         #endregion
 
         #region 終了
 
         /// <summary>
-        /// The sub-screens get EndFlag and close, logging stops, then TaskMgr ends polling, closes
-        /// the port and saves the settings.
+        /// The sub-screens get EndFlag and close, logging stops, then TaskMgr ends polling and
+        /// closes the port. System.xml is written by the screens that change it.
         /// </summary>
         private void formMain_FormClosing(object sender, FormClosingEventArgs e)
         {
