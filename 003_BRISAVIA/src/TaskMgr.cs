@@ -269,7 +269,13 @@ namespace BRISAVIA
 
             if (!ForceEnd)
             {
-                ComOpen();
+                if (!ComOpen())
+                {
+                    // CommErrorShow reports only a port marked open: marked so, it tries the port
+                    // again, shows its message and clears the mark.
+                    ComPortOpen = true;
+                    Sendcomm.CommErrorShow();
+                }
                 frm.ProgressValue = 10;
                 Application.DoEvents();
                 Sendcomm.ConnectChk();
