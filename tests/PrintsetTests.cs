@@ -1,5 +1,6 @@
 using System;
 using System.Diagnostics;
+using System.Drawing;
 using System.IO;
 using System.Linq;
 using System.Threading;
@@ -39,8 +40,10 @@ namespace BRISAVIA.Tests
             string server = Printer("start").Split('=')[1];
             Environment.SetEnvironmentVariable("CUPS_SERVER", server);
             var task = new TaskMgr();
+            // The form's only colour is its child control's: the page shows the child, not a blank form.
             using (var form = new Form { Text = "Settings", Width = 400, Height = 300 })
             {
+                form.Controls.Add(new Panel { Dock = DockStyle.Fill, BackColor = Color.Magenta });
                 form.Show();
                 task.Printset(form);
             }
@@ -49,6 +52,16 @@ namespace BRISAVIA.Tests
             string job = Directory.GetFiles(outDir).Single();
             Thread.Sleep(200);
             Assert.StartsWith("%!PS", File.ReadAllText(job));
+            // The page as ghostscript renders it.
+            string png = Path.Combine(dir, "page.png");
+            using (var gs = Process.Start(new ProcessStartInfo("gs", $"-q -dSAFER -dBATCH -dNOPAUSE -sDEVICE=png16m -r20 -sOutputFile=\"{png}\" \"{job}\"") { UseShellExecute = false }))
+            {
+                gs.WaitForExit();
+            }
+            using (var page = new Bitmap(png))
+            {
+                Assert.Contains(Enumerable.Range(0, page.Width * page.Height).Select(i => page.GetPixel(i % page.Width, i / page.Width)), c => c.R > 200 && c.G < 60 && c.B > 200);
+            }
         }
     }
 }

@@ -826,8 +826,13 @@ namespace BRISAVIA
         {
             try
             {
+                //Copied from the screen (Mono's DrawToBitmap paints no child controls) once pending paints are done
+                Application.DoEvents();
                 Bitmap bmp = new Bitmap(owner.Width, owner.Height);
-                owner.DrawToBitmap(bmp, new Rectangle(0, 0, owner.Width, owner.Height));
+                using (Graphics g = Graphics.FromImage(bmp))
+                {
+                    g.CopyFromScreen(owner.Location, Point.Empty, owner.Size);
+                }
 
                 PrintDocument doc = new PrintDocument();
                 doc.DocumentName = owner.Text;
