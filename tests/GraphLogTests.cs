@@ -77,6 +77,38 @@ namespace BRISAVIA.Tests
         }
 
         [Fact]
+        public void DevicePickedInTheNewGridRowAddsOneChannel()
+        {
+            var graph = NewGraph();
+            var p = graph.MyGraphSystemInfor.MySystemParamater;
+            p.AddDevice("B", new List<ChanelInfor> { new ChanelInfor("PV", "C") });
+            p.DeviceConnect = 2;
+            using (var form = new Form())
+            {
+                form.Controls.Add(graph);
+                form.Show();
+                var dgv = (DataGridView)graph.Controls.Find("DataGridView1", true)[0];
+                Func<int, DataGridViewCell> device = row => dgv.Rows[row].Cells[GarlaVo.Graph.DGV_INDEX.DEVICE_LIST];
+                Action pump = () => { for (int i = 0; i < 5; i++) { Application.DoEvents(); System.Threading.Thread.Sleep(100); } };
+                pump();
+                // into the new row and out again: nothing is added
+                dgv.CurrentCell = device(1);
+                dgv.CurrentCell = device(0);
+                pump();
+                Assert.Equal(1, p.GraphChanelInforList.Count);
+                Assert.Equal(2, dgv.Rows.Count);
+                // B picked in the new row
+                dgv.CurrentCell = device(1);
+                ((ComboBox)dgv.EditingControl).SelectedIndex = 1;
+                dgv.CurrentCell = device(0);
+                pump();
+                Assert.Equal(new[] { 0, 1 }, p.GraphChanelInforList.Select(g => g.DeviceSelected));
+                Assert.Equal(3, dgv.Rows.Count);
+                Assert.Equal("B", Convert.ToString(device(1).Value));
+            }
+        }
+
+        [Fact]
         public void EachTimeModeSelectsItsSpanOfRecords()
         {
             DateTime d = new DateTime(2020, 1, 2);

@@ -377,6 +377,13 @@ namespace GarlaVo
                 }
                 this.DataGridView1.AllowUserToDeleteRows = (count > 1);
             }
+            //Mono commits the new row when the cursor leaves it, even with no value: rows without a channel
+            //are removed once the cursor is on a channel's row
+            int chanels = this.MyGraphSystemInfor.MySystemParamater.GraphChanelInforList.Count;
+            while ((this.DataGridView1.CurrentCellAddress.Y < chanels) && (chanels < this.DataGridView1.Rows.Count) && !this.DataGridView1.Rows[chanels].IsNewRow)
+            {
+                this.DataGridView1.Rows.RemoveAt(chanels);
+            }
             if (flgLeftAxisLabelUpdate || flgRightAxisLabelUpdate || flgXAxisLabelUpdate)
             {
                 UpdateAxisLabels();
@@ -730,17 +737,19 @@ namespace GarlaVo
 
         private void DataGridView1_CellValueChanged(object sender, DataGridViewCellEventArgs e)
         {
-            if (!this.flgIniChart || (e.RowIndex < 0) || this.DataGridView1.Rows[e.RowIndex].IsNewRow)
+            if (!this.flgIniChart || (e.RowIndex < 0))
             {
                 return;
             }
             GraphSystemInfor.SystemParameter p = this.MyGraphSystemInfor.MySystemParamater;
+            //The value being committed (Mono's new row reads back no Value); the first one in the added row adds its channel
+            object value = this.DataGridView1.Rows[e.RowIndex].Cells[e.ColumnIndex].EditedFormattedValue;
+            bool added = (e.RowIndex == p.GraphChanelInforList.Count) && (Convert.ToString(value) != "") && p.AddGraphChanel(new GraphChanelInfor());
             if (e.RowIndex >= p.GraphChanelInforList.Count)
             {
                 return;
             }
             GraphChanelInfor g = p.GraphChanelInforList[e.RowIndex];
-            object value = this.DataGridView1.Rows[e.RowIndex].Cells[e.ColumnIndex].Value;
             double d;
             switch (e.ColumnIndex)
             {
@@ -749,7 +758,7 @@ namespace GarlaVo
                     break;
                 case DGV_INDEX.DEVICE_LIST:
                     int device = p.DeviceInforList.FindIndex(x => x.Name == (string)value);
-                    if ((device < 0) || (device == g.DeviceSelected))
+                    if ((device < 0) || ((device == g.DeviceSelected) && !added))
                     {
                         return;
                     }
@@ -785,6 +794,7 @@ namespace GarlaVo
             }
             //範囲外の値は戻す
             SetGridRow(e.RowIndex);
+            this.flgGridRowsChanged |= added;
             this.flgLeftAxisLabelUpdate = true;
             this.flgRightAxisLabelUpdate = true;
             this.flgChartSettingChanged = true;
@@ -876,17 +886,7 @@ namespace GarlaVo
 
         private void DataGridView1_UserAddedRow(object sender, DataGridViewRowEventArgs e)
         {
-            GraphSystemInfor.SystemParameter p = this.MyGraphSystemInfor.MySystemParamater;
-            //新しい行の前の行が追加された行
-            int row = e.Row.Index - 1;
-            if (!p.AddGraphChanel(new GraphChanelInfor()))
-            {
-                return;
-            }
-            SetGridRow(row);
-            this.flgGridRowsChanged = true;
-            this.flgChartSettingChanged = true;
-            this.flgXMLFileSave = true;
+            //The added row gets its channel with its first committed value (CellValueChanged)
         }
 
         private void DataGridView1_UserDeletingRow(object sender, DataGridViewRowCancelEventArgs e)
