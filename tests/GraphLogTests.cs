@@ -77,7 +77,7 @@ namespace BRISAVIA.Tests
         }
 
         [Fact]
-        public void DevicePickedInTheNewGridRowAddsOneChannel()
+        public void DevicePickedInTheNewGridRowAddsOneChannelAndDeletingItsRowRemovesIt()
         {
             var graph = NewGraph();
             var p = graph.MyGraphSystemInfor.MySystemParamater;
@@ -105,6 +105,15 @@ namespace BRISAVIA.Tests
                 Assert.Equal(new[] { 0, 1 }, p.GraphChanelInforList.Select(g => g.DeviceSelected));
                 Assert.Equal(3, dgv.Rows.Count);
                 Assert.Equal("B", Convert.ToString(device(1).Value));
+                // the Delete key on B's selected row
+                dgv.EndEdit();
+                pump();
+                dgv.ClearSelection();
+                dgv.Rows[1].Selected = true;
+                typeof(DataGridView).GetMethod("ProcessDeleteKey", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(dgv, new object[] { Keys.Delete });
+                pump();
+                Assert.Equal(new[] { 0 }, p.GraphChanelInforList.Select(g => g.DeviceSelected));
+                Assert.Equal(2, dgv.Rows.Count);
             }
         }
 

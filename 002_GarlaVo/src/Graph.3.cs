@@ -853,6 +853,15 @@ namespace GarlaVo
             if (this.flgIniChart)
             {
                 this.flgChartSettingChanged = true;
+                //A channel's row deleted by the user takes its channel (Mono deletes it without UserDeletingRow)
+                GraphSystemInfor.SystemParameter p = this.MyGraphSystemInfor.MySystemParamater;
+                if ((e.RowIndex < p.GraphChanelInforList.Count) && (this.DataGridView1.Rows.Count - (this.DataGridView1.NewRowIndex < 0 ? 0 : 1) < p.GraphChanelInforList.Count))
+                {
+                    p.RemoveGraphChanel(e.RowIndex);
+                    p.MyChartInfor.GraphChanelSelectedIndex = 0;
+                    this.flgGridRowsChanged = true;
+                    this.flgXMLFileSave = true;
+                }
             }
         }
 
@@ -896,12 +905,7 @@ namespace GarlaVo
             if ((p.GraphChanelInforList.Count <= 1) || (e.Row.Index >= p.GraphChanelInforList.Count))
             {
                 e.Cancel = true;
-                return;
             }
-            p.RemoveGraphChanel(e.Row.Index);
-            p.MyChartInfor.GraphChanelSelectedIndex = 0;
-            this.flgGridRowsChanged = true;
-            this.flgXMLFileSave = true;
         }
         #endregion
     }
