@@ -222,7 +222,7 @@ namespace BRISAVIA
             foreach (ComboBox boxName in lstComboBoxs.ToList())
 
             {
-                boxName.TextChanged += cmbBox_TextChanged;
+                boxName.SelectedIndexChanged += cmbBox_TextChanged;
                 boxName.KeyDown += cmbBox_KeyDownUp;
                 boxName.KeyUp += cmbBox_KeyDownUp;
                 boxName.KeyPress += cmbBox_KeyPress;
