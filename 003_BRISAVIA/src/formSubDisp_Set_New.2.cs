@@ -972,6 +972,9 @@ namespace BRISAVIA
             }//← for
             gridViewPT1.Enabled = bEnb;
             gridViewPIDBlock.Enabled = bEnb;
+            // Mono's grid does not repaint a cell when only its style changes.
+            gridViewPT1.Invalidate();
+            gridViewPIDBlock.Invalidate();
         }//← MoziShow()
         #endregion
 

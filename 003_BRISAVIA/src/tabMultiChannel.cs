@@ -270,6 +270,11 @@ namespace BRISAVIA {
             for (int i = 0; i < _task.OCK.ConnectCnt; ++i) {
                 // The No. column is 1-based, matching the channel number cn used elsewhere.
                 dataGridView1[0, i].Value = i + 1;
+                // Mono's cell clone shares the template cell's style with every row, so each
+                // cell gets its own copy before MoziShow colours it.
+                foreach (DataGridViewCell c in dataGridView1.Rows[i].Cells) {
+                    c.Style = new DataGridViewCellStyle(c.Style);
+                }
             }
 
             //-------------------------------------
@@ -818,6 +823,8 @@ namespace BRISAVIA {
                     dataGridView1[16, i].Style.SelectionBackColor = System.Drawing.SystemColors.ButtonFace;
                 }
             }
+            // Mono's grid does not repaint a cell when only its style changes.
+            dataGridView1.Invalidate();
         }
     }
 }
