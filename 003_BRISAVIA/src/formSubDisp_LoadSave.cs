@@ -297,9 +297,6 @@ namespace BRISAVIA
 
                 string[] Lines = System.IO.File.ReadAllLines(szFileName);
 
-                //監視バージョン
-                _task.MonitorVer = Lines[iLineNo];
-
                 iLineNo++;
 
                 //No
@@ -485,8 +482,11 @@ namespace BRISAVIA
 
                 }
 
-                // The refresh is requested only when every expected entry was copied. Any early
-                // return skips it.
+                //監視バージョン
+                _task.MonitorVer = Lines[0];
+
+                // The version line and the refresh are taken only when every expected entry was
+                // copied. Any early return skips them.
                 _task.SubDispUpdateReq = true;
             }
             catch (Exception e)
