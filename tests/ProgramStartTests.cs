@@ -1,19 +1,23 @@
 using System;
+using System.Drawing;
 using System.IO;
 using System.Linq;
+using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
 using Xunit;
 
 namespace BRISAVIA.Tests
 {
-    // The program as Program.Main joins it (TaskMgr, Initialize with the opening screen, formMain)
-    // against the controller stand-in with units 1 and 2 of the 3 the System.xml allows.
+    // The program as Program.Main joins it (TaskMgr, Initialize with the opening screen, formMain
+    // and the screens it opens) against the controller stand-in with units 1 and 2 of the 3 the
+    // System.xml allows.
     public class ProgramStartTests : IDisposable
     {
         private readonly string dir = Path.Combine(Path.GetTempPath(), "start-" + Guid.NewGuid().ToString("N"));
         private readonly ControllerStandIn sim;
         private TaskMgr task;
+        private bool imagesCopied;
 
         public ProgramStartTests()
         {
@@ -30,6 +34,7 @@ namespace BRISAVIA.Tests
             sim.Dispose();
             // written by EndProc
             File.Delete(Path.Combine(Application.StartupPath, "System.xml"));
+            if (imagesCopied) Directory.Delete(Path.Combine(Application.StartupPath, "Image"), true);
             Directory.Delete(dir, true);
         }
 
@@ -58,9 +63,9 @@ namespace BRISAVIA.Tests
             Assert.True(done());
         }
 
-        private static T Find<T>(Form form, string name) where T : Control
+        private static T Find<T>(Control screen, string name) where T : Control
         {
-            return (T)form.Controls.Find(name, true).Single();
+            return (T)screen.Controls.Find(name, true).Single();
         }
 
         [Fact]
@@ -122,6 +127,150 @@ namespace BRISAVIA.Tests
             Pump(() => task.ThreadReadState != EThreadState.Processing);
             Assert.Equal(1234, task.DataRD[Common.GetDicKey(2, 1, 0)]);
             Assert.Equal(900, task.DataRD[Common.GetDicKey(2, 87, 0)]);
+        }
+
+        // A mouse click: the focus moves to the control, then its click handlers run.
+        private static void Click(Control c, string onClick = "OnClick", EventArgs e = null)
+        {
+            c.Focus();
+            c.GetType().GetMethod(onClick, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(c, new object[] { e ?? EventArgs.Empty });
+        }
+
+        // Runs act; the screen it opens modally is answered by answer. Any other modal screen (a
+        // message box), and that screen itself once answered, is closed by a second timer, which
+        // runs while the answer waits in a message box.
+        private static void OnModal(Action act, Action<Form> answer)
+        {
+            Form answering = null;
+            bool answered = false;
+            Exception failed = null;
+            var timer = new System.Windows.Forms.Timer { Interval = 100 };
+            var closer = new System.Windows.Forms.Timer { Interval = 100 };
+            timer.Tick += (o, e) =>
+            {
+                answering = answering ?? Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Modal);
+                if (answering == null || answered) return;
+                try { answer(answering); } catch (Exception ex) { failed = ex; }
+                answered = true;
+            };
+            closer.Tick += (o, e) =>
+            {
+                foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f.Modal && (f != answering || answered)).ToList())
+                    f.Close();
+            };
+            timer.Start();
+            closer.Start();
+            try { act(); } finally { timer.Dispose(); closer.Dispose(); }
+            if (failed != null) throw failed;
+        }
+
+        // The keypad's keys, e.g. "1", "2", "Ok" (buttons cmd1, cmd2, cmdOk).
+        private static void Keys(Form pad, params string[] keys)
+        {
+            foreach (string key in keys)
+            {
+                Click(Find<Button>(pad, "cmd" + key));
+            }
+        }
+
+        // As formMain's Setting menu opens it. formSubDisp_Set_New loads its button images from
+        // Image\ beside the executable, which under dotnet test is the test host's folder.
+        private formSubDisp_Set_New OpenSettingScreen()
+        {
+            string images = Path.Combine(Application.StartupPath, "Image");
+            if (!Directory.Exists(images))
+            {
+                imagesCopied = true;
+                Directory.CreateDirectory(images);
+                foreach (string f in Directory.GetFiles(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Image")))
+                    File.Copy(f, Path.Combine(images, Path.GetFileName(f)));
+            }
+            var screen = new formSubDisp_Set_New(task);
+            task.SubDispUpdateReq = true;
+            screen.LoadProc();
+            screen.Show();
+            return screen;
+        }
+
+        // Pattern 2 picked in the list is shown, and its wait value entered on the keypad goes to
+        // pattern 2's register.
+        [Fact]
+        public void PickedPatternIsShownAndItsWaitValueReachesItsRegister()
+        {
+            sim.Set(1, 0xA201, 432);
+            Start(0);
+            formSubDisp_Set_New screen = OpenSettingScreen();
+            DataGridView grid = Find<DataGridView>(screen, "gridViewPT1");
+            Find<ComboBox>(screen, "PT_cmbPTN").SelectedIndex = 1;
+            Pump(() => (string)grid[0, 0].Value == task.MakeText(1, 1, 1, 0));
+            Assert.Equal(2, task.SetPatternNo);
+
+            OnModal(() => Click(Find<Label>(screen, "PT_Wait")), pad => Keys(pad, "2", "5", "Ok"));
+            Assert.Equal(25, sim.Get(1, 0xA244)[0]);
+            Assert.Equal(0, sim.Get(1, 0xA144)[0]);
+            screen.EndFlag = true;
+            screen.Close();
+        }
+
+        // Step 1's time 12:34 typed on the keypad's keys, minutes then seconds, is 754 seconds.
+        [Fact]
+        public void TimeEnteredOnTheKeypadGivesItsSeconds()
+        {
+            sim.Set(1, 0xA102, 60);
+            Start(0);
+            formSubDisp_Set_New screen = OpenSettingScreen();
+            OnModal(() => Click(Find<DataGridView>(screen, "gridViewPT1"), "OnCellClick", new DataGridViewCellEventArgs(0, 1)), pad =>
+            {
+                Click(Find<TextBox>(pad, "txtMin"));
+                Keys(pad, "1", "2");
+                Click(Find<TextBox>(pad, "txtSec"));
+                Keys(pad, "3", "4", "Ok");
+            });
+            Assert.Equal(754, sim.Get(1, 0xA102)[0]);
+            screen.EndFlag = true;
+            screen.Close();
+        }
+
+        // Units 1 and 2 answer, unit 3 does not: only unit 3's name is in the no-data red.
+        [Fact]
+        public void MultiTabMarksOnlyTheSilentUnitsName()
+        {
+            Start(1);
+            var main = new formMain(task);
+            main.Show();
+            DataGridView grid = Find<DataGridView>(Find<tabMultiChannel>(main, "tabMultiChannel1"), "dataGridView1");
+            sim.Set(1, 0x007D, 345);
+            Pump(() => task.DataRD[Common.GetDicKey(1, 125, 0)] == 345 && Equals(grid[4, 0].Value, task.MakeText(1, 125, 0)));
+            Assert.Equal(Color.Red, grid[1, 2].Style.BackColor);
+            Assert.NotEqual(Color.Red, grid[1, 0].Style.BackColor);
+            Assert.NotEqual(Color.Red, grid[1, 1].Style.BackColor);
+            main.Close();
+        }
+
+        // A file that is no setting file is refused, and a save afterwards still starts with the
+        // program's own version line.
+        [Fact]
+        public void RefusedFileLeavesTheSavedVersionLine()
+        {
+            Start(1);
+            var files = new formSubDisp_LoadSave(task, true);
+            files.LoadProc();
+            files.Show();
+            string other = Path.Combine(dir, "other.dat"), saved = Path.Combine(dir, "saved.dat");
+            File.WriteAllLines(other, new[] { "some other file", "1," });
+            OnModal(() => Find<Button>(files, "btnLoad").PerformClick(), d => Choose(d, other));
+            OnModal(() => Find<Button>(files, "btnSave").PerformClick(), d => Choose(d, saved));
+            Assert.NotEqual(ERDFs._ReadFile, task.RDFStat[1]);
+            Assert.Equal("BRISAVIA " + Common.GetAssemblyVersion(), File.ReadLines(saved).First());
+            files.EndFlag = true;
+            files.Close();
+        }
+
+        // Types the path into a file dialog's file name box and presses its Open/Save button.
+        private static void Choose(Form dialog, string path)
+        {
+            dialog.Controls.OfType<ComboBox>().Single(c => c.GetType() == typeof(ComboBox) && c.DropDownStyle == ComboBoxStyle.DropDown).Text = path;
+            ((Button)dialog.AcceptButton).PerformClick();
         }
     }
 }
