@@ -2,16 +2,16 @@ using System;
 using System.Drawing;
 using System.IO;
 using System.Linq;
-using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
 using Xunit;
+using static BRISAVIA.Tests.Screens;
 
 namespace BRISAVIA.Tests
 {
-    // The program as Program.Main joins it (TaskMgr, Initialize with the opening screen, formMain
-    // and the screens it opens) against the controller stand-in with units 1 and 2 of the 3 the
-    // System.xml allows.
+    // The program as Program.Main joins it (TaskMgr, Initialize with the opening screen, formMain,
+    // its menus and the screens it opens) against the controller stand-in with units 1 and 2 of
+    // the 3 the System.xml allows.
     public class ProgramStartTests : IDisposable
     {
         private readonly string dir = Path.Combine(Path.GetTempPath(), "start-" + Guid.NewGuid().ToString("N"));
@@ -32,7 +32,7 @@ namespace BRISAVIA.Tests
         {
             task?.EndProc();
             sim.Dispose();
-            // written by EndProc
+            // written by EndProc and by the communication condition's OK
             File.Delete(Path.Combine(Application.StartupPath, "System.xml"));
             if (imagesCopied) Directory.Delete(Path.Combine(Application.StartupPath, "Image"), true);
             Directory.Delete(dir, true);
@@ -40,12 +40,12 @@ namespace BRISAVIA.Tests
 
         // No System.xml: the settings are entered as in the opening screen's first-run panel
         // (its OK also writes the file, left out here). ValueRead 0 reads the settings at start.
-        private void Start(int valueRead)
+        private void Start(int valueRead, string port = null)
         {
             task = new TaskMgr();
             SystemXML.SystemParamater p = task.SystemXML.Paramater;
             p.MaxConnect = 3;
-            p.CommPort = sim.PortPath;
+            p.CommPort = port ?? sim.PortPath;
             p.CommProtocol = "Modbus RTU";
             p.CommSpeed = "38400";
             p.CommDatabitParity = "8 odd";
@@ -61,11 +61,6 @@ namespace BRISAVIA.Tests
                 Application.DoEvents();
             }
             Assert.True(done());
-        }
-
-        private static T Find<T>(Control screen, string name) where T : Control
-        {
-            return (T)screen.Controls.Find(name, true).Single();
         }
 
         [Fact]
@@ -106,62 +101,17 @@ namespace BRISAVIA.Tests
             Find<ComboBox>(copy, "cmbSource").SelectedIndex = 0;
             Find<CheckedListBox>(copy, "lstTarget").SetItemChecked(1, true);
 
-            // The result is shown in a message box; this closes it.
-            int shown = 0;
-            System.Windows.Forms.Timer closer = new System.Windows.Forms.Timer { Interval = 100 };
-            closer.Tick += (s, e) =>
+            // The result is shown in a message box, in the tick that unlocks the main screen.
+            Assert.Equal(1, Answer(() =>
             {
-                foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToList())
-                {
-                    shown++;
-                    f.Close();
-                }
-            };
-            closer.Start();
-            Find<Button>(copy, "btnOK").PerformClick();
-            Pump(() => shown > 0);
-            closer.Stop();
-            Assert.True(task.MainDispEnable);
+                Find<Button>(copy, "btnOK").PerformClick();
+                Pump(() => task.MainDispEnable);
+            }));
 
             task.ThreadReadStart(2, task.GetItemList(EListType._AllRD, 0), false);
             Pump(() => task.ThreadReadState != EThreadState.Processing);
             Assert.Equal(1234, task.DataRD[Common.GetDicKey(2, 1, 0)]);
             Assert.Equal(900, task.DataRD[Common.GetDicKey(2, 87, 0)]);
-        }
-
-        // A mouse click: the focus moves to the control, then its click handlers run.
-        private static void Click(Control c, string onClick = "OnClick", EventArgs e = null)
-        {
-            c.Focus();
-            c.GetType().GetMethod(onClick, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(c, new object[] { e ?? EventArgs.Empty });
-        }
-
-        // Runs act; the screen it opens modally is answered by answer. Any other modal screen (a
-        // message box), and that screen itself once answered, is closed by a second timer, which
-        // runs while the answer waits in a message box.
-        private static void OnModal(Action act, Action<Form> answer)
-        {
-            Form answering = null;
-            bool answered = false;
-            Exception failed = null;
-            var timer = new System.Windows.Forms.Timer { Interval = 100 };
-            var closer = new System.Windows.Forms.Timer { Interval = 100 };
-            timer.Tick += (o, e) =>
-            {
-                answering = answering ?? Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Modal);
-                if (answering == null || answered) return;
-                try { answer(answering); } catch (Exception ex) { failed = ex; }
-                answered = true;
-            };
-            closer.Tick += (o, e) =>
-            {
-                foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f.Modal && (f != answering || answered)).ToList())
-                    f.Close();
-            };
-            timer.Start();
-            closer.Start();
-            try { act(); } finally { timer.Dispose(); closer.Dispose(); }
-            if (failed != null) throw failed;
         }
 
         // The keypad's keys, e.g. "1", "2", "Ok" (buttons cmd1, cmd2, cmdOk).
@@ -205,7 +155,7 @@ namespace BRISAVIA.Tests
             Pump(() => (string)grid[0, 0].Value == task.MakeText(1, 1, 1, 0));
             Assert.Equal(2, task.SetPatternNo);
 
-            OnModal(() => Click(Find<Label>(screen, "PT_Wait")), pad => Keys(pad, "2", "5", "Ok"));
+            Answer(() => Click(Find<Label>(screen, "PT_Wait")), pad => Keys(pad, "2", "5", "Ok"));
             Assert.Equal(25, sim.Get(1, 0xA244)[0]);
             Assert.Equal(0, sim.Get(1, 0xA144)[0]);
             screen.EndFlag = true;
@@ -219,7 +169,7 @@ namespace BRISAVIA.Tests
             sim.Set(1, 0xA102, 60);
             Start(0);
             formSubDisp_Set_New screen = OpenSettingScreen();
-            OnModal(() => Click(Find<DataGridView>(screen, "gridViewPT1"), "OnCellClick", new DataGridViewCellEventArgs(0, 1)), pad =>
+            Answer(() => Click(Find<DataGridView>(screen, "gridViewPT1"), "OnCellClick", new DataGridViewCellEventArgs(0, 1)), pad =>
             {
                 Click(Find<TextBox>(pad, "txtMin"));
                 Keys(pad, "1", "2");
@@ -258,19 +208,44 @@ namespace BRISAVIA.Tests
             files.Show();
             string other = Path.Combine(dir, "other.dat"), saved = Path.Combine(dir, "saved.dat");
             File.WriteAllLines(other, new[] { "some other file", "1," });
-            OnModal(() => Find<Button>(files, "btnLoad").PerformClick(), d => Choose(d, other));
-            OnModal(() => Find<Button>(files, "btnSave").PerformClick(), d => Choose(d, saved));
+            Answer(() => Find<Button>(files, "btnLoad").PerformClick(), d => Choose(d, other));
+            Answer(() => Find<Button>(files, "btnSave").PerformClick(), d => Choose(d, saved));
             Assert.NotEqual(ERDFs._ReadFile, task.RDFStat[1]);
             Assert.Equal("BRISAVIA " + Common.GetAssemblyVersion(), File.ReadLines(saved).First());
             files.EndFlag = true;
             files.Close();
         }
 
-        // Types the path into a file dialog's file name box and presses its Open/Save button.
-        private static void Choose(Form dialog, string path)
+        [Fact]
+        public void ChangedCommunicationConditionIsSavedAndEndsTheProgram()
         {
-            dialog.Controls.OfType<ComboBox>().Single(c => c.GetType() == typeof(ComboBox) && c.DropDownStyle == ComboBoxStyle.DropDown).Text = path;
-            ((Button)dialog.AcceptButton).PerformClick();
+            Start(1);
+            formMain main = new formMain(task);
+            main.Show();
+            Assert.Equal(1, Answer(() => main.CommunicationConditionCToolStripMenuItem.PerformClick(), d =>
+            {
+                formOpening opening = (formOpening)d;
+                opening.cmbCommPort.Text = "COM3";
+                opening.btnOK.PerformClick();
+            }));
+
+            Assert.Equal("COM3", new SystemXML().Paramater.CommPort);
+            Assert.False(main.Visible);
+            Assert.False(task.Live);
+            Assert.Null(task.PCB1Com.RWcomm("01", "", "03", "007D", "", 1, "0001"));
+        }
+
+        [Fact]
+        public void APortThatCannotBeOpenedIsReportedOnceAtTheStart()
+        {
+            Assert.Equal(1, Answer(() =>
+            {
+                Start(1, Path.Combine(dir, "COM7"));
+                // Polling goes on trying the port.
+                DateTime end = DateTime.Now.AddSeconds(2);
+                Pump(() => DateTime.Now >= end);
+            }));
+            Assert.False(task.ComPortOpen);
         }
     }
 }

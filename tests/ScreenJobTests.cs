@@ -1,10 +1,10 @@
 using System;
-using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.Threading;
 using System.Windows.Forms;
 using Xunit;
+using static BRISAVIA.Tests.Screens;
 
 namespace BRISAVIA.Tests
 {
@@ -29,42 +29,6 @@ namespace BRISAVIA.Tests
             File.Delete(Path.Combine(Application.StartupPath, "System.xml"));
             File.Delete(Path.Combine(Application.StartupPath, "AlarmHistory.xml"));
             File.Delete(dat);
-        }
-
-        private static T Find<T>(Form form, string name) where T : Control
-        {
-            return (T)form.Controls.Find(name, true).Single();
-        }
-
-        private static IEnumerable<Control> All(Control control)
-        {
-            return control.Controls.Cast<Control>().SelectMany(c => new[] { c }.Concat(All(c)));
-        }
-
-        // Answers the modal forms that act opens: a file dialog (Mono's, with its one editable
-        // combo) gets the file name and its Open/Save, a message box is closed. Returns their count.
-        private static int Answer(Action act, string file = null)
-        {
-            int answered = 0;
-            System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer { Interval = 100 };
-            timer.Tick += (s, e) =>
-            {
-                foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToList())
-                {
-                    answered++;
-                    ComboBox name = All(f).OfType<ComboBox>().FirstOrDefault(c => c.DropDownStyle == ComboBoxStyle.DropDown);
-                    if (name == null)
-                    {
-                        f.Close();
-                        continue;
-                    }
-                    name.Text = file;
-                    ((Button)f.AcceptButton).PerformClick();
-                }
-            };
-            timer.Start();
-            try { act(); } finally { timer.Dispose(); }
-            return answered;
         }
 
         [Fact]
@@ -116,10 +80,10 @@ namespace BRISAVIA.Tests
                 {
                     Find<ComboBox>(form, "TRS_cmbName").SelectedIndex = 1;
                 }
-                Assert.Equal(1, Answer(() => Find<Button>(form, "btnSave").PerformClick(), dat));
+                Assert.Equal(0, Answer(() => Find<Button>(form, "btnSave").PerformClick(), d => Choose(d, dat)));
                 task.DataRD[sv1] = 5;
                 task.DataRD[sv2] = 5;
-                Assert.Equal(1, Answer(() => Find<Button>(form, "btnLoad").PerformClick(), dat));
+                Assert.Equal(0, Answer(() => Find<Button>(form, "btnLoad").PerformClick(), d => Choose(d, dat)));
             }
             Assert.Equal(2222, task.DataRead[sv2]);
             Assert.Equal(ERDFs._ReadFile, task.RDFStat[2]);
