@@ -146,6 +146,26 @@ namespace BRISAVIA.Tests
             Assert.True(WaitFor(() => task.DataRD[K(1, 125)] == 321));
         }
 
+        // An exchange made on a background thread, as the polling thread makes it, pumps no
+        // messages: under Mono that pump takes the UI thread's X events, and a scroll waits for ever.
+        [Fact]
+        public void ExchangeOnABackgroundThreadPumpsNoMessages()
+        {
+            Start("rtu", 1, 1);
+            bool pumped = false;
+            var poll = new Thread(() =>
+            {
+                var control = new System.Windows.Forms.Control();
+                _ = control.Handle;
+                control.BeginInvoke((Action)(() => pumped = true));
+                Assert.Equal(Ecst._OK, task.Sendcomm.OneItemRead(1, 125, 0, 0));
+                control.Dispose();
+            }) { IsBackground = true };
+            poll.Start();
+            poll.Join();
+            Assert.False(pumped);
+        }
+
         // The polling thread records each change of a unit's alarm bits in the alarm history.
         [Fact]
         public void PollingRecordsAlarmsTheUnitRaises()

@@ -98,8 +98,6 @@ namespace GarlaVo
 
                 Thread.Sleep(1000);
 
-                Application.DoEvents();
-
             }
 
         }

@@ -171,7 +171,7 @@ namespace BRISAVIA
                 // exchange are not taken as this reply.
                 _task.PCB1Com.RecvBufClear();
                 _task.PCB1Com.SendBufClear();
-                _task.PCB1Com.EventsCheck = false;
+                _task.PCB1Com.EventsCheck = System.Threading.Thread.CurrentThread.IsBackground;
                 try
                 {
                     sRet = _task.PCB1Com.RWcomm(szAddr, szSub, szCmd, szItem, szData, sRtry, szDtnum, szBnum);

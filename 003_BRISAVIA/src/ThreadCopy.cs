@@ -135,7 +135,6 @@ namespace BRISAVIA
                     //WData書込
                     _task.Sendcomm.OneItemWrite(nTargetEqNo, nCom, nSubd, nDataNo, szData, false);
                     Thread.Sleep(200);
-                    System.Windows.Forms.Application.DoEvents();
 
                     // Progress is a percent of items done, e.g. item 3 of 12 gives 25.0.
                     _dProgressValue = ((double)(nIndex + 1) / RWInfList.Count * 100);

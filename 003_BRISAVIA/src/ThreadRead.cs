@@ -95,10 +95,11 @@ namespace BRISAVIA
                     _task.PCB1Com.TimeOut = (int)lstItems[i].TimeOut;
                     _task.Sendcomm.OneItemRead(nEqNo, nCom, nKeta, nDataNo);
 
-                    // Pause after each item read and pump the message queue so the progress screen
-                    // can repaint and its cancel button can register.
+                    // Pause after each item read. While the progress screen is shown, this thread
+                    // pumps its own messages so the screen can repaint and its cancel button can
+                    // register.
                     Thread.Sleep(50);
-                    System.Windows.Forms.Application.DoEvents();
+                    if (_bLoadingDisp) System.Windows.Forms.Application.DoEvents();
 
                     // Percent of items finished, 0..100; e.g. item 3 of 4 gives 75.0. The count is
                     // never zero here because the loop body only runs when items exist.

@@ -126,7 +126,6 @@ namespace BRISAVIA
                     }
                     // Wait
                     Thread.Sleep(200);
-                    Application.DoEvents();
                 }
             }
             catch (Exception ex)

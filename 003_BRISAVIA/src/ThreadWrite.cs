@@ -197,7 +197,7 @@ namespace BRISAVIA
                     }
                     // A 300 ms pause follows each item, so for example 20 items take at least 6 s.
                     Thread.Sleep(300);
-                    Application.DoEvents();
+                    if (_bLoadingDisp) Application.DoEvents();
 
                     //Progress
                     this._dProgressValue = ((double)(i + 1) / lstItems.Count) * 100.0;
