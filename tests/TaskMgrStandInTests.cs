@@ -153,16 +153,18 @@ namespace BRISAVIA.Tests
         {
             Start("rtu", 1, 1);
             bool pumped = false;
+            Ecst read = Ecst._Init;
             var poll = new Thread(() =>
             {
                 var control = new System.Windows.Forms.Control();
                 _ = control.Handle;
                 control.BeginInvoke((Action)(() => pumped = true));
-                Assert.Equal(Ecst._OK, task.Sendcomm.OneItemRead(1, 125, 0, 0));
+                read = task.Sendcomm.OneItemRead(1, 125, 0, 0);
                 control.Dispose();
             }) { IsBackground = true };
             poll.Start();
             poll.Join();
+            Assert.Equal(Ecst._OK, read);
             Assert.False(pumped);
         }
 
