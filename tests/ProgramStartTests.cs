@@ -162,11 +162,11 @@ namespace BRISAVIA.Tests
             screen.Close();
         }
 
-        // Step 1's time 12:34 typed on the keypad's keys, minutes then seconds, is 754 seconds.
+        // Step 1's time 12:34 typed on the keypad's keys over its "--" (no time set), minutes then
+        // seconds, is 754 seconds.
         [Fact]
         public void TimeEnteredOnTheKeypadGivesItsSeconds()
         {
-            sim.Set(1, 0xA102, 60);
             Start(0);
             formSubDisp_Set_New screen = OpenSettingScreen();
             Answer(() => Click(Find<DataGridView>(screen, "gridViewPT1"), "OnCellClick", new DataGridViewCellEventArgs(0, 1)), pad =>

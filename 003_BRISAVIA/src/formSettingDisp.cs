@@ -665,7 +665,7 @@ namespace BRISAVIA
                 case '0': case '1': case '2': case '3': case '4':
                 case '5': case '6': case '7': case '8': case '9':
                         // At MaxLength with no selection the digit is dropped and the caret stays.
-                        if (_lstTexts[_nIndex].Text.Length >= _lstTexts[_nIndex].MaxLength && _nSel == 0)
+                        if (_nTextLen >= _lstTexts[_nIndex].MaxLength && _nSel == 0)
                         _nStart--;
                     else
                         str = str.Insert(_nStart, string.Format("{0}", e.KeyChar));
@@ -843,7 +843,7 @@ namespace BRISAVIA
                 case 7:
                 case 8:
                 case 9:
-                    if (_lstTexts[_nIndex].Text.Length >= _lstTexts[_nIndex].MaxLength && _nSel == 0)
+                    if (_nTextLen >= _lstTexts[_nIndex].MaxLength && _nSel == 0)
                         _nStart--;
                     else
                         str = str.Insert(_nStart, szCmdName[num]);
