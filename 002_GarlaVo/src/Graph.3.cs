@@ -893,11 +893,6 @@ namespace GarlaVo
             this.flgXMLFileSave = true;
         }
 
-        private void DataGridView1_UserAddedRow(object sender, DataGridViewRowEventArgs e)
-        {
-            //The added row gets its channel with its first committed value (CellValueChanged)
-        }
-
         private void DataGridView1_UserDeletingRow(object sender, DataGridViewRowCancelEventArgs e)
         {
             GraphSystemInfor.SystemParameter p = this.MyGraphSystemInfor.MySystemParamater;
