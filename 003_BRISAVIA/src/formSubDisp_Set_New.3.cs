@@ -738,6 +738,7 @@ namespace BRISAVIA
             frmSetting.CurrentValue = _task.DataRD[strKey];
 
             DialogResult diagRt = frmSetting.ShowDialog(this);
+            frmSetting.Dispose();
             // A cancelled dialog leaves the update request untouched. Any other result asks the
             // refresh timer to redraw with the new value.
             if (diagRt == DialogResult.Cancel)

@@ -81,6 +81,7 @@ namespace BRISAVIA
                 f.CurrentValue = _task.DataRD[sKey];
 
                 DialogResult ret = f.ShowDialog(this);
+                f.Dispose();
                 if (ret == DialogResult.Cancel)
                 {
                     return;
@@ -122,6 +123,7 @@ namespace BRISAVIA
                 f.CurrentValue = _task.DataRD[sKey];
 
                 DialogResult ret = f.ShowDialog(this);
+                f.Dispose();
                 if (ret == DialogResult.Cancel)
                 {
                     return;
