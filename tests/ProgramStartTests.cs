@@ -163,7 +163,7 @@ namespace BRISAVIA.Tests
         }
 
         // Step 1's time 12:34 typed on the keypad's keys over its "--" (no time set), minutes then
-        // seconds, is 754 seconds.
+        // seconds, confirmed with Return, is 754 seconds.
         [Fact]
         public void TimeEnteredOnTheKeypadGivesItsSeconds()
         {
@@ -174,7 +174,8 @@ namespace BRISAVIA.Tests
                 Click(Find<TextBox>(pad, "txtMin"));
                 Keys(pad, "1", "2");
                 Click(Find<TextBox>(pad, "txtSec"));
-                Keys(pad, "3", "4", "Ok");
+                Keys(pad, "3", "4");
+                Click(Find<TextBox>(pad, "txtSec"), "OnKeyPress", new KeyPressEventArgs('\r'));
             });
             Assert.Equal(754, sim.Get(1, 0xA102)[0]);
             screen.EndFlag = true;

@@ -773,13 +773,15 @@ namespace BRISAVIA
                 case (char)0x1b:   // ク リ ア
                     // Escape leaves the box unmodified and takes the Cancel path.
                     _lstTexts[_nIndex].Modified = false;
+                    cmdCancel.Focus();
                     cmdCancel.PerformClick();
                     break;
 
                 case '\r':        //enter
-                    // Enter takes the same path as pressing OK.
+                    // Enter takes the same path as pressing OK: the focus moves to OK first, so
+                    // the box is checked and its value taken; a refused value keeps the focus.
                     _lstTexts[_nIndex].Modified = true;
-                    cmdOk.PerformClick();
+                    if (cmdOk.Focus()) cmdOk.PerformClick();
                     break;
 
 
