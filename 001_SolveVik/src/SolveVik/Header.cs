@@ -138,7 +138,7 @@ internal sealed class Header
 	internal static long etime = 0L;
 
 	[DllImport("winmm.dll", EntryPoint = "timeGetTime", CallingConvention = CallingConvention.StdCall, CharSet = CharSet.Ansi, ExactSpelling = true, SetLastError = true)]
-	internal static extern long timeGetTime();
+	internal static extern uint timeGetTime();
 
 	internal static Encoding encUni = Encoding.GetEncoding("utf-16");
 
