@@ -12,14 +12,17 @@ namespace BRISAVIA.Tests
     /// <summary>
     /// Runs the controller stand-in (stubs/controllers.py) for a test: a pty link named <c>port</c>
     /// in <c>folder</c> with units that answer in <c>protocol</c> ("rtu", "ascii" or "stx").
-    /// Registers are the 16-bit codes of Com_Kmk (e.g. 0x7D for item 125). Dispose stops it.
+    /// Registers are the 16-bit codes of Com_Kmk (e.g. 0x7D for item 125). While it runs, the
+    /// working folder is <c>folder</c>, as the program's is in the README's start, since STDComm
+    /// opens only COMn names. Dispose stops it and goes back to the folder before.
     /// </summary>
     public sealed class ControllerStandIn : IDisposable
     {
         private static readonly string Script = Path.Combine(FindStubs(), "controllers.py");
-        private readonly string folder, port;
+        private readonly string folder, port, home = Environment.CurrentDirectory;
 
-        public string PortPath => Path.Combine(folder, port);
+        /// <summary>The port setting that opens the link.</summary>
+        public string PortPath => port;
 
         /// <param name="options">further options of controllers.py, e.g. "--at-seconds 0.5 --seed f.json"</param>
         public ControllerStandIn(string folder, string port, string protocol, int[] units, string options = "")
@@ -27,6 +30,7 @@ namespace BRISAVIA.Tests
             this.folder = folder;
             this.port = port;
             Run($"start --protocol {protocol} --units {string.Join(",", units)} {options}");
+            Environment.CurrentDirectory = folder;
         }
 
         public void Set(int unit, int register, params int[] values) =>
@@ -41,7 +45,11 @@ namespace BRISAVIA.Tests
         /// <summary>Any control command (see controllers.py), e.g. "units 1,3" or "dump"; returns the answer.</summary>
         public string Control(string command) => Run("ctl -- " + command);
 
-        public void Dispose() => Run("stop");
+        public void Dispose()
+        {
+            Run("stop");
+            Environment.CurrentDirectory = home;
+        }
 
         private string Run(string args)
         {

@@ -241,7 +241,7 @@ namespace BRISAVIA.Tests
         {
             Assert.Equal(1, Answer(() =>
             {
-                Start(1, Path.Combine(dir, "COM7"));
+                Start(1, "COM7");
                 // Polling goes on trying the port.
                 DateTime end = DateTime.Now.AddSeconds(2);
                 Pump(() => DateTime.Now >= end);

@@ -90,5 +90,15 @@ namespace BRISAVIA.Tests
             Assert.True(com.PortOpen());
             Assert.NotNull(com.RWcomm("01", "", "03", "007D", "", 1, "0001"));
         }
+
+        // With ComMsgCheck off, as TaskMgr sets it, a setting that the driver refuses still stops
+        // the open.
+        [Fact]
+        public void RefusedSettingStopsTheOpen()
+        {
+            Open("rtu");
+            com.BaudRate = "1200";
+            Assert.False(com.PortOpen());
+        }
     }
 }

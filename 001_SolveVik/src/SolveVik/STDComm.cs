@@ -921,9 +921,9 @@ public class STDComm
           STDComm.ComEventEventHandler comEventEvent = this.ComEventEvent;
           if (comEventEvent != null)
             comEventEvent((object) this, e);
-          flag1 = false;
-          return flag1;
         }
+        flag1 = false;
+        return flag1;
       }
       if (((int) Header.ComStat & 16) != 0)
       {
@@ -934,9 +934,9 @@ public class STDComm
           STDComm.ComEventEventHandler comEventEvent = this.ComEventEvent;
           if (comEventEvent != null)
             comEventEvent((object) this, e);
-          flag1 = false;
-          return flag1;
         }
+        flag1 = false;
+        return flag1;
       }
       if (((int) Header.ComStat & 32) != 0)
       {
@@ -947,9 +947,9 @@ public class STDComm
           STDComm.ComEventEventHandler comEventEvent = this.ComEventEvent;
           if (comEventEvent != null)
             comEventEvent((object) this, e);
-          flag1 = false;
-          return flag1;
         }
+        flag1 = false;
+        return flag1;
       }
       if (((int) Header.ComStat & 64) != 0)
       {
@@ -960,9 +960,9 @@ public class STDComm
           STDComm.ComEventEventHandler comEventEvent = this.ComEventEvent;
           if (comEventEvent != null)
             comEventEvent((object) this, e);
-          flag1 = false;
-          return flag1;
         }
+        flag1 = false;
+        return flag1;
       }
       if (((int) Header.ComStat & 128) != 0)
       {
@@ -973,9 +973,9 @@ public class STDComm
           STDComm.ComEventEventHandler comEventEvent = this.ComEventEvent;
           if (comEventEvent != null)
             comEventEvent((object) this, e);
-          flag1 = false;
-          return flag1;
         }
+        flag1 = false;
+        return flag1;
       }
       if (((int) Header.ComStat & 256) != 0)
       {
@@ -986,9 +986,9 @@ public class STDComm
           STDComm.ComEventEventHandler comEventEvent = this.ComEventEvent;
           if (comEventEvent != null)
             comEventEvent((object) this, e);
-          flag1 = false;
-          return flag1;
         }
+        flag1 = false;
+        return flag1;
       }
       // Settings can only be applied while the port is closed, so they are all set before Open.
       this.mcomm.PortName = Header.STD.Comm.Port;
