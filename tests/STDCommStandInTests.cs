@@ -86,6 +86,7 @@ namespace BRISAVIA.Tests
         {
             Open("rtu");
             Assert.Null(com.RWcomm("02", "", "03", "007D", "", 2, "0001"));
+            Assert.Equal("", com.GetNData());
             com.PortClose();
             Assert.True(com.PortOpen());
             Assert.NotNull(com.RWcomm("01", "", "03", "007D", "", 1, "0001"));

@@ -1132,7 +1132,7 @@ public class STDComm
     string buf_str = "";
     if (Operators.CompareString(StrRecv, (string) null, false) == 0)
       StrRecv = Header.STD.SendDT.OutBuffer;
-    int len1 = StrRecv.Length;
+    int len1 = Strings.Len(StrRecv);
     switch (Header.STD.Comm.Protocol)
     {
       case Header.PRC._MEW:
