@@ -1,6 +1,9 @@
 using System;
+using System.Diagnostics;
 using System.IO;
 using System.IO.Ports;
+using System.Linq;
+using System.Threading;
 using SolveVik;
 using Xunit;
 
@@ -12,20 +15,23 @@ namespace BRISAVIA.Tests
     {
         private readonly string dir = Path.Combine(Path.GetTempPath(), "standin-" + Guid.NewGuid().ToString("N"));
         private readonly STDComm com = new STDComm();
+        private readonly string home = Environment.CurrentDirectory;
         private ControllerStandIn sim;
 
         // Protocol settings as TaskMgr gives them: SelectProtocol, unit 1's address, sub-address,
         // read and write codes.
         private string addr, sub, read, write;
 
+        // "mew" starts no stand-in: the test's own peer answers on COM2.
         private void Open(string protocol)
         {
-            sim = new ControllerStandIn(dir, "COM1", protocol, new[] { 1 });
+            if (protocol != "mew")
+                sim = new ControllerStandIn(dir, "COM1", protocol, new[] { 1 });
             bool stx = protocol == "stx";
-            com.SelectProtocol = stx ? 0 : protocol == "ascii" ? 2 : 3;
+            com.SelectProtocol = Array.IndexOf(new[] { "stx", "mew", "ascii", "rtu" }, protocol);
             (addr, sub, read, write) = stx ? (((char)(0x20 + 1)).ToString(), " ", " ", "P") : ("01", "", "03", "10");
             com.ComMsgCheck = false;
-            com.Port = sim.PortPath;
+            com.Port = sim?.PortPath ?? "COM2";
             com.BaudRate = "38400";
             com.DataBit = "8";
             com.Parity = Parity.Odd;
@@ -38,6 +44,7 @@ namespace BRISAVIA.Tests
         {
             com.PortClose();
             sim?.Dispose();
+            Environment.CurrentDirectory = home;
             Directory.Delete(dir, true);
         }
 
@@ -100,6 +107,25 @@ namespace BRISAVIA.Tests
             Open("rtu");
             com.BaudRate = "1200";
             Assert.False(com.PortOpen());
+        }
+
+        // MEWTOCOL, which the stand-in does not speak: socat's far end takes the 20-character RD
+        // request and answers the words 0x1234 and 0x5678 (low byte first), its BCC taken from
+        // "%" on, as the request's is.
+        [Fact]
+        public void MewtocolReplyIsTakenAndItsWordsRead()
+        {
+            Directory.CreateDirectory(dir);
+            Environment.CurrentDirectory = dir;
+            string reply = "%01$RD34127856";
+            File.WriteAllText("reply", reply + reply.Aggregate(0, (x, c) => x ^ c).ToString("X2") + "\r");
+            Process.Start("socat", "PTY,raw,echo=0,link=COM2 \"SYSTEM:timeout 10 head -c 20 >/dev/null; cat reply\"");
+            for (int i = 0; i < 100 && !File.Exists("COM2"); i++)
+                Thread.Sleep(50);
+            Open("mew");
+            Assert.StartsWith(reply, com.RWcomm("01", "", "RD", "00100", "00101", 1));
+            Assert.Equal("1234", com.GetNData(null, 1));
+            Assert.Equal("5678", com.GetNData(null, 2));
         }
     }
 }

@@ -657,8 +657,9 @@ public class STDComm
       {
         case Header.PRC._MEW:
           // Layout is "%" ... checksum(2) CR. For example, with rxpo 10, Mid at position 8 reads
-          // characters 8 and 9. The checksum covers characters 2 to rxpo-3.
-          if (Operators.CompareString(Strings.Mid(Header.STD.SendDT.rxbff, checked (Header.STD.SendDT.rxpo - 2), 2), Header.Mkchecksum2(Header.STD.SendDT.rxbff.Substring(1, checked (Header.STD.SendDT.rxpo - 4))), false) == 0)
+          // characters 8 and 9. As in the request, the checksum covers characters 1 to rxpo-3,
+          // "%" included.
+          if (Operators.CompareString(Strings.Mid(Header.STD.SendDT.rxbff, checked (Header.STD.SendDT.rxpo - 2), 2), Header.Mkchecksum2(Header.STD.SendDT.rxbff.Substring(0, checked (Header.STD.SendDT.rxpo - 3))), false) == 0)
             str2 = Header.STD.SendDT.rxbff;
           else
             str2 = "\x001B";
@@ -1157,12 +1158,12 @@ public class STDComm
             break;
           }
           int mod = 4;
-          int num2 = checked ((int) unchecked (Strings.Len((object) StrRecv)));
+          int num2 = checked ((int) unchecked (Strings.Len((object) str1)));
           int num3 = checked ((n - 1) * mod);
           if (checked (num3 + mod) <= num2)
           {
-            string str2 = Strings.Mid(StrRecv, checked (1 + num3), mod);
-            buf_str = Strings.Mid(StrRecv, 3, 2) + Strings.Mid(StrRecv, 1, 2);
+            string str2 = Strings.Mid(str1, checked (1 + num3), mod);
+            buf_str = Strings.Mid(str2, 3, 2) + Strings.Mid(str2, 1, 2);
             break;
           }
           else
