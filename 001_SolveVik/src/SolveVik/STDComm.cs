@@ -657,8 +657,9 @@ public class STDComm
       {
         case Header.PRC._MEW:
           // Layout is "%" ... checksum(2) CR. For example, with rxpo 10, Mid at position 8 reads
-          // characters 8 and 9. The checksum covers characters 2 to rxpo-3.
-          if (Operators.CompareString(Strings.Mid(Header.STD.SendDT.rxbff, checked (Header.STD.SendDT.rxpo - 2), 2), Header.Mkchecksum2(Header.STD.SendDT.rxbff.Substring(1, checked (Header.STD.SendDT.rxpo - 4))), false) == 0)
+          // characters 8 and 9. As in the request, the checksum covers characters 1 to rxpo-3,
+          // "%" included.
+          if (Operators.CompareString(Strings.Mid(Header.STD.SendDT.rxbff, checked (Header.STD.SendDT.rxpo - 2), 2), Header.Mkchecksum2(Header.STD.SendDT.rxbff.Substring(0, checked (Header.STD.SendDT.rxpo - 3))), false) == 0)
             str2 = Header.STD.SendDT.rxbff;
           else
             str2 = "\x001B";
@@ -921,9 +922,9 @@ public class STDComm
           STDComm.ComEventEventHandler comEventEvent = this.ComEventEvent;
           if (comEventEvent != null)
             comEventEvent((object) this, e);
-          flag1 = false;
-          return flag1;
         }
+        flag1 = false;
+        return flag1;
       }
       if (((int) Header.ComStat & 16) != 0)
       {
@@ -934,9 +935,9 @@ public class STDComm
           STDComm.ComEventEventHandler comEventEvent = this.ComEventEvent;
           if (comEventEvent != null)
             comEventEvent((object) this, e);
-          flag1 = false;
-          return flag1;
         }
+        flag1 = false;
+        return flag1;
       }
       if (((int) Header.ComStat & 32) != 0)
       {
@@ -947,9 +948,9 @@ public class STDComm
           STDComm.ComEventEventHandler comEventEvent = this.ComEventEvent;
           if (comEventEvent != null)
             comEventEvent((object) this, e);
-          flag1 = false;
-          return flag1;
         }
+        flag1 = false;
+        return flag1;
       }
       if (((int) Header.ComStat & 64) != 0)
       {
@@ -960,9 +961,9 @@ public class STDComm
           STDComm.ComEventEventHandler comEventEvent = this.ComEventEvent;
           if (comEventEvent != null)
             comEventEvent((object) this, e);
-          flag1 = false;
-          return flag1;
         }
+        flag1 = false;
+        return flag1;
       }
       if (((int) Header.ComStat & 128) != 0)
       {
@@ -973,9 +974,9 @@ public class STDComm
           STDComm.ComEventEventHandler comEventEvent = this.ComEventEvent;
           if (comEventEvent != null)
             comEventEvent((object) this, e);
-          flag1 = false;
-          return flag1;
         }
+        flag1 = false;
+        return flag1;
       }
       if (((int) Header.ComStat & 256) != 0)
       {
@@ -986,9 +987,9 @@ public class STDComm
           STDComm.ComEventEventHandler comEventEvent = this.ComEventEvent;
           if (comEventEvent != null)
             comEventEvent((object) this, e);
-          flag1 = false;
-          return flag1;
         }
+        flag1 = false;
+        return flag1;
       }
       // Settings can only be applied while the port is closed, so they are all set before Open.
       this.mcomm.PortName = Header.STD.Comm.Port;
@@ -1132,7 +1133,7 @@ public class STDComm
     string buf_str = "";
     if (Operators.CompareString(StrRecv, (string) null, false) == 0)
       StrRecv = Header.STD.SendDT.OutBuffer;
-    int len1 = StrRecv.Length;
+    int len1 = Strings.Len(StrRecv);
     switch (Header.STD.Comm.Protocol)
     {
       case Header.PRC._MEW:
@@ -1157,12 +1158,12 @@ public class STDComm
             break;
           }
           int mod = 4;
-          int num2 = checked ((int) unchecked (Strings.Len((object) StrRecv)));
+          int num2 = checked ((int) unchecked (Strings.Len((object) str1)));
           int num3 = checked ((n - 1) * mod);
           if (checked (num3 + mod) <= num2)
           {
-            string str2 = Strings.Mid(StrRecv, checked (1 + num3), mod);
-            buf_str = Strings.Mid(StrRecv, 3, 2) + Strings.Mid(StrRecv, 1, 2);
+            string str2 = Strings.Mid(str1, checked (1 + num3), mod);
+            buf_str = Strings.Mid(str2, 3, 2) + Strings.Mid(str2, 1, 2);
             break;
           }
           else
