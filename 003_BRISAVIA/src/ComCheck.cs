@@ -399,6 +399,8 @@ namespace BRISAVIA
                     {
                         _ = ee.Message;
                         CommErrorShow();
+                        // A failed read leaves no reply, so the write's reply is not taken for it.
+                        data = string.Empty;
                     }
                     Ecst rRe = _task.ComErrMk(nEqNo, data);
                     if (rRe == Ecst._OK)
@@ -441,7 +443,7 @@ namespace BRISAVIA
                             }
                             catch
                             {
-
+                                data = string.Empty;
                             }
                             rRe = _task.ComErrMk(nEqNo, data);
                             if (rRe == Ecst._OK)
@@ -481,7 +483,7 @@ namespace BRISAVIA
                             }
                             catch
                             {
-
+                                data = string.Empty;
                             }
                             Ecst rRe = _task.ComErrMk(nEqNo, data);
                             if (rRe == Ecst._OK)
@@ -502,7 +504,7 @@ namespace BRISAVIA
                             }
                             catch
                             {
-
+                                data = string.Empty;
                             }
                             Ecst rRe = _task.ComErrMk(nEqNo, data);
                             if (rRe == Ecst._OK)
@@ -519,7 +521,7 @@ namespace BRISAVIA
                                 }
                                 catch
                                 {
-
+                                    data = string.Empty;
                                 }
                                 rRe = _task.ComErrMk(nEqNo, data);
                                 if (rRe == Ecst._OK)
@@ -542,7 +544,7 @@ namespace BRISAVIA
                         }
                         catch
                         {
-
+                            data = string.Empty;
                         }
                         Ecst rRe = _task.ComErrMk(nEqNo, data);
                         if (rRe == Ecst._OK)
@@ -562,7 +564,7 @@ namespace BRISAVIA
                         }
                         catch
                         {
-
+                            data = string.Empty;
                         }
                         Ecst rRe = _task.ComErrMk(nEqNo, data);
                         if (rRe == Ecst._OK)
