@@ -229,6 +229,9 @@ namespace BRISAVIA
                 //Error message display
                 string strErr = ex.Message;
                 MessageBox.Show(strErr, MethodBase.GetCurrentMethod().Name);
+                // Items after the failed one were not written, so completion must not take the
+                // unit as written.
+                _task.Download_WriteError = true;
             }
 
             // SendComplete reads both error flags, so it has to run before they are cleared below.
