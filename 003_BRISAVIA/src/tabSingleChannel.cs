@@ -2081,7 +2081,7 @@ namespace BRISAVIA
                                 }
                             } else {
                                 for (ushort j = 0; j < nCnt; j++) {
-                                    strKeyE = Common.GetDicKey(nEqNo, nCom, nSec);
+                                    strKeyE = Common.GetDicKey(nEqNo, (ushort)(nCom + j), nSec);
                                     _task.DataRD[strKeyE] = _task.DataDefaut[strKeyE];
                                 }
                             }
