@@ -656,7 +656,6 @@ namespace BRISAVIA {
                                         else {
                                             dataGridView1[2, i].Value = _task.MakeText(cn, 132, 0);
                                         }
-                                        dataGridView1[2, i].Value = _task.MakeText(cn, 132, 0);
                                     }
                                 }
                             }
