@@ -244,8 +244,8 @@ namespace BRISAVIA
                 }
 
                 // チャタリング防止
-                btnPattern.Enabled = false;
-                btnOKCh.Enabled = false;
+                btnChannel.Enabled = false;
+                btnOKPt.Enabled = false;
 
                 // DataRD配列の内容をDataCopy配列にコピーする
                 int dataRDNum;
@@ -334,8 +334,8 @@ namespace BRISAVIA
                 }
 
                 // チャタリング防止
-                btnPattern.Enabled = true;
-                btnOKCh.Enabled = true;
+                btnChannel.Enabled = true;
+                btnOKPt.Enabled = true;
 
                 _task.SourceEqName[end] = P_cmbChCopy.Text;
 
