@@ -474,7 +474,7 @@ namespace BRISAVIA
             PT_PIDBlkName.Text = Properties.Resources.SubDisp_Set_New_206_Label39;
             PT_WaitEffectName.Text = Properties.Resources.SubDisp_Set_New_207_Label40;
 
-            PT_grbWait.Text = Properties.Resources.SubDisp_Set_New_207_Label40;
+            PT_grbWait.Text = Properties.Resources.SubDisp_Set_New_228_PT_grbWait;
 
             PT_cmbName.Items.Clear();
             PT_cmbName.Items.AddRange(new object[] {
