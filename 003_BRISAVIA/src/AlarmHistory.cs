@@ -72,9 +72,15 @@ namespace BRISAVIA
 
         public IEnumerator<AlarmRecord> GetEnumerator()
         {
-            for (int i = 0; i < _records.Count; ++i)
+            // A copy taken under the lock, so an alarm added meanwhile does not shift the records.
+            AlarmRecord[] records;
+            lock (_lock)
             {
-                yield return _records[i];
+                records = _records.ToArray();
+            }
+            for (int i = 0; i < records.Length; ++i)
+            {
+                yield return records[i];
             }
         }
 
