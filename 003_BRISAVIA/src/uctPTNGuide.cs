@@ -254,8 +254,11 @@ namespace BRISAVIA
 			// The picture size has changed, so a new blank image is made. The graph must be
 			// painted again afterwards.
 			bMap = new Bitmap(picBox.Width, picBox.Height);
+			Image oldImage = picBox.Image;
 			picBox.Image = (Image)(bMap.Clone());
 			bMap.Dispose();
+			// The replaced image was the box's own clone; nothing else holds it.
+			if (oldImage != null) oldImage.Dispose();
 
 			ResumeLayout();
 
