@@ -306,8 +306,9 @@ namespace BRISAVIA
 				g.Clear(System.Drawing.SystemColors.ButtonFace);
 
 				// The grid is cleared to ButtonFace and a white line is drawn every tenth of the
-				// width. The last line is on the right edge.
-				for (int i1 = 1; i1 <= 10; i1++)
+				// width, from the left edge to the right edge. Line i1 also places the label of
+				// step i1 + 1.
+				for (int i1 = 0; i1 <= 10; i1++)
 				{
 					x = (Graph.mImage.Width * i1) / 10f;
 					g.DrawLine(Pens.White, x, 0, x, Graph.mImage.Height);
