@@ -332,6 +332,20 @@ namespace BRISAVIA
         }
 
         /// <summary>
+        /// Gives the control a new font and disposes the one it had, unless that one is the
+        /// parent's font, which the control only inherited and shares.
+        /// </summary>
+        public static void ReplaceFont(Control ctrl, Font font)
+        {
+            Font oldFont = ctrl.Font;
+            ctrl.Font = font;
+            if (ctrl.Parent != null && oldFont != ctrl.Parent.Font && oldFont != font)
+            {
+                oldFont.Dispose();
+            }
+        }
+
+        /// <summary>
         /// Deserializes a settings file relative to the startup folder. Returns null when the file
         /// is absent or reading fails; failures are shown in a message box rather than thrown, so
         /// callers must handle null and cast the result to type.

@@ -595,7 +595,7 @@ namespace BRISAVIA
             // MouseLeave restores regular style.
             var fuentes = new Font(lablTemp.Font.Name, lablTemp.Font.Size, FontStyle.Bold);
 
-            lablTemp.Font = fuentes;
+            Common.ReplaceFont(lablTemp, fuentes);
         }
 
         private void lstLables_MouseLeave(object sender, EventArgs e)
@@ -608,7 +608,7 @@ namespace BRISAVIA
             int intI = lstLables.IndexOf(lablTemp);
 
             var fuentes = new Font(lablTemp.Font.Name, lablTemp.Font.Size, FontStyle.Regular);
-            lablTemp.Font = fuentes;
+            Common.ReplaceFont(lablTemp, fuentes);
         }
 
         private void lstDataGridViews_MouseMove(object sender, DataGridViewCellMouseEventArgs e)

@@ -274,7 +274,7 @@ namespace BRISAVIA
             int index = lstComboBoxs.IndexOf(cb);
 
             Font changedFont = new Font(cb.Font.Name, cb.Font.Size, FontStyle.Bold);
-            cb.Font = changedFont;
+            Common.ReplaceFont(cb, changedFont);
         }
 
         private void lstComboBoxs_MouseLeave(object sender, EventArgs e)
@@ -287,7 +287,7 @@ namespace BRISAVIA
             int index = lstComboBoxs.IndexOf(cb);
 
             Font changedFont = new Font(cb.Font.Name, cb.Font.Size, FontStyle.Regular);
-            cb.Font = changedFont;
+            Common.ReplaceFont(cb, changedFont);
         }
 
         private void Button1_Click(object sender, EventArgs e)
@@ -346,7 +346,7 @@ namespace BRISAVIA
             int index = lstDisplay1Buttons.IndexOf(btn);
 
             Font changedFont = new Font(btn.Font.Name, btn.Font.Size, FontStyle.Bold);
-            btn.Font = changedFont;
+            Common.ReplaceFont(btn, changedFont);
             // Hover images are looked up by the same index, so the image lists must line up with
             // the button list.
             btn.Image = lstDisplay1MoveImage[index];
@@ -362,7 +362,7 @@ namespace BRISAVIA
             int index = lstDisplay1Buttons.IndexOf(btn);
 
             Font changedFont = new Font(btn.Font.Name, btn.Font.Size, FontStyle.Regular);
-            btn.Font = changedFont;
+            Common.ReplaceFont(btn, changedFont);
             btn.Image = lstDisplay1LeaveImage[index];
         }
 
@@ -402,7 +402,7 @@ namespace BRISAVIA
             int index = lstDisplay2Buttons.IndexOf(btn);
 
             Font changedFont = new Font(btn.Font.Name, btn.Font.Size, FontStyle.Bold);
-            btn.Font = changedFont;
+            Common.ReplaceFont(btn, changedFont);
             btn.Image = lstDisplay2MoveImage[index];
         }
 
@@ -415,7 +415,7 @@ namespace BRISAVIA
             }
             int index = lstDisplay2Buttons.IndexOf(btn);
             Font changedFont = new Font(btn.Font.Name, btn.Font.Size, FontStyle.Regular);
-            btn.Font = changedFont;
+            Common.ReplaceFont(btn, changedFont);
             btn.Image = lstDisplay2LeaveImage[index];
         }
 

@@ -439,7 +439,7 @@ namespace BRISAVIA {
                     //-----------
                     if (con1.Name != "lblWait") {
                         // lblWait keeps its own font while its position and size still scale.
-                        con1.Font = fonts;
+                        Common.ReplaceFont(con1, fonts);
                     }
                     //-----------
                     if (con1.HasChildren) {
@@ -468,7 +468,7 @@ namespace BRISAVIA {
                                 }
                                 //-----------
                                 System.Drawing.Font fonts1 = new System.Drawing.Font(_uctF1[idx].FontName, fsize, _uctF1[idx].FontStyle);
-                                con1_2.Font = fonts1;
+                                Common.ReplaceFont(con1_2, fonts1);
                                 //-----------
                                 if (con1_2.HasChildren) {
                                     foreach (Control con2 in con1_2.Controls) {
@@ -494,7 +494,7 @@ namespace BRISAVIA {
                                             }
                                             //-----------
                                             System.Drawing.Font fonts2 = new System.Drawing.Font(_uctF2[idx].FontName, fsize, _uctF2[idx].FontStyle);
-                                            con2.Font = fonts2;
+                                            Common.ReplaceFont(con2, fonts2);
 
                                         }
                                     }
@@ -542,7 +542,7 @@ namespace BRISAVIA {
             }
             //-------------------------------------
             System.Drawing.Font font = new System.Drawing.Font(target.Font.Name, fsize, target.Font.Style);
-            target.Font = font;
+            Common.ReplaceFont(target, font);
         }
         //-------------------------------------------------------------
         //EQ番号が変更された場合は、外部から呼び出して名称を更新する

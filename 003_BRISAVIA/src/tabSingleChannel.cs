@@ -1893,7 +1893,7 @@ namespace BRISAVIA
                         nFontSize = 9;
                     }
                     Font fFont = new Font(_uctF0[oCnt].FontName, nFontSize, _uctF0[oCnt].FontStyle);
-                    ctl0.Font = fFont;
+                    Common.ReplaceFont(ctl0, fFont);
 
                     if (ctl0 is Label) {
                         Label lblCtl = (Label)ctl0;
@@ -1943,7 +1943,7 @@ namespace BRISAVIA
                                     nFontSize = 9;
                                 }
                                 Font fFont1 = new Font(_uctF1[oCnt].FontName, nFontSize, _uctF1[oCnt].FontStyle);
-                                ctl1.Font = fFont1;
+                                Common.ReplaceFont(ctl1, fFont1);
 
                                 if (ctl1 is Label) {
                                     Label lblCtl = (Label)ctl1;
@@ -1990,7 +1990,7 @@ namespace BRISAVIA
                                             }
 
                                             Font fFont2 = new Font(_uctF2[oCnt].FontName, nFontSize, _uctF2[oCnt].FontStyle);
-                                            ctl2.Font = fFont2;
+                                            Common.ReplaceFont(ctl2, fFont2);
 
                                             if (ctl2 is Label) {
                                                 Label lblCtl2 = (Label)ctl2;

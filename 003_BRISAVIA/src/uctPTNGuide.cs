@@ -225,7 +225,7 @@ namespace BRISAVIA
 					if (FSize0 < 9) FSize0 = 9;
 
 					Font tmpFont = new Font(_uctF0[ind].FontName, FSize0);
-					C1.Font = tmpFont;
+					Common.ReplaceFont(C1, tmpFont);
 					if (C1 is Label)
 					{
 						Label lb1 = (Label)C1;
