@@ -23,13 +23,13 @@ namespace BRISAVIA
         }
 
         /// <summary> プロパティ プログレスバーの現在値
-        /// 初期化の終了割合　0 ～ 1
+        /// 初期化の終了割合　0 ～ 100
         /// </summary>
         public double ProgressValue
         {
             set
             {
-                // Scaled by 10 and truncated: 0.57 gives 5. The bar's range is 0 to 1000, and a
+                // Scaled by 10 and truncated: 57.3 gives 573. The bar's range is 0 to 1000, and a
                 // result outside it makes the setter throw.
                 double ProgressValue = value * 10;
                 int iValue = (int)ProgressValue;
