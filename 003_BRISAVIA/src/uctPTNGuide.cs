@@ -225,7 +225,7 @@ namespace BRISAVIA
 					if (FSize0 < 9) FSize0 = 9;
 
 					Font tmpFont = new Font(_uctF0[ind].FontName, FSize0);
-					C1.Font = tmpFont;
+					Common.ReplaceFont(C1, tmpFont);
 					if (C1 is Label)
 					{
 						Label lb1 = (Label)C1;
@@ -254,8 +254,11 @@ namespace BRISAVIA
 			// The picture size has changed, so a new blank image is made. The graph must be
 			// painted again afterwards.
 			bMap = new Bitmap(picBox.Width, picBox.Height);
+			Image oldImage = picBox.Image;
 			picBox.Image = (Image)(bMap.Clone());
 			bMap.Dispose();
+			// The replaced image was the box's own clone; nothing else holds it.
+			if (oldImage != null) oldImage.Dispose();
 
 			ResumeLayout();
 
@@ -303,8 +306,9 @@ namespace BRISAVIA
 				g.Clear(System.Drawing.SystemColors.ButtonFace);
 
 				// The grid is cleared to ButtonFace and a white line is drawn every tenth of the
-				// width. The last line is on the right edge.
-				for (int i1 = 1; i1 <= 10; i1++)
+				// width, from the left edge to the right edge. Line i1 also places the label of
+				// step i1 + 1.
+				for (int i1 = 0; i1 <= 10; i1++)
 				{
 					x = (Graph.mImage.Width * i1) / 10f;
 					g.DrawLine(Pens.White, x, 0, x, Graph.mImage.Height);
