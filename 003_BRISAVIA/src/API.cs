@@ -350,8 +350,8 @@ namespace BRISAVIA
 
             for (temp2 = szValue; temp2 > 0; temp2 /= 2)
             {
-                temp1 = szValue % 2 * temp3;
-                szReturn = szReturn + temp1;
+                temp1 += szValue % 2 * temp3;
+                szReturn = temp1.ToString();
                 temp3 *= 10;
                 szValue /= 2;
             }
