@@ -153,13 +153,19 @@ namespace BRISAVIA
 						this._lblContents[i].Text = string.Empty;
 					}
 				}
-
-				this.tlpHistoryView.ResumeLayout();
 			}
 			catch (Exception ex)
 			{
 				string strError = ex.Message;
+				// The timer waits while the error is shown, so a recurring error shows one box at a
+				// time.
+				this.tmRefresh.Stop();
 				MessageBox.Show(strError, System.Reflection.MethodBase.GetCurrentMethod().Name);
+				this.tmRefresh.Start();
+			}
+			finally
+			{
+				this.tlpHistoryView.ResumeLayout();
 			}
 		}
 
