@@ -470,6 +470,8 @@ namespace BRISAVIA
 
 				}
 			}
+			grD.Dispose();
+			p1.Dispose();
 			picBox.Refresh();
 
 		}
