@@ -182,6 +182,24 @@ namespace BRISAVIA.Tests
             screen.Close();
         }
 
+        // File values with a step wait outside the wait list fail to show (one message), and the
+        // live values come back into DataRD all the same.
+        [Fact]
+        public void SettingScreenKeepsTheLiveValuesAfterAFailedShow()
+        {
+            Start(1);
+            string sv = Common.GetDicKey(1, 1, 0);
+            task.DataRD[sv] = 1234;
+            task.DataRead[sv] = 5;
+            task.DataRead[Common.GetDicKey(1, 69, 0)] = 2;
+            task.RDFStat[1] = ERDFs._ReadFile;
+            formSubDisp_Set_New screen = null;
+            Assert.Equal(1, Answer(() => screen = OpenSettingScreen()));
+            Assert.Equal(1234, task.DataRD[sv]);
+            screen.EndFlag = true;
+            screen.Close();
+        }
+
         // Units 1 and 2 answer, unit 3 does not: only unit 3's name is in the no-data red.
         [Fact]
         public void MultiTabMarksOnlyTheSilentUnitsName()

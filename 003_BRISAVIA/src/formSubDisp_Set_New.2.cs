@@ -219,26 +219,31 @@ namespace BRISAVIA
                     _task.A1Flag[_task.OCK.SubSelectEqNo].IntData = _task.DataRD[Common.GetDicKey(_task.OCK.SubSelectEqNo, 140, 0)];
                     _task.A2Flag[_task.OCK.SubSelectEqNo].IntData = _task.DataRD[Common.GetDicKey(_task.OCK.SubSelectEqNo, 141, 0)];
 
-                    _task.ParaCheck();
-
-                    BlockShow();
-
-                    MoziShow();
-
-                    // Reset DataRD
-                    if (_task.RDFStat[_task.OCK.SubSelectEqNo] == ERDFs._ReadFile || _task.RDFStat[_task.OCK.SubSelectEqNo] == ERDFs._NoneFile || _task.RDFStat[_task.OCK.SubSelectEqNo] == ERDFs._CopyData)
+                    try
                     {
-                        // This restores the live set. It must run after BlockShow and MoziShow and
-                        // before the flags below are read again, or the live DataRD would stay
-                        // replaced by the alternate source.
-                        _task.DataRD = _task.DataTemporary;
-                    }
+                        _task.ParaCheck();
 
-                    // The flags are read again from the restored live data, so code outside this
-                    // refresh sees the device's own values. The copy taken before ParaCheck only
-                    // served the display.
-                    _task.A1Flag[_task.OCK.SubSelectEqNo].IntData = _task.DataRD[Common.GetDicKey(_task.OCK.SubSelectEqNo, 140, 0)];
-                    _task.A2Flag[_task.OCK.SubSelectEqNo].IntData = _task.DataRD[Common.GetDicKey(_task.OCK.SubSelectEqNo, 141, 0)];
+                        BlockShow();
+
+                        MoziShow();
+                    }
+                    finally
+                    {
+                        // Reset DataRD
+                        if (_task.RDFStat[_task.OCK.SubSelectEqNo] == ERDFs._ReadFile || _task.RDFStat[_task.OCK.SubSelectEqNo] == ERDFs._NoneFile || _task.RDFStat[_task.OCK.SubSelectEqNo] == ERDFs._CopyData)
+                        {
+                            // This restores the live set, also when BlockShow or MoziShow failed. It
+                            // must run before the flags below are read again, or the live DataRD
+                            // would stay replaced by the alternate source.
+                            _task.DataRD = _task.DataTemporary;
+                        }
+
+                        // The flags are read again from the restored live data, so code outside
+                        // this refresh sees the device's own values. The copy taken before
+                        // ParaCheck only served the display.
+                        _task.A1Flag[_task.OCK.SubSelectEqNo].IntData = _task.DataRD[Common.GetDicKey(_task.OCK.SubSelectEqNo, 140, 0)];
+                        _task.A2Flag[_task.OCK.SubSelectEqNo].IntData = _task.DataRD[Common.GetDicKey(_task.OCK.SubSelectEqNo, 141, 0)];
+                    }
                 }//← ①
             }//← try
             catch (Exception e)
