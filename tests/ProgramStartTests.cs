@@ -183,9 +183,10 @@ namespace BRISAVIA.Tests
         }
 
         // File values with a step wait outside the wait list fail to show (one message), and the
-        // live values come back into DataRD all the same.
+        // live values come back into DataRD all the same. A resize lays the screen out again: the
+        // docked menu spans the window.
         [Fact]
-        public void SettingScreenKeepsTheLiveValuesAfterAFailedShow()
+        public void SettingScreenKeepsTheLiveValuesAfterAFailedShowAndFollowsAResize()
         {
             Start(1);
             string sv = Common.GetDicKey(1, 1, 0);
@@ -196,6 +197,9 @@ namespace BRISAVIA.Tests
             formSubDisp_Set_New screen = null;
             Assert.Equal(1, Answer(() => screen = OpenSettingScreen()));
             Assert.Equal(1234, task.DataRD[sv]);
+
+            screen.Size = new Size(screen.Width + 200, screen.Height + 100);
+            Assert.Equal(screen.ClientSize.Width, Find<MenuStrip>(screen, "MenuStrip1").Width);
             screen.EndFlag = true;
             screen.Close();
         }

@@ -762,6 +762,8 @@ namespace BRISAVIA
                     }
                 }
             }
+
+            this.ResumeLayout();
         }
 
         private void formSubDisp_Set_New_Resize(object sender, EventArgs e)

@@ -504,6 +504,8 @@ namespace BRISAVIA {
                     }
                 }
             }
+
+            this.ResumeLayout();
         }
         //-------------------------------------------------------------
         void dataGridView1_Resize(object sender, EventArgs e) {

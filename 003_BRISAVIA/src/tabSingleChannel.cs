@@ -2016,6 +2016,8 @@ namespace BRISAVIA
                     //=== For Control 1 END===============
                 }
             }
+
+            this.ResumeLayout();
         }
 
         /// <summary>
