@@ -64,6 +64,7 @@ namespace BRISAVIA
         void ThreadMethod()
         {
             int nEqNo = _nReadEqNo;
+            formReadDisp frm = null;
 
             try
             {
@@ -71,7 +72,7 @@ namespace BRISAVIA
                 int nDataNo;
                 int nKeta;
                 List<ComRWInf> lstItems = _lstReadItems;
-                formReadDisp frm = new formReadDisp(_task);
+                frm = new formReadDisp(_task);
                 frm.Message = Properties.Resources.msg017;
                 if (_bLoadingDisp)
                 {
@@ -125,6 +126,10 @@ namespace BRISAVIA
             }
             catch (Exception e)
             {
+                if (_bLoadingDisp && frm != null)
+                {
+                    frm.CloseScreen();                  // ロード画面消去
+                }
                 string strMsg = e.Message;
                 System.Windows.Forms.MessageBox.Show(strMsg, System.Reflection.MethodBase.GetCurrentMethod().Name);
             }
