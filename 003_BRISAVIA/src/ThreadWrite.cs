@@ -124,7 +124,7 @@ namespace BRISAVIA
             ushort iHundredsDigit; //Decimal point
             Int16 sValue;  //Writing Data
             List<ComRWInf> lstItems = this._lstWritenComs;
-            formReadDisp frm;
+            formReadDisp frm = null;
             int i;
 
             try
@@ -226,6 +226,10 @@ namespace BRISAVIA
             }
             catch (Exception ex)
             {
+                if (_bLoadingDisp && frm != null)
+                {
+                    frm.CloseScreen();
+                }
                 //Error message display
                 string strErr = ex.Message;
                 MessageBox.Show(strErr, MethodBase.GetCurrentMethod().Name);
