@@ -204,6 +204,30 @@ namespace BRISAVIA.Tests
             screen.Close();
         }
 
+        // A send of file values cancelled on its progress screen is reported, and the unit is not
+        // taken as holding them.
+        [Fact]
+        public void SendCancelledMidwayIsNotTakenAsWritten()
+        {
+            Start(1);
+            task.OCK.SubSelectEqNo = 1;
+            task.RDFStat[1] = ERDFs._ReadFile;
+            var send = new formSubDisp_TRS(task);
+            send.Show();
+            Assert.Equal(1, Answer(() =>
+            {
+                Find<Button>(send, "btnSend").PerformClick();
+                formReadDisp progress = null;
+                Pump(() => (progress = Application.OpenForms.OfType<formReadDisp>().FirstOrDefault()) != null);
+                progress.BeginInvoke((Action)progress.Close);
+                Pump(() => task.MainDispEnable);
+            }));
+            Assert.Equal(ERDFs._ReadFile, task.RDFStat[1]);
+            Assert.False(task.ReadStat[1]);
+            send.EndFlag = true;
+            send.Close();
+        }
+
         // Units 1 and 2 answer, unit 3 does not: only unit 3's name is in the no-data red.
         [Fact]
         public void MultiTabMarksOnlyTheSilentUnitsName()

@@ -140,10 +140,12 @@ namespace BRISAVIA
                 for (i = 0; i < lstItems.Count; i++)
                 {
                     // Cancel on the form is only seen between items, so the write in progress
-                    // always finishes first.
+                    // always finishes first. The items left unwritten count as a write error, so
+                    // completion does not take the unit as written.
                     if (frm.CancelFlag)
                     {
                         this._bAbort = true;
+                        this._task.Download_WriteError = true;
                     }
                     if (this._bAbort)
                     {
