@@ -182,6 +182,52 @@ namespace BRISAVIA.Tests
             screen.Close();
         }
 
+        // File values with a step wait outside the wait list fail to show (one message), and the
+        // live values come back into DataRD all the same. A resize lays the screen out again: the
+        // docked menu spans the window.
+        [Fact]
+        public void SettingScreenKeepsTheLiveValuesAfterAFailedShowAndFollowsAResize()
+        {
+            Start(1);
+            string sv = Common.GetDicKey(1, 1, 0);
+            task.DataRD[sv] = 1234;
+            task.DataRead[sv] = 5;
+            task.DataRead[Common.GetDicKey(1, 69, 0)] = 2;
+            task.RDFStat[1] = ERDFs._ReadFile;
+            formSubDisp_Set_New screen = null;
+            Assert.Equal(1, Answer(() => screen = OpenSettingScreen()));
+            Assert.Equal(1234, task.DataRD[sv]);
+
+            screen.Size = new Size(screen.Width + 200, screen.Height + 100);
+            Assert.Equal(screen.ClientSize.Width, Find<MenuStrip>(screen, "MenuStrip1").Width);
+            screen.EndFlag = true;
+            screen.Close();
+        }
+
+        // A send of file values cancelled on its progress screen is reported, and the unit is not
+        // taken as holding them.
+        [Fact]
+        public void SendCancelledMidwayIsNotTakenAsWritten()
+        {
+            Start(1);
+            task.OCK.SubSelectEqNo = 1;
+            task.RDFStat[1] = ERDFs._ReadFile;
+            var send = new formSubDisp_TRS(task);
+            send.Show();
+            Assert.Equal(1, Answer(() =>
+            {
+                Find<Button>(send, "btnSend").PerformClick();
+                formReadDisp progress = null;
+                Pump(() => (progress = Application.OpenForms.OfType<formReadDisp>().FirstOrDefault()) != null);
+                progress.BeginInvoke((Action)progress.Close);
+                Pump(() => task.MainDispEnable);
+            }));
+            Assert.Equal(ERDFs._ReadFile, task.RDFStat[1]);
+            Assert.False(task.ReadStat[1]);
+            send.EndFlag = true;
+            send.Close();
+        }
+
         // Units 1 and 2 answer, unit 3 does not: only unit 3's name is in the no-data red.
         [Fact]
         public void MultiTabMarksOnlyTheSilentUnitsName()

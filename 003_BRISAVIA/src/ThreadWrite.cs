@@ -124,7 +124,7 @@ namespace BRISAVIA
             ushort iHundredsDigit; //Decimal point
             Int16 sValue;  //Writing Data
             List<ComRWInf> lstItems = this._lstWritenComs;
-            formReadDisp frm;
+            formReadDisp frm = null;
             int i;
 
             try
@@ -140,10 +140,12 @@ namespace BRISAVIA
                 for (i = 0; i < lstItems.Count; i++)
                 {
                     // Cancel on the form is only seen between items, so the write in progress
-                    // always finishes first.
+                    // always finishes first. The items left unwritten count as a write error, so
+                    // completion does not take the unit as written.
                     if (frm.CancelFlag)
                     {
                         this._bAbort = true;
+                        this._task.Download_WriteError = true;
                     }
                     if (this._bAbort)
                     {
@@ -226,6 +228,10 @@ namespace BRISAVIA
             }
             catch (Exception ex)
             {
+                if (_bLoadingDisp && frm != null)
+                {
+                    frm.CloseScreen();
+                }
                 //Error message display
                 string strErr = ex.Message;
                 MessageBox.Show(strErr, MethodBase.GetCurrentMethod().Name);

@@ -474,6 +474,8 @@ namespace BRISAVIA
 
 				}
 			}
+			grD.Dispose();
+			p1.Dispose();
 			picBox.Refresh();
 
 		}
