@@ -118,6 +118,22 @@ namespace BRISAVIA.Tests
         }
 
         [Fact]
+        public void AxisLimitPastTheOtherAxisKeepsTheLowAxisBelowTheHighAxis()
+        {
+            // GraphSystemInfor.xml sets the limits after the axes
+            var g = new GraphChanelInfor();     // axis -250 to 1420
+            g.HighAxisLimit = -300;
+            Assert.Equal(-100000.0, g.LowAxis);
+            Assert.Equal(-300.0, g.HighAxis);
+            Assert.Equal(0, g.GetPenYValue(-300, 100));
+            g = new GraphChanelInfor();
+            g.LowAxisLimit = 2000;
+            Assert.Equal(2000.0, g.LowAxis);
+            Assert.Equal(100000.0, g.HighAxis);
+            Assert.Equal(100, g.GetPenYValue(2000, 100));
+        }
+
+        [Fact]
         public void EachTimeModeSelectsItsSpanOfRecords()
         {
             DateTime d = new DateTime(2020, 1, 2);

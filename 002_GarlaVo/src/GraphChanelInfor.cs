@@ -206,19 +206,19 @@ namespace GarlaVo{
 
             set{
 
-                // Ignored unless above LowAxisLimit; then both axes are clamped down to the new
-                // limit.
+                // Ignored unless above LowAxisLimit; then HighAxis is clamped down to the new
+                // limit, and a LowAxis not below it falls back to LowAxisLimit.
                 if (value > lowAxisLimit)
 
                 {
 
                     highAxisLimit = value;
 
-                    if (lowAxis > highAxisLimit)
+                    if (lowAxis >= highAxisLimit)
 
                     {
 
-                        lowAxis = highAxisLimit;
+                        lowAxis = lowAxisLimit;
 
                     }
 
@@ -248,8 +248,8 @@ namespace GarlaVo{
             set
             {
 
-                // Ignored unless below HighAxisLimit; then both axes are clamped up to the new
-                // limit.
+                // Ignored unless below HighAxisLimit; then LowAxis is clamped up to the new
+                // limit, and a HighAxis not above it falls back to HighAxisLimit.
                 if (value < highAxisLimit)
                 {
 
@@ -263,10 +263,10 @@ namespace GarlaVo{
 
                     }
 
-                    if (highAxis < lowAxisLimit)
+                    if (highAxis <= lowAxisLimit)
                     {
 
-                        highAxis = lowAxisLimit;
+                        highAxis = highAxisLimit;
 
                     }
 
