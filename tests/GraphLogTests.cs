@@ -118,6 +118,27 @@ namespace BRISAVIA.Tests
         }
 
         [Fact]
+        public void VerifyParameterReportsDevicesOutOfRangeAndTheChartStartsWithNoUnit()
+        {
+            var p = NewGraph().MyGraphSystemInfor.MySystemParamater;
+            p.DeviceConnect = 2;                        // more than the one unit listed
+            Assert.False(p.VerifyParameter(false));
+            p.DeviceConnect = 1;
+            p.GraphChanelInforList[0].DeviceSelected = 1;   // a unit not connected
+            Assert.False(p.VerifyParameter(false));
+            // a saved trend line and no unit answering: the Chart tab starts without the line
+            var graph = new GarlaVo.Graph();
+            graph.MyGraphSystemInfor.MySystemParamater.AddGraphChanel(new GraphChanelInfor());
+            using (var form = new Form())
+            {
+                form.Controls.Add(graph);
+                form.Show();
+                Application.DoEvents();
+                Assert.Empty(graph.MyGraphSystemInfor.MySystemParamater.GraphChanelInforList);
+            }
+        }
+
+        [Fact]
         public void AxisLimitPastTheOtherAxisKeepsTheLowAxisBelowTheHighAxis()
         {
             // GraphSystemInfor.xml sets the limits after the axes

@@ -598,15 +598,13 @@ namespace GarlaVo
 
                 {
 
+                    OK = false;
+
                     if (Flgfix)
 
                     {
 
-                        // OK becomes false here only when repairing, so a check-only call does not
-                        // report this case.
                         DeviceConnect = DeviceInforList.Count;
-
-                        OK = false;
 
                     }
 
@@ -672,10 +670,12 @@ namespace GarlaVo
 
                     {
 
+                        OK = false;
+
                         if (Flgfix)
                         {
 
-                            if (GraphChanelInforList.Count > 1)
+                            if ((GraphChanelInforList.Count > 1) || (DeviceConnect == 0))
                             {
 
                                 GraphChanelInforList.RemoveAt(graphChanelNo);
