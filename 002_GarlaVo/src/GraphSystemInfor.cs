@@ -130,7 +130,7 @@ namespace GarlaVo
 
                     //ストリームからオブジェクトを変換するためのストリームの用意
 
-                    using (FileStream fs = new FileStream(path,FileMode.Open))
+                    using (FileStream fs = new FileStream(path, FileMode.Open, FileAccess.Read))
 
                     {
 

@@ -345,7 +345,7 @@ namespace BRISAVIA
                 if (File.Exists(filePath))
                 {
                     XmlSerializer serializer = new XmlSerializer(type);
-                    using (FileStream fs = new FileStream(filePath, FileMode.Open))
+                    using (FileStream fs = new FileStream(filePath, FileMode.Open, FileAccess.Read))
                     {
                         readObj = serializer.Deserialize(fs);
                         fs.Close();
