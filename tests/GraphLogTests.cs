@@ -118,6 +118,43 @@ namespace BRISAVIA.Tests
         }
 
         [Fact]
+        public void VerifyParameterReportsDevicesOutOfRangeAndTheChartStartsWithNoUnit()
+        {
+            var p = NewGraph().MyGraphSystemInfor.MySystemParamater;
+            p.DeviceConnect = 2;                        // more than the one unit listed
+            Assert.False(p.VerifyParameter(false));
+            p.DeviceConnect = 1;
+            p.GraphChanelInforList[0].DeviceSelected = 1;   // a unit not connected
+            Assert.False(p.VerifyParameter(false));
+            // a saved trend line and no unit answering: the Chart tab starts without the line
+            var graph = new GarlaVo.Graph();
+            graph.MyGraphSystemInfor.MySystemParamater.AddGraphChanel(new GraphChanelInfor());
+            using (var form = new Form())
+            {
+                form.Controls.Add(graph);
+                form.Show();
+                Application.DoEvents();
+                Assert.Empty(graph.MyGraphSystemInfor.MySystemParamater.GraphChanelInforList);
+            }
+        }
+
+        [Fact]
+        public void AxisLimitPastTheOtherAxisKeepsTheLowAxisBelowTheHighAxis()
+        {
+            // GraphSystemInfor.xml sets the limits after the axes
+            var g = new GraphChanelInfor();     // axis -250 to 1420
+            g.HighAxisLimit = -300;
+            Assert.Equal(-100000.0, g.LowAxis);
+            Assert.Equal(-300.0, g.HighAxis);
+            Assert.Equal(0, g.GetPenYValue(-300, 100));
+            g = new GraphChanelInfor();
+            g.LowAxisLimit = 2000;
+            Assert.Equal(2000.0, g.LowAxis);
+            Assert.Equal(100000.0, g.HighAxis);
+            Assert.Equal(100, g.GetPenYValue(2000, 100));
+        }
+
+        [Fact]
         public void EachTimeModeSelectsItsSpanOfRecords()
         {
             DateTime d = new DateTime(2020, 1, 2);

@@ -130,7 +130,7 @@ namespace GarlaVo
 
                     //ストリームからオブジェクトを変換するためのストリームの用意
 
-                    using (FileStream fs = new FileStream(path,FileMode.Open))
+                    using (FileStream fs = new FileStream(path, FileMode.Open, FileAccess.Read))
 
                     {
 
@@ -598,15 +598,13 @@ namespace GarlaVo
 
                 {
 
+                    OK = false;
+
                     if (Flgfix)
 
                     {
 
-                        // OK becomes false here only when repairing, so a check-only call does not
-                        // report this case.
                         DeviceConnect = DeviceInforList.Count;
-
-                        OK = false;
 
                     }
 
@@ -672,10 +670,12 @@ namespace GarlaVo
 
                     {
 
+                        OK = false;
+
                         if (Flgfix)
                         {
 
-                            if (GraphChanelInforList.Count > 1)
+                            if ((GraphChanelInforList.Count > 1) || (DeviceConnect == 0))
                             {
 
                                 GraphChanelInforList.RemoveAt(graphChanelNo);
