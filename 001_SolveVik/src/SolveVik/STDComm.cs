@@ -170,12 +170,12 @@ public class STDComm
     set
     {
       Header.STD.Comm.Port = value;
-      // A valid port clears bit 8 and an invalid one sets it; -9 is the complement of 8. PortOpen
+      // A valid port clears bit 8 (B3) and an invalid one sets it. PortOpen
       // reads these bits. The setters below use bits 16 to 256 the same way.
       if (this.FncPortCheck())
-        Header.ComStat = (short) ((int) Header.ComStat & -9);
+        Header.ComStat = (short) (Header.ComStat & ~Header.B3);
       else
-        Header.ComStat = (short) ((int) Header.ComStat | 8);
+        Header.ComStat = (short) (Header.ComStat | Header.B3);
     }
   }
   
@@ -191,9 +191,9 @@ public class STDComm
       // FncBaudCheck also sets chrlen, the RTU inter-frame gap in milliseconds, so the baud rate
       // must be set before RTU traffic.
       if (this.FncBaudCheck())
-        Header.ComStat = (short) ((int) Header.ComStat & -17);
+        Header.ComStat = (short) (Header.ComStat & ~Header.B4);
       else
-        Header.ComStat = (short) ((int) Header.ComStat | 16);
+        Header.ComStat = (short) (Header.ComStat | Header.B4);
     }
   }
   
@@ -207,9 +207,9 @@ public class STDComm
     {
       Header.STD.Comm.Parity = value;
       if (this.FncParityCheck())
-        Header.ComStat = (short) ((int) Header.ComStat & -33);
+        Header.ComStat = (short) (Header.ComStat & ~Header.B5);
       else
-        Header.ComStat = (short) ((int) Header.ComStat | 32);
+        Header.ComStat = (short) (Header.ComStat | Header.B5);
     }
   }
   
@@ -223,9 +223,9 @@ public class STDComm
     {
       Header.STD.Comm.Databit = value;
       if (this.FncDataBitCheck())
-        Header.ComStat = (short) ((int) Header.ComStat & -65);
+        Header.ComStat = (short) (Header.ComStat & ~Header.B6);
       else
-        Header.ComStat = (short) ((int) Header.ComStat | 64);
+        Header.ComStat = (short) (Header.ComStat | Header.B6);
     }
   }
   
@@ -239,9 +239,9 @@ public class STDComm
     {
       Header.STD.Comm.Stopbit = value;
       if (this.FncStopBitCheck())
-        Header.ComStat = (short) ((int) Header.ComStat & -129);
+        Header.ComStat = (short) (Header.ComStat & ~Header.B7);
       else
-        Header.ComStat = (short) ((int) Header.ComStat | 128);
+        Header.ComStat = (short) (Header.ComStat | Header.B7);
     }
   }
   
@@ -255,9 +255,9 @@ public class STDComm
     {
       Header.STD.Comm.Handshake = value;
       if (this.FncFlowCheck())
-        Header.ComStat = (short) ((int) Header.ComStat & -257);
+        Header.ComStat = (short) (Header.ComStat & ~Header.B8);
       else
-        Header.ComStat = (short) ((int) Header.ComStat | 256);
+        Header.ComStat = (short) (Header.ComStat | Header.B8);
     }
   }
   
@@ -297,7 +297,7 @@ public class STDComm
     {
       // Bit 1024 is set only when PortOpen succeeds. Without it nothing is sent and null is
       // returned.
-      bool flag = ((int) Header.ComStat & 1024) == 0;
+      bool flag = (Header.ComStat & Header.B10) == 0;
       if (flag)
       {
         e.ErrMsg = My.Resources.Resources.msg009;
@@ -460,7 +460,7 @@ public class STDComm
       // set.
       do
       {
-        if (((int) Header.ComStat & 4) == 0)
+        if ((Header.ComStat & Header.B2) == 0)
           Application.DoEvents();
       }
       while (stopwatch1.ElapsedMilliseconds <= Header.STD.Comm.Sendwait);
@@ -485,7 +485,7 @@ public class STDComm
         // Keeps the line silent for at least chrlen ms before an RTU frame.
         do
         {
-          if (((int) Header.ComStat & 4) == 0)
+          if ((Header.ComStat & Header.B2) == 0)
             Application.DoEvents();
         }
         while (stopwatch1.ElapsedMilliseconds <= Header.STD.SendDT.chrlen);
@@ -495,7 +495,7 @@ public class STDComm
         numArray1 = Header.encSjis.GetBytes(strData);
       // Clears "frame started" (bit 1) and "frame complete" (bit 2) and drops stale bytes, so
       // leftovers from an earlier exchange are not taken as this reply.
-      Header.BuffStat = (short) ((int) Header.BuffStat & -4);
+      Header.BuffStat = (short) (Header.BuffStat & -4);
       Header.STD.SendDT.rxbff = "";
       Header.STD.SendDT.rxpo = 0;
       this.mcomm.DiscardInBuffer();
@@ -506,7 +506,7 @@ public class STDComm
       // stopwatch1 keeps running from the write onward and also bounds the whole reply.
       do
       {
-        if (((int) Header.ComStat & 4) == 0)
+        if ((Header.ComStat & Header.B2) == 0)
           Application.DoEvents();
       }
       while (this.mcomm.BytesToRead == 0 && (double) stopwatch1.ElapsedMilliseconds <= (double) Header.STD.Comm.TimeOut);
@@ -515,7 +515,7 @@ public class STDComm
       {
         try
         {
-          if (((int) Header.ComStat & 4) == 0)
+          if ((Header.ComStat & Header.B2) == 0)
             Application.DoEvents();
           if (this.mcomm.BytesToRead != 0)
           {
@@ -545,14 +545,14 @@ public class STDComm
               s = Header.encUni.GetString(bytes);
             // Until a frame has started, a chunk is kept only if it begins with the protocol's
             // lead character; other chunks are dropped.
-            if (((int) Header.BuffStat & 1) == 0)
+            if ((Header.BuffStat & Header.B0) == 0)
             {
               switch (Header.STD.Comm.Protocol)
               {
                 case Header.PRC._MEW:
                   if (Operators.CompareString(s.Substring(0, 1), "%", false) == 0)
                   {
-                    Header.BuffStat = (short) ((int) Header.BuffStat | 1);
+                    Header.BuffStat = (short) (Header.BuffStat | Header.B0);
                     Header.STD.SendDT.rxbff = "";
                     Header.STD.SendDT.rxbff = s;
                     Header.STD.SendDT.rxpo = s.Length;
@@ -562,7 +562,7 @@ public class STDComm
                 case Header.PRC._ASCII:
                   if (Operators.CompareString(s.Substring(0, 1), ":", false) == 0)
                   {
-                    Header.BuffStat = (short) ((int) Header.BuffStat | 1);
+                    Header.BuffStat = (short) (Header.BuffStat | Header.B0);
                     Header.STD.SendDT.rxbff = "";
                     Header.STD.SendDT.rxbff = s;
                     Header.STD.SendDT.rxpo = s.Length;
@@ -571,7 +571,7 @@ public class STDComm
                   break;
                 case Header.PRC._RTU:
                   // RTU has no lead character, so the first chunk always starts the frame.
-                  Header.BuffStat = (short) ((int) Header.BuffStat | 1);
+                  Header.BuffStat = (short) (Header.BuffStat | Header.B0);
                   Header.STD.SendDT.rxbff = "";
                   Header.STD.SendDT.rxbff = s;
                   Header.STD.SendDT.rxpo = s.Length;
@@ -586,7 +586,7 @@ public class STDComm
                     s = Strings.Mid(s, num3);
                   if (Operators.CompareString(s.Substring(0, 1), "\x0006", false) == 0 || Operators.CompareString(s.Substring(0, 1), "\x0015", false) == 0)
                   {
-                    Header.BuffStat = (short) ((int) Header.BuffStat | 1);
+                    Header.BuffStat = (short) (Header.BuffStat | Header.B0);
                     Header.STD.SendDT.rxbff = "";
                     Header.STD.SendDT.rxbff = s;
                     Header.STD.SendDT.rxpo = s.Length;
@@ -607,21 +607,21 @@ public class STDComm
             switch (Header.STD.Comm.Protocol)
             {
               case Header.PRC._MEW:
-                ended = ((int) Header.BuffStat & 1) != 0 && Operators.CompareString(Strings.Right(Header.STD.SendDT.rxbff, 1), "\r", false) == 0;
+                ended = (Header.BuffStat & Header.B0) != 0 && Operators.CompareString(Strings.Right(Header.STD.SendDT.rxbff, 1), "\r", false) == 0;
                 break;
               case Header.PRC._ASCII:
-                ended = ((int) Header.BuffStat & 1) != 0 && Operators.CompareString(Strings.Right(Header.STD.SendDT.rxbff, 2), "\r\n", false) == 0;
+                ended = (Header.BuffStat & Header.B0) != 0 && Operators.CompareString(Strings.Right(Header.STD.SendDT.rxbff, 2), "\r\n", false) == 0;
                 break;
               case Header.PRC._RTU:
-                ended = ((int) Header.BuffStat & 1) != 0 && this.RTUDelchk();
+                ended = (Header.BuffStat & Header.B0) != 0 && this.RTUDelchk();
                 break;
               default:
-                ended = ((int) Header.BuffStat & 1) != 0 && Operators.CompareString(Strings.Right(Header.STD.SendDT.rxbff, 1), "\x0003", false) == 0;
+                ended = (Header.BuffStat & Header.B0) != 0 && Operators.CompareString(Strings.Right(Header.STD.SendDT.rxbff, 1), "\x0003", false) == 0;
                 break;
             }
             if (ended)
             {
-              Header.BuffStat = (short) ((int) Header.BuffStat | 2);
+              Header.BuffStat = (short) (Header.BuffStat | Header.B1);
               break;
             }
             stopwatch2.Start();
@@ -630,7 +630,7 @@ public class STDComm
           // plus 10 ms of silence. At 9600 baud (chrlen 4) that is 24 ms.
           if (Header.STD.Comm.Protocol == Header.PRC._RTU & Header.Nochecklen && (double) stopwatch2.ElapsedMilliseconds > 3.5 * (double) Header.STD.SendDT.chrlen + 10.0)
           {
-            Header.BuffStat = (short) ((int) Header.BuffStat | 2);
+            Header.BuffStat = (short) (Header.BuffStat | Header.B1);
             break;
           }
         }
@@ -641,7 +641,7 @@ public class STDComm
           ProjectData.ClearProjectError();
           return str2;
         }
-        if (((int) Header.BuffStat & 2) != 0)
+        if ((Header.BuffStat & Header.B1) != 0)
           break;
         // The overall TimeOut ends the exchange even while bytes keep arriving.
         if ((double) stopwatch1.ElapsedMilliseconds > (double) Header.STD.Comm.TimeOut)
@@ -649,7 +649,7 @@ public class STDComm
       }
       stopwatch1.Reset();
       // Both "started" and "complete" must be set before the checksum is checked.
-      if (((int) Header.BuffStat & 3) != 3)
+      if ((Header.BuffStat & 3) != 3)
         return (string) null;
       if (Operators.CompareString(Header.STD.SendDT.rxbff, "", false) == 0)
         return (string) null;
@@ -726,14 +726,14 @@ public class STDComm
       return;
     if (Operators.CompareString(s, "", false) == 0)
       return;
-    if (((int) Header.BuffStat & 1) == 0)
+    if ((Header.BuffStat & Header.B0) == 0)
     {
       switch (Header.STD.Comm.Protocol)
       {
         case Header.PRC._MEW:
           if (Operators.CompareString(s.Substring(0, 1), "%", false) == 0)
           {
-            Header.BuffStat = (short) ((int) Header.BuffStat | 1);
+            Header.BuffStat = (short) (Header.BuffStat | Header.B0);
             Header.STD.SendDT.rxbff = "";
             Header.STD.SendDT.rxbff = s;
             Header.STD.SendDT.rxpo = s.Length;
@@ -743,7 +743,7 @@ public class STDComm
         case Header.PRC._ASCII:
           if (Operators.CompareString(s.Substring(0, 1), ":", false) == 0)
           {
-            Header.BuffStat = (short) ((int) Header.BuffStat | 1);
+            Header.BuffStat = (short) (Header.BuffStat | Header.B0);
             Header.STD.SendDT.rxbff = "";
             Header.STD.SendDT.rxbff = s;
             Header.STD.SendDT.rxpo = s.Length;
@@ -751,7 +751,7 @@ public class STDComm
           }
           break;
         case Header.PRC._RTU:
-          Header.BuffStat = (short) ((int) Header.BuffStat | 1);
+          Header.BuffStat = (short) (Header.BuffStat | Header.B0);
           Header.STD.SendDT.rxbff = "";
           Header.STD.SendDT.rxbff = s;
           Header.STD.SendDT.rxpo = s.Length;
@@ -764,7 +764,7 @@ public class STDComm
             s = Strings.Mid(s, num2);
           if (Operators.CompareString(s.Substring(0, 1), "\x0006", false) == 0 || Operators.CompareString(s.Substring(0, 1), "\x0015", false) == 0)
           {
-            Header.BuffStat = (short) ((int) Header.BuffStat | 1);
+            Header.BuffStat = (short) (Header.BuffStat | Header.B0);
             Header.STD.SendDT.rxbff = "";
             Header.STD.SendDT.rxbff = s;
             Header.STD.SendDT.rxpo = s.Length;
@@ -854,7 +854,7 @@ public class STDComm
     Header.STD.Comm.TimeOut = 100;
     Header.STD.Comm.RThreshold = 1;
     // Clears bit 4 so the wait loops pump UI messages.
-    Header.ComStat = (short) ((int) Header.ComStat & -5);
+    Header.ComStat = (short) (Header.ComStat & ~Header.B2);
     this.mcomm.Encoding = Encoding.GetEncoding("Shift_JIS");
   }
   
@@ -878,7 +878,7 @@ public class STDComm
     {
       if (!this.mcomm.IsOpen)
       {
-        Header.ComStat = (short) ((int) Header.ComStat & -1025);
+        Header.ComStat = (short) (Header.ComStat & ~Header.B10);
       }
       else
       {
@@ -893,7 +893,7 @@ public class STDComm
           while (checked (this.mcomm.BytesToWrite + this.mcomm.BytesToRead) != 0 && (double) stopwatch.ElapsedMilliseconds <= (double) Header.STD.Comm.TimeOut);
         }
         this.mcomm.Close();
-        Header.ComStat = (short) ((int) Header.ComStat & -1025);
+        Header.ComStat = (short) (Header.ComStat & ~Header.B10);
       }
     }
     catch (Exception ex)
@@ -913,11 +913,11 @@ public class STDComm
       if (this.mcomm.IsOpen)
         this.mcomm.Close();
       // Checks run in bit order (8 to 256), and only the first failing one is reported.
-      if (((int) Header.ComStat & 8) != 0)
+      if ((Header.ComStat & Header.B3) != 0)
       {
         e.ErrMsg = My.Resources.Resources.msg003;
         e.ErrCode = (short) 3;
-        if (((int) Header.ComStat & 4096) != 0)
+        if ((Header.ComStat & Header.B12) != 0)
         {
           STDComm.ComEventEventHandler comEventEvent = this.ComEventEvent;
           if (comEventEvent != null)
@@ -926,11 +926,11 @@ public class STDComm
         flag1 = false;
         return flag1;
       }
-      if (((int) Header.ComStat & 16) != 0)
+      if ((Header.ComStat & Header.B4) != 0)
       {
         e.ErrMsg = My.Resources.Resources.msg004;
         e.ErrCode = (short) 4;
-        if (((int) Header.ComStat & 4096) != 0)
+        if ((Header.ComStat & Header.B12) != 0)
         {
           STDComm.ComEventEventHandler comEventEvent = this.ComEventEvent;
           if (comEventEvent != null)
@@ -939,11 +939,11 @@ public class STDComm
         flag1 = false;
         return flag1;
       }
-      if (((int) Header.ComStat & 32) != 0)
+      if ((Header.ComStat & Header.B5) != 0)
       {
         e.ErrMsg = My.Resources.Resources.msg005;
         e.ErrCode = (short) 5;
-        if (((int) Header.ComStat & 4096) != 0)
+        if ((Header.ComStat & Header.B12) != 0)
         {
           STDComm.ComEventEventHandler comEventEvent = this.ComEventEvent;
           if (comEventEvent != null)
@@ -952,11 +952,11 @@ public class STDComm
         flag1 = false;
         return flag1;
       }
-      if (((int) Header.ComStat & 64) != 0)
+      if ((Header.ComStat & Header.B6) != 0)
       {
         e.ErrMsg = My.Resources.Resources.msg006;
         e.ErrCode = (short) 6;
-        if (((int) Header.ComStat & 4096) != 0)
+        if ((Header.ComStat & Header.B12) != 0)
         {
           STDComm.ComEventEventHandler comEventEvent = this.ComEventEvent;
           if (comEventEvent != null)
@@ -965,11 +965,11 @@ public class STDComm
         flag1 = false;
         return flag1;
       }
-      if (((int) Header.ComStat & 128) != 0)
+      if ((Header.ComStat & Header.B7) != 0)
       {
         e.ErrMsg = My.Resources.Resources.msg007;
         e.ErrCode = (short) 7;
-        if (((int) Header.ComStat & 4096) != 0)
+        if ((Header.ComStat & Header.B12) != 0)
         {
           STDComm.ComEventEventHandler comEventEvent = this.ComEventEvent;
           if (comEventEvent != null)
@@ -978,11 +978,11 @@ public class STDComm
         flag1 = false;
         return flag1;
       }
-      if (((int) Header.ComStat & 256) != 0)
+      if ((Header.ComStat & Header.B8) != 0)
       {
         e.ErrMsg = My.Resources.Resources.msg008;
         e.ErrCode = (short) 8;
-        if (((int) Header.ComStat & 4096) != 0)
+        if ((Header.ComStat & Header.B12) != 0)
         {
           STDComm.ComEventEventHandler comEventEvent = this.ComEventEvent;
           if (comEventEvent != null)
@@ -1003,20 +1003,20 @@ public class STDComm
       try { this.mcomm.ReceivedBytesThreshold = Header.STD.Comm.RThreshold; } catch (NotImplementedException) { } // Mono has no setter; its default is 1
       this.mcomm.Open();
       // Bit 1024 is the precondition that RWcomm checks.
-      Header.ComStat = (short) ((int) Header.ComStat | 1024);
+      Header.ComStat = (short) (Header.ComStat | Header.B10);
       flag1 = true;
     }
     catch (Exception ex1)
     {
       ProjectData.SetProjectError(ex1);
       Exception ex2 = ex1;
-      Header.ComStat = (short) ((int) Header.ComStat & -1025);
+      Header.ComStat = (short) (Header.ComStat & ~Header.B10);
       // Error code 1 carries the exception text; code 2 is used when there is no message.
       if (Information.IsNothing((object) ex2.Message))
       {
         e.ErrMsg = My.Resources.Resources.msg002;
         e.ErrCode = (short) 2;
-        if (((int) Header.ComStat & 4096) != 0)
+        if ((Header.ComStat & Header.B12) != 0)
         {
           STDComm.ComEventEventHandler comEventEvent = this.ComEventEvent;
           if (comEventEvent != null)
@@ -1027,7 +1027,7 @@ public class STDComm
       {
         e.ErrMsg = ex2.Message;
         e.ErrCode = (short) 1;
-        if (((int) Header.ComStat & 4096) != 0)
+        if ((Header.ComStat & Header.B12) != 0)
         {
           STDComm.ComEventEventHandler comEventEvent = this.ComEventEvent;
           if (comEventEvent != null)
@@ -1347,14 +1347,14 @@ public class STDComm
     get
     {
       // When this bit is set, ComEvent is raised for port errors.
-      return ((int) Header.ComStat & 4096) == 4096;
+      return (Header.ComStat & Header.B12) == Header.B12;
     }
     set
     {
       if (value)
-        Header.ComStat = (short) ((int) Header.ComStat | 4096);
+        Header.ComStat = (short) (Header.ComStat | Header.B12);
       else
-        Header.ComStat = (short) ((int) Header.ComStat & -4097);
+        Header.ComStat = (short) (Header.ComStat & ~Header.B12);
     }
   }
   
@@ -1363,14 +1363,14 @@ public class STDComm
     get
     {
       // When this bit is set, the wait loops skip Application.DoEvents.
-      return ((int) Header.ComStat & 4) == 4;
+      return (Header.ComStat & Header.B2) == Header.B2;
     }
     set
     {
       if (value)
-        Header.ComStat = (short) ((int) Header.ComStat | 4);
+        Header.ComStat = (short) (Header.ComStat | Header.B2);
       else
-        Header.ComStat = (short) ((int) Header.ComStat & -5);
+        Header.ComStat = (short) (Header.ComStat & ~Header.B2);
     }
   }
   
