@@ -292,17 +292,16 @@ public class STDComm
   public string RWcomm(string StrAddr, string StrSubAddr, string StrCmdType, string StrItem, string StrData, int Retry, string StrDatanum = "", string StrBytenum = "")
   {
     ComEventArgs e = new ComEventArgs();
-    string boto = (string) null;
+    string reply = null;
     try
     {
       // Bit 1024 is set only when PortOpen succeeds. Without it nothing is sent and null is
       // returned.
-      bool flag = (Header.ComStat & Header.B10) == 0;
-      if (flag)
+      if ((Header.ComStat & Header.B10) == 0)
       {
         e.ErrMsg = My.Resources.Resources.msg009;
-        e.ErrCode = (short) 9;
-        boto = (string) null;
+        e.ErrCode = 9;
+        reply = null;
       }
       else
       {
@@ -319,43 +318,41 @@ public class STDComm
         while (Retry > 0)
         {
           Header.STD.SendDT.InBuffer = this.Mkcomm();
-          boto = this.Sendcomm(Header.STD.SendDT.InBuffer);
+          reply = this.Sendcomm(Header.STD.SendDT.InBuffer);
           if (Header.STD.Comm.Protocol == Header.PRC._RTU)
           {
-            string str1 = (string) null;
-            bool flag2 = (object) boto != null;
-            if (flag2)
+            string hexReply = null;
+            if (reply != null)
             {
-              int num1 = 0;
-              int num2 = checked (boto.Length - 1);
-              int index = num1;
-              while (index <= num2)
+              int lastIndex = checked (reply.Length - 1);
+              int index = 0;
+              while (index <= lastIndex)
               {
                 // Each reply character holds one raw byte. For example, byte 0x0A becomes "0A",
                 // since Hex gives "A" and it is padded on the left to two digits.
-                str1 = Conversions.ToString(str1 + Strings.Right("00" + Conversion.Hex(Strings.AscW(boto.Substring(index, 1))), 2));
+                hexReply = Conversions.ToString(hexReply + Strings.Right("00" + Conversion.Hex(Strings.AscW(reply.Substring(index, 1))), 2));
                 index = checked (index + 1);
               }
             }
-            Header.STD.SendDT.OutBuffer = str1;
+            Header.STD.SendDT.OutBuffer = hexReply;
           }
           else
-            Header.STD.SendDT.OutBuffer = boto;
+            Header.STD.SendDT.OutBuffer = reply;
           // A null or empty result (timeout or error) or ESC (checksum mismatch) uses up one
           // retry; any other reply ends the loop.
-          if (!string.IsNullOrEmpty(boto) && Operators.CompareString(boto, "\x1B", false) != 0)
+          if (!string.IsNullOrEmpty(reply) && Operators.CompareString(reply, "\x1B", false) != 0)
             break;
           checked { --Retry; }
         }
       }
     }
-    catch (Exception ex1)
+    catch (Exception ex)
     {
-      ProjectData.SetProjectError(ex1);
-      boto = (string) null;
+      ProjectData.SetProjectError(ex);
+      reply = null;
       ProjectData.ClearProjectError();
     }
-    return boto;
+    return reply;
   }
   
   private string Mkcomm()
@@ -452,10 +449,10 @@ public class STDComm
   {
     try
     {
-      string str2 = (string) null;
-      Stopwatch stopwatch1 = Stopwatch.StartNew();
-      Stopwatch stopwatch2 = Stopwatch.StartNew();
-      stopwatch1.Start();
+      string reply = null;
+      Stopwatch waitTimer = Stopwatch.StartNew();
+      Stopwatch silenceTimer = Stopwatch.StartNew();
+      waitTimer.Start();
       // Fixed pre-send delay of Sendwait ms, 0 to 300. The UI keeps pumping unless EventsCheck is
       // set.
       do
@@ -463,36 +460,34 @@ public class STDComm
         if ((Header.ComStat & Header.B2) == 0)
           Application.DoEvents();
       }
-      while (stopwatch1.ElapsedMilliseconds <= Header.STD.Comm.Sendwait);
-      stopwatch1.Reset();
-      byte[] numArray1;
+      while (waitTimer.ElapsedMilliseconds <= Header.STD.Comm.Sendwait);
+      waitTimer.Reset();
+      byte[] sendBytes;
       if (Header.STD.Comm.Protocol == Header.PRC._RTU)
       {
-        stopwatch1.Start();
+        waitTimer.Start();
         // Hex text is read two characters per byte. For example, a 12-character string gives 12/2
         // - 1 = 5, so 6 bytes.
-        int num1 = checked ((int) Math.Round((double) strData.Length / 2.0 - 1.0));
-        byte[] numArray2 = new byte[checked (num1 + 1)];
-        int num2 = 0;
-        int index1 = num1;
-        int index2 = num2;
-        while (index2 <= index1)
+        int lastIndex = checked ((int) Math.Round((double) strData.Length / 2.0 - 1.0));
+        byte[] rtuBytes = new byte[checked (lastIndex + 1)];
+        int index = 0;
+        while (index <= lastIndex)
         {
-          numArray2[index2] = checked ((byte) Math.Round(Conversion.Val("&H" + strData.Substring(index2 * 2, 2))));
-          index2 = checked (index2 + 1);
+          rtuBytes[index] = checked ((byte) Math.Round(Conversion.Val("&H" + strData.Substring(index * 2, 2))));
+          index = checked (index + 1);
         }
-        numArray1 = (byte[]) numArray2.Clone();
+        sendBytes = (byte[]) rtuBytes.Clone();
         // Keeps the line silent for at least chrlen ms before an RTU frame.
         do
         {
           if ((Header.ComStat & Header.B2) == 0)
             Application.DoEvents();
         }
-        while (stopwatch1.ElapsedMilliseconds <= Header.STD.SendDT.chrlen);
-        stopwatch1.Reset();
+        while (waitTimer.ElapsedMilliseconds <= Header.STD.SendDT.chrlen);
+        waitTimer.Reset();
       }
       else
-        numArray1 = Header.encSjis.GetBytes(strData);
+        sendBytes = Header.encSjis.GetBytes(strData);
       // Clears "frame started" (bit 1) and "frame complete" (bit 2) and drops stale bytes, so
       // leftovers from an earlier exchange are not taken as this reply.
       Header.BuffStat = (short) (Header.BuffStat & -4);
@@ -501,16 +496,16 @@ public class STDComm
       this.mcomm.DiscardInBuffer();
       this.mcomm.DiscardOutBuffer();
       this.mcomm.WriteTimeout = Header.STD.Comm.TimeOut;
-      this.mcomm.Write(numArray1, 0, checked (numArray1.GetUpperBound(0) + 1));
-      stopwatch1.Start();
-      // stopwatch1 keeps running from the write onward and also bounds the whole reply.
+      this.mcomm.Write(sendBytes, 0, checked (sendBytes.GetUpperBound(0) + 1));
+      waitTimer.Start();
+      // waitTimer keeps running from the write onward and also bounds the whole reply.
       do
       {
         if ((Header.ComStat & Header.B2) == 0)
           Application.DoEvents();
       }
-      while (this.mcomm.BytesToRead == 0 && (double) stopwatch1.ElapsedMilliseconds <= (double) Header.STD.Comm.TimeOut);
-      stopwatch2.Start();
+      while (this.mcomm.BytesToRead == 0 && (double) waitTimer.ElapsedMilliseconds <= (double) Header.STD.Comm.TimeOut);
+      silenceTimer.Start();
       while (true)
       {
         try
@@ -521,23 +516,22 @@ public class STDComm
           {
             // Gives more bytes of the same frame time to arrive before the read.
             Thread.Sleep(5);
-            // stopwatch2 measures silence since the last chunk and is restarted after each one.
-            stopwatch2.Reset();
+            // silenceTimer measures silence since the last chunk and is restarted after each one.
+            silenceTimer.Reset();
             int count = this.mcomm.BytesToRead;
-            byte[] buffer1 = new byte[checked (count - 1 + 1)];
-            this.mcomm.Read(buffer1, 0, count);
-            byte[] bytes = Encoding.Convert(Header.encSjis, Header.encUni, buffer1);
-            string s = (string) null;
+            byte[] buffer = new byte[checked (count - 1 + 1)];
+            this.mcomm.Read(buffer, 0, count);
+            byte[] bytes = Encoding.Convert(Header.encSjis, Header.encUni, buffer);
+            string s = null;
             if (Header.STD.Comm.Protocol == Header.PRC._RTU)
             {
-              int num1 = 0;
-              int upperBound = buffer1.GetUpperBound(0);
-              int index = num1;
+              int upperBound = buffer.GetUpperBound(0);
+              int index = 0;
               while (index <= upperBound)
               {
                 // RTU bytes are mapped one-to-one to characters, because decoding binary data as
                 // Shift_JIS would merge or alter bytes.
-                s = Conversions.ToString(s + Conversions.ToString(Strings.ChrW((int) buffer1[index])));
+                s = Conversions.ToString(s + Conversions.ToString(Strings.ChrW(buffer[index])));
                 index = checked (index + 1);
               }
             }
@@ -579,11 +573,11 @@ public class STDComm
                 default:
                   // InStr is 1-based. A position above 1 means noise came before ACK (0x06) or NAK
                   // (0x15), and that noise is cut off.
-                  int num3 = Strings.InStr(s, "\x0006", CompareMethod.Binary);
-                  if (num3 <= 1)
-                    num3 = Strings.InStr(s, "\x0015", CompareMethod.Binary);
-                  if (num3 > 1)
-                    s = Strings.Mid(s, num3);
+                  int start = Strings.InStr(s, "\x0006", CompareMethod.Binary);
+                  if (start <= 1)
+                    start = Strings.InStr(s, "\x0015", CompareMethod.Binary);
+                  if (start > 1)
+                    s = Strings.Mid(s, start);
                   if (Operators.CompareString(s.Substring(0, 1), "\x0006", false) == 0 || Operators.CompareString(s.Substring(0, 1), "\x0015", false) == 0)
                   {
                     Header.BuffStat = (short) (Header.BuffStat | Header.B0);
@@ -598,8 +592,8 @@ public class STDComm
             else
             {
               // Later chunks are appended, and rxpo tracks the total length.
-              Header.STD.SendDT.rxbff = Conversions.ToString(Operators.ConcatenateObject((object) Header.STD.SendDT.rxbff, RuntimeHelpers.GetObjectValue(RuntimeHelpers.GetObjectValue(s.Clone()))));
-              Header.STD.SendDT.rxpo = Conversions.ToInteger(Operators.AddObject((object) Header.STD.SendDT.rxpo, NewLateBinding.LateGet(RuntimeHelpers.GetObjectValue(s.Clone()), (System.Type) null, "Length", new object[0], (string[]) null, (System.Type[]) null, (bool[]) null)));
+              Header.STD.SendDT.rxbff = Header.STD.SendDT.rxbff + s;
+              Header.STD.SendDT.rxpo = checked (Header.STD.SendDT.rxpo + s.Length);
             }
             bool ended;
             // Frame end: CR for MEWTOCOL, CRLF for ASCII, the expected length for RTU, and ETX
@@ -624,35 +618,35 @@ public class STDComm
               Header.BuffStat = (short) (Header.BuffStat | Header.B1);
               break;
             }
-            stopwatch2.Start();
+            silenceTimer.Start();
           }
           // For RTU replies whose length cannot be known, the frame ends after 3.5 character times
           // plus 10 ms of silence. At 9600 baud (chrlen 4) that is 24 ms.
-          if (Header.STD.Comm.Protocol == Header.PRC._RTU & Header.Nochecklen && (double) stopwatch2.ElapsedMilliseconds > 3.5 * (double) Header.STD.SendDT.chrlen + 10.0)
+          if (Header.STD.Comm.Protocol == Header.PRC._RTU & Header.Nochecklen && (double) silenceTimer.ElapsedMilliseconds > 3.5 * (double) Header.STD.SendDT.chrlen + 10.0)
           {
             Header.BuffStat = (short) (Header.BuffStat | Header.B1);
             break;
           }
         }
-        catch (Exception ex1)
+        catch (Exception ex)
         {
-          ProjectData.SetProjectError(ex1);
-          str2 = (string) null;
+          ProjectData.SetProjectError(ex);
+          reply = null;
           ProjectData.ClearProjectError();
-          return str2;
+          return reply;
         }
         if ((Header.BuffStat & Header.B1) != 0)
           break;
         // The overall TimeOut ends the exchange even while bytes keep arriving.
-        if ((double) stopwatch1.ElapsedMilliseconds > (double) Header.STD.Comm.TimeOut)
-          return (string) null;
+        if ((double) waitTimer.ElapsedMilliseconds > (double) Header.STD.Comm.TimeOut)
+          return null;
       }
-      stopwatch1.Reset();
+      waitTimer.Reset();
       // Both "started" and "complete" must be set before the checksum is checked.
       if ((Header.BuffStat & 3) != 3)
-        return (string) null;
+        return null;
       if (Operators.CompareString(Header.STD.SendDT.rxbff, "", false) == 0)
-        return (string) null;
+        return null;
       switch (Header.STD.Comm.Protocol)
       {
         case Header.PRC._MEW:
@@ -660,41 +654,41 @@ public class STDComm
           // characters 8 and 9. As in the request, the checksum covers characters 1 to rxpo-3,
           // "%" included.
           if (Operators.CompareString(Strings.Mid(Header.STD.SendDT.rxbff, checked (Header.STD.SendDT.rxpo - 2), 2), Header.Mkchecksum2(Header.STD.SendDT.rxbff.Substring(0, checked (Header.STD.SendDT.rxpo - 3))), false) == 0)
-            str2 = Header.STD.SendDT.rxbff;
+            reply = Header.STD.SendDT.rxbff;
           else
-            str2 = "\x001B";
+            reply = "\x001B";
           break;
         case Header.PRC._ASCII:
           // Layout is ":" ... LRC(2) CR LF. The checksum covers the text between ":" and the LRC.
           if (Operators.CompareString(Strings.Mid(Header.STD.SendDT.rxbff, checked (Header.STD.SendDT.rxpo - 3), 2), Header.Mkchecksum3(Header.STD.SendDT.rxbff.Substring(1, checked (Header.STD.SendDT.rxpo - 5))), false) == 0)
-            str2 = Header.STD.SendDT.rxbff;
+            reply = Header.STD.SendDT.rxbff;
           else
-            str2 = "\x001B";
+            reply = "\x001B";
           break;
         case Header.PRC._RTU:
           // The last two raw characters are the CRC, which is compared with the value computed
           // over all the bytes before it.
           if (Operators.CompareString(Strings.Mid(Header.STD.SendDT.rxbff, checked (Header.STD.SendDT.rxpo - 1), 2), Header.Mkchecksum5(Header.STD.SendDT.rxbff.Substring(0, checked (Header.STD.SendDT.rxpo - 2))), false) == 0)
-            str2 = Header.STD.SendDT.rxbff;
+            reply = Header.STD.SendDT.rxbff;
           else
-            str2 = "\x001B";
+            reply = "\x001B";
           break;
         default:
           // Layout is ACK/NAK ... checksum(2) ETX. The leading ACK/NAK is left out of the
           // checksum.
           if (Operators.CompareString(Strings.Mid(Header.STD.SendDT.rxbff, checked (Header.STD.SendDT.rxpo - 2), 2), Header.Mkchecksum(Header.STD.SendDT.rxbff.Substring(1, checked (Header.STD.SendDT.rxpo - 4))), false) == 0)
-            str2 = Header.STD.SendDT.rxbff;
+            reply = Header.STD.SendDT.rxbff;
           else
-            str2 = "\x001B";
+            reply = "\x001B";
           break;
       }
-      return str2;
+      return reply;
     }
     catch (Exception ex)
     {
       ProjectData.SetProjectError(ex);
       ProjectData.ClearProjectError();
-      return (string) null;
+      return null;
     }
   }
   
@@ -708,21 +702,20 @@ public class STDComm
     byte[] buffer = new byte[checked (count - 1 + 1)];
     this.mcomm.Read(buffer, 0, count);
     byte[] bytes = Encoding.Convert(Header.encSjis, Header.encUni, buffer);
-    string s = (string) null;
+    string s = null;
     if (Header.STD.Comm.Protocol == Header.PRC._RTU)
     {
-      int num1 = 0;
       int upperBound = buffer.GetUpperBound(0);
-      int index = num1;
+      int index = 0;
       while (index <= upperBound)
       {
-        s = Conversions.ToString(s + Conversions.ToString(Strings.ChrW((int) buffer[index])));
+        s = Conversions.ToString(s + Conversions.ToString(Strings.ChrW(buffer[index])));
         index = checked (index + 1);
       }
     }
     else
       s = Header.encUni.GetString(bytes);
-    if (Information.IsNothing((object) s))
+    if (Information.IsNothing(s))
       return;
     if (Operators.CompareString(s, "", false) == 0)
       return;
@@ -757,11 +750,11 @@ public class STDComm
           Header.STD.SendDT.rxpo = s.Length;
           break;
         default:
-          int num2 = Strings.InStr(s, "\x0006", CompareMethod.Binary);
-          if (num2 <= 1)
-            num2 = Strings.InStr(s, "\x0015", CompareMethod.Binary);
-          if (num2 > 1)
-            s = Strings.Mid(s, num2);
+          int start = Strings.InStr(s, "\x0006", CompareMethod.Binary);
+          if (start <= 1)
+            start = Strings.InStr(s, "\x0015", CompareMethod.Binary);
+          if (start > 1)
+            s = Strings.Mid(s, start);
           if (Operators.CompareString(s.Substring(0, 1), "\x0006", false) == 0 || Operators.CompareString(s.Substring(0, 1), "\x0015", false) == 0)
           {
             Header.BuffStat = (short) (Header.BuffStat | Header.B0);
@@ -775,8 +768,8 @@ public class STDComm
     }
     else
     {
-      Header.STD.SendDT.rxbff = Conversions.ToString(Operators.ConcatenateObject((object) Header.STD.SendDT.rxbff, RuntimeHelpers.GetObjectValue(RuntimeHelpers.GetObjectValue(s.Clone()))));
-      Header.STD.SendDT.rxpo = Conversions.ToInteger(Operators.AddObject((object) Header.STD.SendDT.rxpo, NewLateBinding.LateGet(RuntimeHelpers.GetObjectValue(s.Clone()), (System.Type) null, "Length", new object[0], (string[]) null, (System.Type[]) null, (bool[]) null)));
+      Header.STD.SendDT.rxbff = Header.STD.SendDT.rxbff + s;
+      Header.STD.SendDT.rxpo = checked (Header.STD.SendDT.rxpo + s.Length);
     }
   }
   
@@ -788,44 +781,43 @@ public class STDComm
     // At least 4 bytes are needed so the hex text has the byte-count field at offset 4.
     if (Header.STD.SendDT.rxpo < 4)
       return false;
-    string str = (string) null;
-    int num1 = 0;
-    int num2 = checked (Header.STD.SendDT.rxpo - 1);
-    int index = num1;
-    while (index <= num2)
+    string hex = null;
+    int lastIndex = checked (Header.STD.SendDT.rxpo - 1);
+    int index = 0;
+    while (index <= lastIndex)
     {
-      str = Conversions.ToString(str + Strings.Right("00" + Conversion.Hex(Strings.AscW(Header.STD.SendDT.rxbff.Substring(index, 1))), 2));
+      hex = Conversions.ToString(hex + Strings.Right("00" + Conversion.Hex(Strings.AscW(Header.STD.SendDT.rxbff.Substring(index, 1))), 2));
       index = checked (index + 1);
     }
-    string strB = str.Substring(2, 2);
-    if (Operators.CompareString(strB, "03", false) == 0 || Operators.CompareString(strB, "04", false) == 0)
+    string functionCode = hex.Substring(2, 2);
+    if (Operators.CompareString(functionCode, "03", false) == 0 || Operators.CompareString(functionCode, "04", false) == 0)
     {
-      int num3 = checked ((int) Math.Round(Conversion.Val("&H" + str.Substring(4, 2))));
-      // Length is address + function + count + data + CRC(2) = 5 + count. For example, a count of
+      int byteCount = checked ((int) Math.Round(Conversion.Val("&H" + hex.Substring(4, 2))));
+      // Length is address + functionCode + count + data + CRC(2) = 5 + count. For example, a count of
       // 4 needs 9 bytes.
-      if (Conversion.Fix(Header.STD.SendDT.rxpo) >= checked (5 + num3))
+      if (Conversion.Fix(Header.STD.SendDT.rxpo) >= checked (5 + byteCount))
         return true;
       else
         return false;
     }
-    else if (Operators.CompareString(strB, "06", false) == 0 || Operators.CompareString(strB, "10", false) == 0)
+    else if (Operators.CompareString(functionCode, "06", false) == 0 || Operators.CompareString(functionCode, "10", false) == 0)
     {
-      // Echo replies are fixed at 8 bytes: address, function, two 2-byte fields and the CRC.
+      // Echo replies are fixed at 8 bytes: address, functionCode, two 2-byte fields and the CRC.
       if (Conversion.Fix(Header.STD.SendDT.rxpo) >= 8)
         return true;
       else
         return false;
     }
-    else if (Operators.CompareString(strB, "83", false) == 0 || Operators.CompareString(strB, "86", false) == 0 || (Operators.CompareString(strB, "84", false) == 0 || Operators.CompareString(strB, "90", false) == 0) || (Operators.CompareString(strB, "88", false) == 0 || Operators.CompareString(strB, "AB", false) == 0))
+    else if (Operators.CompareString(functionCode, "83", false) == 0 || Operators.CompareString(functionCode, "86", false) == 0 || (Operators.CompareString(functionCode, "84", false) == 0 || Operators.CompareString(functionCode, "90", false) == 0) || (Operators.CompareString(functionCode, "88", false) == 0 || Operators.CompareString(functionCode, "AB", false) == 0))
     {
-      // Exception replies (function code with bit 0x80 set) are address, function, error code and
+      // Exception replies (functionCode code with bit 0x80 set) are address, functionCode, error code and
       // CRC, which is 5 bytes.
       if (Conversion.Fix(Header.STD.SendDT.rxpo) >= 5)
         return true;
       else
         return false;
     }
-    else if (Operators.CompareString(strB, "2B", false) == 0 || Operators.CompareString(strB, "08", false) == 0)
+    else if (Operators.CompareString(functionCode, "2B", false) == 0 || Operators.CompareString(functionCode, "08", false) == 0)
     {
       // Length is unknown for these codes, so the silence timeout in Sendcomm ends the frame
       // instead.
@@ -905,7 +897,7 @@ public class STDComm
   
   public bool PortOpen()
   {
-    bool flag1 = false;
+    bool opened = false;
     ComEventArgs e = new ComEventArgs();
     try
     {
@@ -916,80 +908,80 @@ public class STDComm
       if ((Header.ComStat & Header.B3) != 0)
       {
         e.ErrMsg = My.Resources.Resources.msg003;
-        e.ErrCode = (short) 3;
+        e.ErrCode = 3;
         if ((Header.ComStat & Header.B12) != 0)
         {
           STDComm.ComEventEventHandler comEventEvent = this.ComEventEvent;
           if (comEventEvent != null)
-            comEventEvent((object) this, e);
+            comEventEvent(this, e);
         }
-        flag1 = false;
-        return flag1;
+        opened = false;
+        return opened;
       }
       if ((Header.ComStat & Header.B4) != 0)
       {
         e.ErrMsg = My.Resources.Resources.msg004;
-        e.ErrCode = (short) 4;
+        e.ErrCode = 4;
         if ((Header.ComStat & Header.B12) != 0)
         {
           STDComm.ComEventEventHandler comEventEvent = this.ComEventEvent;
           if (comEventEvent != null)
-            comEventEvent((object) this, e);
+            comEventEvent(this, e);
         }
-        flag1 = false;
-        return flag1;
+        opened = false;
+        return opened;
       }
       if ((Header.ComStat & Header.B5) != 0)
       {
         e.ErrMsg = My.Resources.Resources.msg005;
-        e.ErrCode = (short) 5;
+        e.ErrCode = 5;
         if ((Header.ComStat & Header.B12) != 0)
         {
           STDComm.ComEventEventHandler comEventEvent = this.ComEventEvent;
           if (comEventEvent != null)
-            comEventEvent((object) this, e);
+            comEventEvent(this, e);
         }
-        flag1 = false;
-        return flag1;
+        opened = false;
+        return opened;
       }
       if ((Header.ComStat & Header.B6) != 0)
       {
         e.ErrMsg = My.Resources.Resources.msg006;
-        e.ErrCode = (short) 6;
+        e.ErrCode = 6;
         if ((Header.ComStat & Header.B12) != 0)
         {
           STDComm.ComEventEventHandler comEventEvent = this.ComEventEvent;
           if (comEventEvent != null)
-            comEventEvent((object) this, e);
+            comEventEvent(this, e);
         }
-        flag1 = false;
-        return flag1;
+        opened = false;
+        return opened;
       }
       if ((Header.ComStat & Header.B7) != 0)
       {
         e.ErrMsg = My.Resources.Resources.msg007;
-        e.ErrCode = (short) 7;
+        e.ErrCode = 7;
         if ((Header.ComStat & Header.B12) != 0)
         {
           STDComm.ComEventEventHandler comEventEvent = this.ComEventEvent;
           if (comEventEvent != null)
-            comEventEvent((object) this, e);
+            comEventEvent(this, e);
         }
-        flag1 = false;
-        return flag1;
+        opened = false;
+        return opened;
       }
       if ((Header.ComStat & Header.B8) != 0)
       {
         e.ErrMsg = My.Resources.Resources.msg008;
-        e.ErrCode = (short) 8;
+        e.ErrCode = 8;
         if ((Header.ComStat & Header.B12) != 0)
         {
           STDComm.ComEventEventHandler comEventEvent = this.ComEventEvent;
           if (comEventEvent != null)
-            comEventEvent((object) this, e);
+            comEventEvent(this, e);
         }
-        flag1 = false;
-        return flag1;
+        opened = false;
+        return opened;
       }
       // Settings can only be applied while the port is closed, so they are all set before Open.
       this.mcomm.PortName = Header.STD.Comm.Port;
@@ -1004,39 +996,38 @@ public class STDComm
       this.mcomm.Open();
       // Bit 1024 is the precondition that RWcomm checks.
       Header.ComStat = (short) (Header.ComStat | Header.B10);
-      flag1 = true;
+      opened = true;
     }
-    catch (Exception ex1)
+    catch (Exception ex)
     {
-      ProjectData.SetProjectError(ex1);
-      Exception ex2 = ex1;
+      ProjectData.SetProjectError(ex);
       Header.ComStat = (short) (Header.ComStat & ~Header.B10);
       // Error code 1 carries the exception text; code 2 is used when there is no message.
-      if (Information.IsNothing((object) ex2.Message))
+      if (Information.IsNothing(ex.Message))
       {
         e.ErrMsg = My.Resources.Resources.msg002;
-        e.ErrCode = (short) 2;
+        e.ErrCode = 2;
         if ((Header.ComStat & Header.B12) != 0)
         {
           STDComm.ComEventEventHandler comEventEvent = this.ComEventEvent;
           if (comEventEvent != null)
-            comEventEvent((object) this, e);
+            comEventEvent(this, e);
         }
       }
       else
       {
-        e.ErrMsg = ex2.Message;
-        e.ErrCode = (short) 1;
+        e.ErrMsg = ex.Message;
+        e.ErrCode = 1;
         if ((Header.ComStat & Header.B12) != 0)
         {
           STDComm.ComEventEventHandler comEventEvent = this.ComEventEvent;
           if (comEventEvent != null)
-            comEventEvent((object) this, e);
+            comEventEvent(this, e);
         }
       }
       ProjectData.ClearProjectError();
     }
-    return flag1;
+    return opened;
   }
   
   /// <summary>
@@ -1044,13 +1035,13 @@ public class STDComm
   /// </summary>
   private bool FncPortCheck()
   {
-    string str1 = Header.STD.Comm.Port;
-    str1 = str1.ToUpper();
-    if (str1.Length < 4 || str1.Length > 6)
+    string port = Header.STD.Comm.Port;
+    port = port.ToUpper();
+    if (port.Length < 4 || port.Length > 6)
       return false;
-    if (str1.IndexOf("COM") < 0 || str1.IndexOf("COM") > 1)
+    if (port.IndexOf("COM") < 0 || port.IndexOf("COM") > 1)
       return false;
-    if (!Versioned.IsNumeric((object) str1.Substring(3)) || Conversion.Val(str1.Substring(3)) < 1.0 || Conversion.Val(str1.Substring(3)) > 256.0)
+    if (!Versioned.IsNumeric(port.Substring(3)) || Conversion.Val(port.Substring(3)) < 1.0 || Conversion.Val(port.Substring(3)) > 256.0)
       return false;
     return true;
   }
@@ -1061,22 +1052,22 @@ public class STDComm
   /// </summary>
   private bool FncBaudCheck()
   {
-    string strB = Header.STD.Comm.Speed;
-    if (Operators.CompareString(strB, "2400", false) == 0)
-      Header.STD.SendDT.chrlen = (short) 15;
-    else if (Operators.CompareString(strB, "4800", false) == 0)
-      Header.STD.SendDT.chrlen = (short) 7;
-    else if (Operators.CompareString(strB, "9600", false) == 0)
-      Header.STD.SendDT.chrlen = (short) 4;
-    else if (Operators.CompareString(strB, "19200", false) == 0)
+    string speed = Header.STD.Comm.Speed;
+    if (Operators.CompareString(speed, "2400", false) == 0)
+      Header.STD.SendDT.chrlen = 15;
+    else if (Operators.CompareString(speed, "4800", false) == 0)
+      Header.STD.SendDT.chrlen = 7;
+    else if (Operators.CompareString(speed, "9600", false) == 0)
+      Header.STD.SendDT.chrlen = 4;
+    else if (Operators.CompareString(speed, "19200", false) == 0)
     {
-      Header.STD.SendDT.chrlen = (short) 2;
+      Header.STD.SendDT.chrlen = 2;
     }
     else
     {
-      if (Operators.CompareString(strB, "38400", false) != 0)
+      if (Operators.CompareString(speed, "38400", false) != 0)
         return false;
-      Header.STD.SendDT.chrlen = (short) 1;
+      Header.STD.SendDT.chrlen = 1;
     }
     return true;
   }
@@ -1176,7 +1167,7 @@ public class STDComm
         int num4 = checked ((int) unchecked (Strings.Len((object) StrRecv)));
         if (Operators.CompareString(Strings.Mid(StrRecv, 4, 2), "03", false) == 0 || Operators.CompareString(Strings.Mid(StrRecv, 4, 2), "04", false) == 0)
         {
-          // With n = 1 this starts at position 8, the first register after ":", address, function
+          // With n = 1 this starts at position 8, the first register after ":", address, functionCode
           // and count.
           int num1 = checked ((n + 1) * mod1);
           if (n == 0)
@@ -1203,7 +1194,7 @@ public class STDComm
           int num1 = checked ((n + 1) * mod2 - 1);
           if (n == 0)
           {
-            // Works on hex text: skips address, function and count (6 characters) and drops the
+            // Works on hex text: skips address, functionCode and count (6 characters) and drops the
             // 4-character CRC.
             buf_str = Strings.Mid(StrRecv, 7, checked ((int) unchecked (num5 - 10)));
             break;
