@@ -795,7 +795,7 @@ public class STDComm
       int byteCount = checked ((int) Math.Round(Conversion.Val("&H" + hex.Substring(4, 2))));
       // Length is address + functionCode + count + data + CRC(2) = 5 + count. For example, a count of
       // 4 needs 9 bytes.
-      if (Conversion.Fix(Header.STD.SendDT.rxpo) >= checked (5 + byteCount))
+      if (Header.STD.SendDT.rxpo >= checked (5 + byteCount))
         return true;
       else
         return false;
@@ -803,7 +803,7 @@ public class STDComm
     else if (Operators.CompareString(functionCode, "06", false) == 0 || Operators.CompareString(functionCode, "10", false) == 0)
     {
       // Echo replies are fixed at 8 bytes: address, functionCode, two 2-byte fields and the CRC.
-      if (Conversion.Fix(Header.STD.SendDT.rxpo) >= 8)
+      if (Header.STD.SendDT.rxpo >= 8)
         return true;
       else
         return false;
@@ -812,7 +812,7 @@ public class STDComm
     {
       // Exception replies (functionCode code with bit 0x80 set) are address, functionCode, error code and
       // CRC, which is 5 bytes.
-      if (Conversion.Fix(Header.STD.SendDT.rxpo) >= 5)
+      if (Header.STD.SendDT.rxpo >= 5)
         return true;
       else
         return false;
@@ -1122,39 +1122,38 @@ public class STDComm
   public string GetNData(string StrRecv = null, int n = 0)
   {
     string buf_str = "";
-    if (Operators.CompareString(StrRecv, (string) null, false) == 0)
+    if (Operators.CompareString(StrRecv, null, false) == 0)
       StrRecv = Header.STD.SendDT.OutBuffer;
-    int len1 = Strings.Len(StrRecv);
+    int length = Strings.Len(StrRecv);
     switch (Header.STD.Comm.Protocol)
     {
       case Header.PRC._MEW:
-        if (len1 >= 13L)
+        if (length >= 13)
         {
           // Skips the 6-character header and drops the checksum and CR (len - 9).
-          string str1 = Strings.Mid(StrRecv, 7, checked ((int) unchecked (len1 - 9L)));
+          string data = Strings.Mid(StrRecv, 7, checked (length - 9));
           if (n == 0)
           {
-            string str2 = "";
-            int num1 = 0;
-            int len2 = checked ((int) Math.Round(Conversion.Val(Strings.Len((object) str1)) / 2.0 - 1.0));
-            int index = num1;
-            while (index <= len2)
+            string swapped = "";
+            int lastIndex = checked ((int) Math.Round(Conversion.Val(Strings.Len(data)) / 2.0 - 1.0));
+            int index = 0;
+            while (index <= lastIndex)
             {
               // Swaps the two byte pairs of each 4-character word, so "3412" becomes "1234".
               // Positions past the end add "".
-              str2 = Conversions.ToString(str2 + Strings.Mid(str1, 3 + index * 4, 2) + Strings.Mid(str1, 1 + index * 4, 2));
+              swapped = Conversions.ToString(swapped + Strings.Mid(data, 3 + index * 4, 2) + Strings.Mid(data, 1 + index * 4, 2));
               index = checked (index + 1);
             }
-            buf_str = str2;
+            buf_str = swapped;
             break;
           }
-          int mod = 4;
-          int num2 = checked ((int) unchecked (Strings.Len((object) str1)));
-          int num3 = checked ((n - 1) * mod);
-          if (checked (num3 + mod) <= num2)
+          int width = 4;
+          int dataLength = Strings.Len(data);
+          int offset = checked ((n - 1) * width);
+          if (checked (offset + width) <= dataLength)
           {
-            string str2 = Strings.Mid(str1, checked (1 + num3), mod);
-            buf_str = Strings.Mid(str2, 3, 2) + Strings.Mid(str2, 1, 2);
+            string word = Strings.Mid(data, checked (1 + offset), width);
+            buf_str = Strings.Mid(word, 3, 2) + Strings.Mid(word, 1, 2);
             break;
           }
           else
@@ -1163,22 +1162,21 @@ public class STDComm
         else
           break;
       case Header.PRC._ASCII:
-        int mod1 = 4;
-        int num4 = checked ((int) unchecked (Strings.Len((object) StrRecv)));
+        int asciiWidth = 4;
         if (Operators.CompareString(Strings.Mid(StrRecv, 4, 2), "03", false) == 0 || Operators.CompareString(Strings.Mid(StrRecv, 4, 2), "04", false) == 0)
         {
           // With n = 1 this starts at position 8, the first register after ":", address, functionCode
           // and count.
-          int num1 = checked ((n + 1) * mod1);
+          int start = checked ((n + 1) * asciiWidth);
           if (n == 0)
           {
             // Skips the 7-character header and drops the LRC and CRLF (len - 11).
-            buf_str = Strings.Mid(StrRecv, 8, checked ((int) unchecked (num4 - 11)));
+            buf_str = Strings.Mid(StrRecv, 8, checked (length - 11));
             break;
           }
-          if (checked (num1 + mod1) < num4)
+          if (checked (start + asciiWidth) < length)
           {
-            buf_str = Strings.Mid(StrRecv, num1, mod1);
+            buf_str = Strings.Mid(StrRecv, start, asciiWidth);
             break;
           }
           else
@@ -1187,21 +1185,20 @@ public class STDComm
         else
           break;
       case Header.PRC._RTU:
-        int mod2 = 4;
-        int num5 = checked ((int) unchecked (Strings.Len((object) StrRecv)));
+        int rtuWidth = 4;
         if (Operators.CompareString(Strings.Mid(StrRecv, 3, 2), "03", false) == 0 || Operators.CompareString(Strings.Mid(StrRecv, 3, 2), "04", false) == 0)
         {
-          int num1 = checked ((n + 1) * mod2 - 1);
+          int start = checked ((n + 1) * rtuWidth - 1);
           if (n == 0)
           {
             // Works on hex text: skips address, functionCode and count (6 characters) and drops the
             // 4-character CRC.
-            buf_str = Strings.Mid(StrRecv, 7, checked ((int) unchecked (num5 - 10)));
+            buf_str = Strings.Mid(StrRecv, 7, checked (length - 10));
             break;
           }
-          if (checked (num1 + mod2) < num5)
+          if (checked (start + rtuWidth) < length)
           {
-            buf_str = Strings.Mid(StrRecv, num1, mod2);
+            buf_str = Strings.Mid(StrRecv, start, rtuWidth);
             break;
           }
           else
@@ -1210,36 +1207,34 @@ public class STDComm
         else
           break;
       default:
-        if (len1 >= 15L)
+        if (length >= 15)
         {
           // Skips the 8-character header and drops the checksum and ETX.
-          string str1 = Strings.Mid(StrRecv, 9, checked ((int) unchecked (len1 - 11L)));
+          string data = Strings.Mid(StrRecv, 9, checked (length - 11));
           if (n == 0)
           {
-            buf_str = str1;
+            buf_str = data;
             break;
           }
           else
           {
-            string Left = Strings.Mid(StrRecv, 4, 1);
-            string flag = Left;
-            int mod3;
+            string command = Strings.Mid(StrRecv, 4, 1);
+            int width;
             // The command character at position 4 sets the word width: 4 or 8 characters.
-            if (Operators.CompareString(flag, " ", false) == 0 || Operators.CompareString(flag, "\"", false) == 0 || (Operators.CompareString(flag, "`", false) == 0 || Operators.CompareString(flag, "a", false) == 0) || Operators.CompareString(flag, "b", false) == 0)
+            if (Operators.CompareString(command, " ", false) == 0 || Operators.CompareString(command, "\"", false) == 0 || (Operators.CompareString(command, "`", false) == 0 || Operators.CompareString(command, "a", false) == 0) || Operators.CompareString(command, "b", false) == 0)
             {
-              mod3 = 4;
+              width = 4;
             }
             else
             {
-              if (Operators.CompareString(flag, "!", false) != 0 && Operators.CompareString(flag, "#", false) != 0 && Operators.CompareString(flag, "c", false) != 0)
+              if (Operators.CompareString(command, "!", false) != 0 && Operators.CompareString(command, "#", false) != 0 && Operators.CompareString(command, "c", false) != 0)
                 break;
-              mod3 = 8;
+              width = 8;
             }
-            int num = checked ((int) unchecked (Strings.Len((object) StrRecv)));
-            int num1 = checked (8 + (n - 1) * mod3);
-            if (checked (num1 + mod3) <= num)
+            int offset = checked (8 + (n - 1) * width);
+            if (checked (offset + width) <= length)
             {
-              buf_str = Strings.Mid(StrRecv, checked (1 + num1), mod3);
+              buf_str = Strings.Mid(StrRecv, checked (1 + offset), width);
               break;
             }
             else
@@ -1258,53 +1253,52 @@ public class STDComm
   /// </summary>
   public int isDataNum(string StrRecv = null)
   {
-    if (Operators.CompareString(StrRecv, (string) null, false) == 0)
+    if (Operators.CompareString(StrRecv, null, false) == 0)
       StrRecv = Header.STD.SendDT.OutBuffer;
-    int num1 = 0;
-    int num2 = checked ((int) unchecked (Strings.Len((object) StrRecv)));
+    int count = 0;
+    int length = Strings.Len(StrRecv);
     if (Operators.CompareString(Strings.Left(StrRecv, 1), "%", false) == 0)
     {
-      if (num2 >= 13)
+      if (length >= 13)
       {
-        string str = Strings.Mid(StrRecv, 7, checked (num2 - 9));
-        int mod = 4;
-        int num3 = checked ((int) unchecked (Strings.Len((object) str)));
-        if (num3 % mod == 0)
-          num1 = checked ((int) unchecked ((long) num3 / (long) mod));
+        string data = Strings.Mid(StrRecv, 7, checked (length - 9));
+        int width = 4;
+        int dataLength = Strings.Len(data);
+        if (dataLength % width == 0)
+          count = dataLength / width;
       }
     }
     else if (Operators.CompareString(Strings.Left(StrRecv, 1), ":", false) == 0)
     {
-      if (num2 >= 15)
+      if (length >= 15)
       {
-        string str = Strings.Mid(StrRecv, 8, checked ((int) unchecked (num2 - 11)));
-        int mod = 4;
-        int num3 = checked ((int) unchecked (Strings.Len((object) str)));
-        if (num3 % mod == 0)
-          num1 = checked ((int) unchecked ((long) num3 / (long) mod));
+        string data = Strings.Mid(StrRecv, 8, checked (length - 11));
+        int width = 4;
+        int dataLength = Strings.Len(data);
+        if (dataLength % width == 0)
+          count = dataLength / width;
       }
     }
-    else if (num2 >= 15)
+    else if (length >= 15)
     {
-      string str = Strings.Mid(StrRecv, 9, checked (num2 - 11));
-      string Left = Strings.Mid(StrRecv, 4, 1);
-      string flag = Left;
-      int mod;
-      if (Operators.CompareString(flag, " ", false) == 0 || Operators.CompareString(flag, "\"", false) == 0 || (Operators.CompareString(flag, "`", false) == 0 || Operators.CompareString(flag, "a", false) == 0) || (Operators.CompareString(flag, "b", false) == 0 || Operators.CompareString(flag, "$", false) == 0))
+      string data = Strings.Mid(StrRecv, 9, checked (length - 11));
+      string command = Strings.Mid(StrRecv, 4, 1);
+      int width;
+      if (Operators.CompareString(command, " ", false) == 0 || Operators.CompareString(command, "\"", false) == 0 || (Operators.CompareString(command, "`", false) == 0 || Operators.CompareString(command, "a", false) == 0) || (Operators.CompareString(command, "b", false) == 0 || Operators.CompareString(command, "$", false) == 0))
       {
-        mod = 4;
+        width = 4;
       }
       else
       {
-        if (Operators.CompareString(flag, "!", false) != 0 && Operators.CompareString(flag, "#", false) != 0)
-          return num1;
-        mod = 8;
+        if (Operators.CompareString(command, "!", false) != 0 && Operators.CompareString(command, "#", false) != 0)
+          return count;
+        width = 8;
       }
-      int num3 = checked ((int) unchecked (Strings.Len((object) str)));
-      if (num3 % mod == 0)
-        num1 = checked ((int) unchecked ((long) num3 / (long) mod));
+      int dataLength = Strings.Len(data);
+      if (dataLength % width == 0)
+        count = dataLength / width;
     }
-    return num1;
+    return count;
   }
   
   public int SelectProtocol
