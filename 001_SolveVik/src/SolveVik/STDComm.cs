@@ -50,30 +50,30 @@ public class STDComm
     add
     {
       STDComm.OnCommEventHandler onCommEventHandler = this.OnCommEvent;
-      STDComm.OnCommEventHandler onCommEventHandler2;
+      STDComm.OnCommEventHandler previous;
       // Retries until no other thread swapped the handler list between the read and the
       // compare-exchange, so concurrent subscriptions are not lost.
       do
       {
-        onCommEventHandler2 = onCommEventHandler;
-        STDComm.OnCommEventHandler value2 = (STDComm.OnCommEventHandler)Delegate.Combine(onCommEventHandler2, value);
-        onCommEventHandler = Interlocked.CompareExchange<STDComm.OnCommEventHandler>(ref this.OnCommEvent, value2, onCommEventHandler2);
+        previous = onCommEventHandler;
+        STDComm.OnCommEventHandler updated = (STDComm.OnCommEventHandler)Delegate.Combine(previous, value);
+        onCommEventHandler = Interlocked.CompareExchange<STDComm.OnCommEventHandler>(ref this.OnCommEvent, updated, previous);
       }
-      while (onCommEventHandler != onCommEventHandler2);
+      while (onCommEventHandler != previous);
     }
     [MethodImpl(MethodImplOptions.Synchronized)]
     [DebuggerNonUserCode]
     remove
     {
       STDComm.OnCommEventHandler onCommEventHandler = this.OnCommEvent;
-      STDComm.OnCommEventHandler onCommEventHandler2;
+      STDComm.OnCommEventHandler previous;
       do
       {
-        onCommEventHandler2 = onCommEventHandler;
-        STDComm.OnCommEventHandler value2 = (STDComm.OnCommEventHandler)Delegate.Remove(onCommEventHandler2, value);
-        onCommEventHandler = Interlocked.CompareExchange<STDComm.OnCommEventHandler>(ref this.OnCommEvent, value2, onCommEventHandler2);
+        previous = onCommEventHandler;
+        STDComm.OnCommEventHandler updated = (STDComm.OnCommEventHandler)Delegate.Remove(previous, value);
+        onCommEventHandler = Interlocked.CompareExchange<STDComm.OnCommEventHandler>(ref this.OnCommEvent, updated, previous);
       }
-      while (onCommEventHandler != onCommEventHandler2);
+      while (onCommEventHandler != previous);
     }
   }
   
@@ -84,28 +84,28 @@ public class STDComm
     add
     {
       STDComm.ComEventEventHandler comEventEventHandler = this.ComEventEvent;
-      STDComm.ComEventEventHandler comEventEventHandler2;
+      STDComm.ComEventEventHandler previous;
       do
       {
-        comEventEventHandler2 = comEventEventHandler;
-        STDComm.ComEventEventHandler value2 = (STDComm.ComEventEventHandler)Delegate.Combine(comEventEventHandler2, value);
-        comEventEventHandler = Interlocked.CompareExchange<STDComm.ComEventEventHandler>(ref this.ComEventEvent, value2, comEventEventHandler2);
+        previous = comEventEventHandler;
+        STDComm.ComEventEventHandler updated = (STDComm.ComEventEventHandler)Delegate.Combine(previous, value);
+        comEventEventHandler = Interlocked.CompareExchange<STDComm.ComEventEventHandler>(ref this.ComEventEvent, updated, previous);
       }
-      while (comEventEventHandler != comEventEventHandler2);
+      while (comEventEventHandler != previous);
     }
     [MethodImpl(MethodImplOptions.Synchronized)]
     [DebuggerNonUserCode]
     remove
     {
       STDComm.ComEventEventHandler comEventEventHandler = this.ComEventEvent;
-      STDComm.ComEventEventHandler comEventEventHandler2;
+      STDComm.ComEventEventHandler previous;
       do
       {
-        comEventEventHandler2 = comEventEventHandler;
-        STDComm.ComEventEventHandler value2 = (STDComm.ComEventEventHandler)Delegate.Remove(comEventEventHandler2, value);
-        comEventEventHandler = Interlocked.CompareExchange<STDComm.ComEventEventHandler>(ref this.ComEventEvent, value2, comEventEventHandler2);
+        previous = comEventEventHandler;
+        STDComm.ComEventEventHandler updated = (STDComm.ComEventEventHandler)Delegate.Remove(previous, value);
+        comEventEventHandler = Interlocked.CompareExchange<STDComm.ComEventEventHandler>(ref this.ComEventEvent, updated, previous);
       }
-      while (comEventEventHandler != comEventEventHandler2);
+      while (comEventEventHandler != previous);
     }
   }
   
@@ -504,7 +504,7 @@ public class STDComm
         if ((Header.ComStat & Header.B2) == 0)
           Application.DoEvents();
       }
-      while (this.mcomm.BytesToRead == 0 && (double) waitTimer.ElapsedMilliseconds <= (double) Header.STD.Comm.TimeOut);
+      while (this.mcomm.BytesToRead == 0 && waitTimer.ElapsedMilliseconds <= Header.STD.Comm.TimeOut);
       silenceTimer.Start();
       while (true)
       {
@@ -622,7 +622,7 @@ public class STDComm
           }
           // For RTU replies whose length cannot be known, the frame ends after 3.5 character times
           // plus 10 ms of silence. At 9600 baud (chrlen 4) that is 24 ms.
-          if (Header.STD.Comm.Protocol == Header.PRC._RTU & Header.Nochecklen && (double) silenceTimer.ElapsedMilliseconds > 3.5 * (double) Header.STD.SendDT.chrlen + 10.0)
+          if (Header.STD.Comm.Protocol == Header.PRC._RTU & Header.Nochecklen && silenceTimer.ElapsedMilliseconds > 3.5 * Header.STD.SendDT.chrlen + 10.0)
           {
             Header.BuffStat = (short) (Header.BuffStat | Header.B1);
             break;
@@ -638,7 +638,7 @@ public class STDComm
         if ((Header.BuffStat & Header.B1) != 0)
           break;
         // The overall TimeOut ends the exchange even while bytes keep arriving.
-        if ((double) waitTimer.ElapsedMilliseconds > (double) Header.STD.Comm.TimeOut)
+        if (waitTimer.ElapsedMilliseconds > Header.STD.Comm.TimeOut)
           return null;
       }
       waitTimer.Reset();
@@ -882,7 +882,7 @@ public class STDComm
           {
             Application.DoEvents();
           }
-          while (checked (this.mcomm.BytesToWrite + this.mcomm.BytesToRead) != 0 && (double) stopwatch.ElapsedMilliseconds <= (double) Header.STD.Comm.TimeOut);
+          while (checked (this.mcomm.BytesToWrite + this.mcomm.BytesToRead) != 0 && stopwatch.ElapsedMilliseconds <= Header.STD.Comm.TimeOut);
         }
         this.mcomm.Close();
         Header.ComStat = (short) (Header.ComStat & ~Header.B10);
