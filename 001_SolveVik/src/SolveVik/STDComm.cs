@@ -50,30 +50,30 @@ public class STDComm
     add
     {
       STDComm.OnCommEventHandler onCommEventHandler = this.OnCommEvent;
-      STDComm.OnCommEventHandler onCommEventHandler2;
+      STDComm.OnCommEventHandler previous;
       // Retries until no other thread swapped the handler list between the read and the
       // compare-exchange, so concurrent subscriptions are not lost.
       do
       {
-        onCommEventHandler2 = onCommEventHandler;
-        STDComm.OnCommEventHandler value2 = (STDComm.OnCommEventHandler)Delegate.Combine(onCommEventHandler2, value);
-        onCommEventHandler = Interlocked.CompareExchange<STDComm.OnCommEventHandler>(ref this.OnCommEvent, value2, onCommEventHandler2);
+        previous = onCommEventHandler;
+        STDComm.OnCommEventHandler updated = (STDComm.OnCommEventHandler)Delegate.Combine(previous, value);
+        onCommEventHandler = Interlocked.CompareExchange<STDComm.OnCommEventHandler>(ref this.OnCommEvent, updated, previous);
       }
-      while (onCommEventHandler != onCommEventHandler2);
+      while (onCommEventHandler != previous);
     }
     [MethodImpl(MethodImplOptions.Synchronized)]
     [DebuggerNonUserCode]
     remove
     {
       STDComm.OnCommEventHandler onCommEventHandler = this.OnCommEvent;
-      STDComm.OnCommEventHandler onCommEventHandler2;
+      STDComm.OnCommEventHandler previous;
       do
       {
-        onCommEventHandler2 = onCommEventHandler;
-        STDComm.OnCommEventHandler value2 = (STDComm.OnCommEventHandler)Delegate.Remove(onCommEventHandler2, value);
-        onCommEventHandler = Interlocked.CompareExchange<STDComm.OnCommEventHandler>(ref this.OnCommEvent, value2, onCommEventHandler2);
+        previous = onCommEventHandler;
+        STDComm.OnCommEventHandler updated = (STDComm.OnCommEventHandler)Delegate.Remove(previous, value);
+        onCommEventHandler = Interlocked.CompareExchange<STDComm.OnCommEventHandler>(ref this.OnCommEvent, updated, previous);
       }
-      while (onCommEventHandler != onCommEventHandler2);
+      while (onCommEventHandler != previous);
     }
   }
   
@@ -84,28 +84,28 @@ public class STDComm
     add
     {
       STDComm.ComEventEventHandler comEventEventHandler = this.ComEventEvent;
-      STDComm.ComEventEventHandler comEventEventHandler2;
+      STDComm.ComEventEventHandler previous;
       do
       {
-        comEventEventHandler2 = comEventEventHandler;
-        STDComm.ComEventEventHandler value2 = (STDComm.ComEventEventHandler)Delegate.Combine(comEventEventHandler2, value);
-        comEventEventHandler = Interlocked.CompareExchange<STDComm.ComEventEventHandler>(ref this.ComEventEvent, value2, comEventEventHandler2);
+        previous = comEventEventHandler;
+        STDComm.ComEventEventHandler updated = (STDComm.ComEventEventHandler)Delegate.Combine(previous, value);
+        comEventEventHandler = Interlocked.CompareExchange<STDComm.ComEventEventHandler>(ref this.ComEventEvent, updated, previous);
       }
-      while (comEventEventHandler != comEventEventHandler2);
+      while (comEventEventHandler != previous);
     }
     [MethodImpl(MethodImplOptions.Synchronized)]
     [DebuggerNonUserCode]
     remove
     {
       STDComm.ComEventEventHandler comEventEventHandler = this.ComEventEvent;
-      STDComm.ComEventEventHandler comEventEventHandler2;
+      STDComm.ComEventEventHandler previous;
       do
       {
-        comEventEventHandler2 = comEventEventHandler;
-        STDComm.ComEventEventHandler value2 = (STDComm.ComEventEventHandler)Delegate.Remove(comEventEventHandler2, value);
-        comEventEventHandler = Interlocked.CompareExchange<STDComm.ComEventEventHandler>(ref this.ComEventEvent, value2, comEventEventHandler2);
+        previous = comEventEventHandler;
+        STDComm.ComEventEventHandler updated = (STDComm.ComEventEventHandler)Delegate.Remove(previous, value);
+        comEventEventHandler = Interlocked.CompareExchange<STDComm.ComEventEventHandler>(ref this.ComEventEvent, updated, previous);
       }
-      while (comEventEventHandler != comEventEventHandler2);
+      while (comEventEventHandler != previous);
     }
   }
   
@@ -170,12 +170,12 @@ public class STDComm
     set
     {
       Header.STD.Comm.Port = value;
-      // A valid port clears bit 8 and an invalid one sets it; -9 is the complement of 8. PortOpen
+      // A valid port clears bit 8 (B3) and an invalid one sets it. PortOpen
       // reads these bits. The setters below use bits 16 to 256 the same way.
       if (this.FncPortCheck())
-        Header.ComStat = (short) ((int) Header.ComStat & -9);
+        Header.ComStat = (short) (Header.ComStat & ~Header.B3);
       else
-        Header.ComStat = (short) ((int) Header.ComStat | 8);
+        Header.ComStat = (short) (Header.ComStat | Header.B3);
     }
   }
   
@@ -191,9 +191,9 @@ public class STDComm
       // FncBaudCheck also sets chrlen, the RTU inter-frame gap in milliseconds, so the baud rate
       // must be set before RTU traffic.
       if (this.FncBaudCheck())
-        Header.ComStat = (short) ((int) Header.ComStat & -17);
+        Header.ComStat = (short) (Header.ComStat & ~Header.B4);
       else
-        Header.ComStat = (short) ((int) Header.ComStat | 16);
+        Header.ComStat = (short) (Header.ComStat | Header.B4);
     }
   }
   
@@ -207,9 +207,9 @@ public class STDComm
     {
       Header.STD.Comm.Parity = value;
       if (this.FncParityCheck())
-        Header.ComStat = (short) ((int) Header.ComStat & -33);
+        Header.ComStat = (short) (Header.ComStat & ~Header.B5);
       else
-        Header.ComStat = (short) ((int) Header.ComStat | 32);
+        Header.ComStat = (short) (Header.ComStat | Header.B5);
     }
   }
   
@@ -223,9 +223,9 @@ public class STDComm
     {
       Header.STD.Comm.Databit = value;
       if (this.FncDataBitCheck())
-        Header.ComStat = (short) ((int) Header.ComStat & -65);
+        Header.ComStat = (short) (Header.ComStat & ~Header.B6);
       else
-        Header.ComStat = (short) ((int) Header.ComStat | 64);
+        Header.ComStat = (short) (Header.ComStat | Header.B6);
     }
   }
   
@@ -239,9 +239,9 @@ public class STDComm
     {
       Header.STD.Comm.Stopbit = value;
       if (this.FncStopBitCheck())
-        Header.ComStat = (short) ((int) Header.ComStat & -129);
+        Header.ComStat = (short) (Header.ComStat & ~Header.B7);
       else
-        Header.ComStat = (short) ((int) Header.ComStat | 128);
+        Header.ComStat = (short) (Header.ComStat | Header.B7);
     }
   }
   
@@ -255,9 +255,9 @@ public class STDComm
     {
       Header.STD.Comm.Handshake = value;
       if (this.FncFlowCheck())
-        Header.ComStat = (short) ((int) Header.ComStat & -257);
+        Header.ComStat = (short) (Header.ComStat & ~Header.B8);
       else
-        Header.ComStat = (short) ((int) Header.ComStat | 256);
+        Header.ComStat = (short) (Header.ComStat | Header.B8);
     }
   }
   
@@ -292,17 +292,16 @@ public class STDComm
   public string RWcomm(string StrAddr, string StrSubAddr, string StrCmdType, string StrItem, string StrData, int Retry, string StrDatanum = "", string StrBytenum = "")
   {
     ComEventArgs e = new ComEventArgs();
-    string boto = (string) null;
+    string reply = null;
     try
     {
       // Bit 1024 is set only when PortOpen succeeds. Without it nothing is sent and null is
       // returned.
-      bool flag = ((int) Header.ComStat & 1024) == 0;
-      if (flag)
+      if ((Header.ComStat & Header.B10) == 0)
       {
         e.ErrMsg = My.Resources.Resources.msg009;
-        e.ErrCode = (short) 9;
-        boto = (string) null;
+        e.ErrCode = 9;
+        reply = null;
       }
       else
       {
@@ -319,43 +318,41 @@ public class STDComm
         while (Retry > 0)
         {
           Header.STD.SendDT.InBuffer = this.Mkcomm();
-          boto = this.Sendcomm(Header.STD.SendDT.InBuffer);
+          reply = this.Sendcomm(Header.STD.SendDT.InBuffer);
           if (Header.STD.Comm.Protocol == Header.PRC._RTU)
           {
-            string str1 = (string) null;
-            bool flag2 = (object) boto != null;
-            if (flag2)
+            string hexReply = null;
+            if (reply != null)
             {
-              int num1 = 0;
-              int num2 = checked (boto.Length - 1);
-              int index = num1;
-              while (index <= num2)
+              int lastIndex = checked (reply.Length - 1);
+              int index = 0;
+              while (index <= lastIndex)
               {
                 // Each reply character holds one raw byte. For example, byte 0x0A becomes "0A",
                 // since Hex gives "A" and it is padded on the left to two digits.
-                str1 = Conversions.ToString(str1 + Strings.Right("00" + Conversion.Hex(Strings.AscW(boto.Substring(index, 1))), 2));
+                hexReply = Conversions.ToString(hexReply + Strings.Right("00" + Conversion.Hex(Strings.AscW(reply.Substring(index, 1))), 2));
                 index = checked (index + 1);
               }
             }
-            Header.STD.SendDT.OutBuffer = str1;
+            Header.STD.SendDT.OutBuffer = hexReply;
           }
           else
-            Header.STD.SendDT.OutBuffer = boto;
+            Header.STD.SendDT.OutBuffer = reply;
           // A null or empty result (timeout or error) or ESC (checksum mismatch) uses up one
           // retry; any other reply ends the loop.
-          if (!string.IsNullOrEmpty(boto) && Operators.CompareString(boto, "\x1B", false) != 0)
+          if (!string.IsNullOrEmpty(reply) && Operators.CompareString(reply, "\x1B", false) != 0)
             break;
           checked { --Retry; }
         }
       }
     }
-    catch (Exception ex1)
+    catch (Exception ex)
     {
-      ProjectData.SetProjectError(ex1);
-      boto = (string) null;
+      ProjectData.SetProjectError(ex);
+      reply = null;
       ProjectData.ClearProjectError();
     }
-    return boto;
+    return reply;
   }
   
   private string Mkcomm()
@@ -452,92 +449,89 @@ public class STDComm
   {
     try
     {
-      string str2 = (string) null;
-      Stopwatch stopwatch1 = Stopwatch.StartNew();
-      Stopwatch stopwatch2 = Stopwatch.StartNew();
-      stopwatch1.Start();
+      string reply = null;
+      Stopwatch waitTimer = Stopwatch.StartNew();
+      Stopwatch silenceTimer = Stopwatch.StartNew();
+      waitTimer.Start();
       // Fixed pre-send delay of Sendwait ms, 0 to 300. The UI keeps pumping unless EventsCheck is
       // set.
       do
       {
-        if (((int) Header.ComStat & 4) == 0)
+        if ((Header.ComStat & Header.B2) == 0)
           Application.DoEvents();
       }
-      while (stopwatch1.ElapsedMilliseconds <= Header.STD.Comm.Sendwait);
-      stopwatch1.Reset();
-      byte[] numArray1;
+      while (waitTimer.ElapsedMilliseconds <= Header.STD.Comm.Sendwait);
+      waitTimer.Reset();
+      byte[] sendBytes;
       if (Header.STD.Comm.Protocol == Header.PRC._RTU)
       {
-        stopwatch1.Start();
+        waitTimer.Start();
         // Hex text is read two characters per byte. For example, a 12-character string gives 12/2
         // - 1 = 5, so 6 bytes.
-        int num1 = checked ((int) Math.Round((double) strData.Length / 2.0 - 1.0));
-        byte[] numArray2 = new byte[checked (num1 + 1)];
-        int num2 = 0;
-        int index1 = num1;
-        int index2 = num2;
-        while (index2 <= index1)
+        int lastIndex = checked ((int) Math.Round((double) strData.Length / 2.0 - 1.0));
+        byte[] rtuBytes = new byte[checked (lastIndex + 1)];
+        int index = 0;
+        while (index <= lastIndex)
         {
-          numArray2[index2] = checked ((byte) Math.Round(Conversion.Val("&H" + strData.Substring(index2 * 2, 2))));
-          index2 = checked (index2 + 1);
+          rtuBytes[index] = checked ((byte) Math.Round(Conversion.Val("&H" + strData.Substring(index * 2, 2))));
+          index = checked (index + 1);
         }
-        numArray1 = (byte[]) numArray2.Clone();
+        sendBytes = (byte[]) rtuBytes.Clone();
         // Keeps the line silent for at least chrlen ms before an RTU frame.
         do
         {
-          if (((int) Header.ComStat & 4) == 0)
+          if ((Header.ComStat & Header.B2) == 0)
             Application.DoEvents();
         }
-        while (stopwatch1.ElapsedMilliseconds <= Header.STD.SendDT.chrlen);
-        stopwatch1.Reset();
+        while (waitTimer.ElapsedMilliseconds <= Header.STD.SendDT.chrlen);
+        waitTimer.Reset();
       }
       else
-        numArray1 = Header.encSjis.GetBytes(strData);
+        sendBytes = Header.encSjis.GetBytes(strData);
       // Clears "frame started" (bit 1) and "frame complete" (bit 2) and drops stale bytes, so
       // leftovers from an earlier exchange are not taken as this reply.
-      Header.BuffStat = (short) ((int) Header.BuffStat & -4);
+      Header.BuffStat = (short) (Header.BuffStat & -4);
       Header.STD.SendDT.rxbff = "";
       Header.STD.SendDT.rxpo = 0;
       this.mcomm.DiscardInBuffer();
       this.mcomm.DiscardOutBuffer();
       this.mcomm.WriteTimeout = Header.STD.Comm.TimeOut;
-      this.mcomm.Write(numArray1, 0, checked (numArray1.GetUpperBound(0) + 1));
-      stopwatch1.Start();
-      // stopwatch1 keeps running from the write onward and also bounds the whole reply.
+      this.mcomm.Write(sendBytes, 0, checked (sendBytes.GetUpperBound(0) + 1));
+      waitTimer.Start();
+      // waitTimer keeps running from the write onward and also bounds the whole reply.
       do
       {
-        if (((int) Header.ComStat & 4) == 0)
+        if ((Header.ComStat & Header.B2) == 0)
           Application.DoEvents();
       }
-      while (this.mcomm.BytesToRead == 0 && (double) stopwatch1.ElapsedMilliseconds <= (double) Header.STD.Comm.TimeOut);
-      stopwatch2.Start();
+      while (this.mcomm.BytesToRead == 0 && waitTimer.ElapsedMilliseconds <= Header.STD.Comm.TimeOut);
+      silenceTimer.Start();
       while (true)
       {
         try
         {
-          if (((int) Header.ComStat & 4) == 0)
+          if ((Header.ComStat & Header.B2) == 0)
             Application.DoEvents();
           if (this.mcomm.BytesToRead != 0)
           {
             // Gives more bytes of the same frame time to arrive before the read.
             Thread.Sleep(5);
-            // stopwatch2 measures silence since the last chunk and is restarted after each one.
-            stopwatch2.Reset();
+            // silenceTimer measures silence since the last chunk and is restarted after each one.
+            silenceTimer.Reset();
             int count = this.mcomm.BytesToRead;
-            byte[] buffer1 = new byte[checked (count - 1 + 1)];
-            this.mcomm.Read(buffer1, 0, count);
-            byte[] bytes = Encoding.Convert(Header.encSjis, Header.encUni, buffer1);
-            string s = (string) null;
+            byte[] buffer = new byte[checked (count - 1 + 1)];
+            this.mcomm.Read(buffer, 0, count);
+            byte[] bytes = Encoding.Convert(Header.encSjis, Header.encUni, buffer);
+            string s = null;
             if (Header.STD.Comm.Protocol == Header.PRC._RTU)
             {
-              int num1 = 0;
-              int upperBound = buffer1.GetUpperBound(0);
-              int index = num1;
+              int upperBound = buffer.GetUpperBound(0);
+              int index = 0;
               while (index <= upperBound)
               {
                 // RTU bytes are mapped one-to-one to characters, because decoding binary data as
                 // Shift_JIS would merge or alter bytes.
-                s = Conversions.ToString(s + Conversions.ToString(Strings.ChrW((int) buffer1[index])));
+                s = Conversions.ToString(s + Conversions.ToString(Strings.ChrW(buffer[index])));
                 index = checked (index + 1);
               }
             }
@@ -545,14 +539,14 @@ public class STDComm
               s = Header.encUni.GetString(bytes);
             // Until a frame has started, a chunk is kept only if it begins with the protocol's
             // lead character; other chunks are dropped.
-            if (((int) Header.BuffStat & 1) == 0)
+            if ((Header.BuffStat & Header.B0) == 0)
             {
               switch (Header.STD.Comm.Protocol)
               {
                 case Header.PRC._MEW:
                   if (Operators.CompareString(s.Substring(0, 1), "%", false) == 0)
                   {
-                    Header.BuffStat = (short) ((int) Header.BuffStat | 1);
+                    Header.BuffStat = (short) (Header.BuffStat | Header.B0);
                     Header.STD.SendDT.rxbff = "";
                     Header.STD.SendDT.rxbff = s;
                     Header.STD.SendDT.rxpo = s.Length;
@@ -562,7 +556,7 @@ public class STDComm
                 case Header.PRC._ASCII:
                   if (Operators.CompareString(s.Substring(0, 1), ":", false) == 0)
                   {
-                    Header.BuffStat = (short) ((int) Header.BuffStat | 1);
+                    Header.BuffStat = (short) (Header.BuffStat | Header.B0);
                     Header.STD.SendDT.rxbff = "";
                     Header.STD.SendDT.rxbff = s;
                     Header.STD.SendDT.rxpo = s.Length;
@@ -571,7 +565,7 @@ public class STDComm
                   break;
                 case Header.PRC._RTU:
                   // RTU has no lead character, so the first chunk always starts the frame.
-                  Header.BuffStat = (short) ((int) Header.BuffStat | 1);
+                  Header.BuffStat = (short) (Header.BuffStat | Header.B0);
                   Header.STD.SendDT.rxbff = "";
                   Header.STD.SendDT.rxbff = s;
                   Header.STD.SendDT.rxpo = s.Length;
@@ -579,14 +573,14 @@ public class STDComm
                 default:
                   // InStr is 1-based. A position above 1 means noise came before ACK (0x06) or NAK
                   // (0x15), and that noise is cut off.
-                  int num3 = Strings.InStr(s, "\x0006", CompareMethod.Binary);
-                  if (num3 <= 1)
-                    num3 = Strings.InStr(s, "\x0015", CompareMethod.Binary);
-                  if (num3 > 1)
-                    s = Strings.Mid(s, num3);
+                  int start = Strings.InStr(s, "\x0006", CompareMethod.Binary);
+                  if (start <= 1)
+                    start = Strings.InStr(s, "\x0015", CompareMethod.Binary);
+                  if (start > 1)
+                    s = Strings.Mid(s, start);
                   if (Operators.CompareString(s.Substring(0, 1), "\x0006", false) == 0 || Operators.CompareString(s.Substring(0, 1), "\x0015", false) == 0)
                   {
-                    Header.BuffStat = (short) ((int) Header.BuffStat | 1);
+                    Header.BuffStat = (short) (Header.BuffStat | Header.B0);
                     Header.STD.SendDT.rxbff = "";
                     Header.STD.SendDT.rxbff = s;
                     Header.STD.SendDT.rxpo = s.Length;
@@ -598,8 +592,8 @@ public class STDComm
             else
             {
               // Later chunks are appended, and rxpo tracks the total length.
-              Header.STD.SendDT.rxbff = Conversions.ToString(Operators.ConcatenateObject((object) Header.STD.SendDT.rxbff, RuntimeHelpers.GetObjectValue(RuntimeHelpers.GetObjectValue(s.Clone()))));
-              Header.STD.SendDT.rxpo = Conversions.ToInteger(Operators.AddObject((object) Header.STD.SendDT.rxpo, NewLateBinding.LateGet(RuntimeHelpers.GetObjectValue(s.Clone()), (System.Type) null, "Length", new object[0], (string[]) null, (System.Type[]) null, (bool[]) null)));
+              Header.STD.SendDT.rxbff = Header.STD.SendDT.rxbff + s;
+              Header.STD.SendDT.rxpo = checked (Header.STD.SendDT.rxpo + s.Length);
             }
             bool ended;
             // Frame end: CR for MEWTOCOL, CRLF for ASCII, the expected length for RTU, and ETX
@@ -607,52 +601,52 @@ public class STDComm
             switch (Header.STD.Comm.Protocol)
             {
               case Header.PRC._MEW:
-                ended = ((int) Header.BuffStat & 1) != 0 && Operators.CompareString(Strings.Right(Header.STD.SendDT.rxbff, 1), "\r", false) == 0;
+                ended = (Header.BuffStat & Header.B0) != 0 && Operators.CompareString(Strings.Right(Header.STD.SendDT.rxbff, 1), "\r", false) == 0;
                 break;
               case Header.PRC._ASCII:
-                ended = ((int) Header.BuffStat & 1) != 0 && Operators.CompareString(Strings.Right(Header.STD.SendDT.rxbff, 2), "\r\n", false) == 0;
+                ended = (Header.BuffStat & Header.B0) != 0 && Operators.CompareString(Strings.Right(Header.STD.SendDT.rxbff, 2), "\r\n", false) == 0;
                 break;
               case Header.PRC._RTU:
-                ended = ((int) Header.BuffStat & 1) != 0 && this.RTUDelchk();
+                ended = (Header.BuffStat & Header.B0) != 0 && this.RTUDelchk();
                 break;
               default:
-                ended = ((int) Header.BuffStat & 1) != 0 && Operators.CompareString(Strings.Right(Header.STD.SendDT.rxbff, 1), "\x0003", false) == 0;
+                ended = (Header.BuffStat & Header.B0) != 0 && Operators.CompareString(Strings.Right(Header.STD.SendDT.rxbff, 1), "\x0003", false) == 0;
                 break;
             }
             if (ended)
             {
-              Header.BuffStat = (short) ((int) Header.BuffStat | 2);
+              Header.BuffStat = (short) (Header.BuffStat | Header.B1);
               break;
             }
-            stopwatch2.Start();
+            silenceTimer.Start();
           }
           // For RTU replies whose length cannot be known, the frame ends after 3.5 character times
           // plus 10 ms of silence. At 9600 baud (chrlen 4) that is 24 ms.
-          if (Header.STD.Comm.Protocol == Header.PRC._RTU & Header.Nochecklen && (double) stopwatch2.ElapsedMilliseconds > 3.5 * (double) Header.STD.SendDT.chrlen + 10.0)
+          if (Header.STD.Comm.Protocol == Header.PRC._RTU & Header.Nochecklen && silenceTimer.ElapsedMilliseconds > 3.5 * Header.STD.SendDT.chrlen + 10.0)
           {
-            Header.BuffStat = (short) ((int) Header.BuffStat | 2);
+            Header.BuffStat = (short) (Header.BuffStat | Header.B1);
             break;
           }
         }
-        catch (Exception ex1)
+        catch (Exception ex)
         {
-          ProjectData.SetProjectError(ex1);
-          str2 = (string) null;
+          ProjectData.SetProjectError(ex);
+          reply = null;
           ProjectData.ClearProjectError();
-          return str2;
+          return reply;
         }
-        if (((int) Header.BuffStat & 2) != 0)
+        if ((Header.BuffStat & Header.B1) != 0)
           break;
         // The overall TimeOut ends the exchange even while bytes keep arriving.
-        if ((double) stopwatch1.ElapsedMilliseconds > (double) Header.STD.Comm.TimeOut)
-          return (string) null;
+        if (waitTimer.ElapsedMilliseconds > Header.STD.Comm.TimeOut)
+          return null;
       }
-      stopwatch1.Reset();
+      waitTimer.Reset();
       // Both "started" and "complete" must be set before the checksum is checked.
-      if (((int) Header.BuffStat & 3) != 3)
-        return (string) null;
+      if ((Header.BuffStat & 3) != 3)
+        return null;
       if (Operators.CompareString(Header.STD.SendDT.rxbff, "", false) == 0)
-        return (string) null;
+        return null;
       switch (Header.STD.Comm.Protocol)
       {
         case Header.PRC._MEW:
@@ -660,41 +654,41 @@ public class STDComm
           // characters 8 and 9. As in the request, the checksum covers characters 1 to rxpo-3,
           // "%" included.
           if (Operators.CompareString(Strings.Mid(Header.STD.SendDT.rxbff, checked (Header.STD.SendDT.rxpo - 2), 2), Header.Mkchecksum2(Header.STD.SendDT.rxbff.Substring(0, checked (Header.STD.SendDT.rxpo - 3))), false) == 0)
-            str2 = Header.STD.SendDT.rxbff;
+            reply = Header.STD.SendDT.rxbff;
           else
-            str2 = "\x001B";
+            reply = "\x001B";
           break;
         case Header.PRC._ASCII:
           // Layout is ":" ... LRC(2) CR LF. The checksum covers the text between ":" and the LRC.
           if (Operators.CompareString(Strings.Mid(Header.STD.SendDT.rxbff, checked (Header.STD.SendDT.rxpo - 3), 2), Header.Mkchecksum3(Header.STD.SendDT.rxbff.Substring(1, checked (Header.STD.SendDT.rxpo - 5))), false) == 0)
-            str2 = Header.STD.SendDT.rxbff;
+            reply = Header.STD.SendDT.rxbff;
           else
-            str2 = "\x001B";
+            reply = "\x001B";
           break;
         case Header.PRC._RTU:
           // The last two raw characters are the CRC, which is compared with the value computed
           // over all the bytes before it.
           if (Operators.CompareString(Strings.Mid(Header.STD.SendDT.rxbff, checked (Header.STD.SendDT.rxpo - 1), 2), Header.Mkchecksum5(Header.STD.SendDT.rxbff.Substring(0, checked (Header.STD.SendDT.rxpo - 2))), false) == 0)
-            str2 = Header.STD.SendDT.rxbff;
+            reply = Header.STD.SendDT.rxbff;
           else
-            str2 = "\x001B";
+            reply = "\x001B";
           break;
         default:
           // Layout is ACK/NAK ... checksum(2) ETX. The leading ACK/NAK is left out of the
           // checksum.
           if (Operators.CompareString(Strings.Mid(Header.STD.SendDT.rxbff, checked (Header.STD.SendDT.rxpo - 2), 2), Header.Mkchecksum(Header.STD.SendDT.rxbff.Substring(1, checked (Header.STD.SendDT.rxpo - 4))), false) == 0)
-            str2 = Header.STD.SendDT.rxbff;
+            reply = Header.STD.SendDT.rxbff;
           else
-            str2 = "\x001B";
+            reply = "\x001B";
           break;
       }
-      return str2;
+      return reply;
     }
     catch (Exception ex)
     {
       ProjectData.SetProjectError(ex);
       ProjectData.ClearProjectError();
-      return (string) null;
+      return null;
     }
   }
   
@@ -708,32 +702,31 @@ public class STDComm
     byte[] buffer = new byte[checked (count - 1 + 1)];
     this.mcomm.Read(buffer, 0, count);
     byte[] bytes = Encoding.Convert(Header.encSjis, Header.encUni, buffer);
-    string s = (string) null;
+    string s = null;
     if (Header.STD.Comm.Protocol == Header.PRC._RTU)
     {
-      int num1 = 0;
       int upperBound = buffer.GetUpperBound(0);
-      int index = num1;
+      int index = 0;
       while (index <= upperBound)
       {
-        s = Conversions.ToString(s + Conversions.ToString(Strings.ChrW((int) buffer[index])));
+        s = Conversions.ToString(s + Conversions.ToString(Strings.ChrW(buffer[index])));
         index = checked (index + 1);
       }
     }
     else
       s = Header.encUni.GetString(bytes);
-    if (Information.IsNothing((object) s))
+    if (Information.IsNothing(s))
       return;
     if (Operators.CompareString(s, "", false) == 0)
       return;
-    if (((int) Header.BuffStat & 1) == 0)
+    if ((Header.BuffStat & Header.B0) == 0)
     {
       switch (Header.STD.Comm.Protocol)
       {
         case Header.PRC._MEW:
           if (Operators.CompareString(s.Substring(0, 1), "%", false) == 0)
           {
-            Header.BuffStat = (short) ((int) Header.BuffStat | 1);
+            Header.BuffStat = (short) (Header.BuffStat | Header.B0);
             Header.STD.SendDT.rxbff = "";
             Header.STD.SendDT.rxbff = s;
             Header.STD.SendDT.rxpo = s.Length;
@@ -743,7 +736,7 @@ public class STDComm
         case Header.PRC._ASCII:
           if (Operators.CompareString(s.Substring(0, 1), ":", false) == 0)
           {
-            Header.BuffStat = (short) ((int) Header.BuffStat | 1);
+            Header.BuffStat = (short) (Header.BuffStat | Header.B0);
             Header.STD.SendDT.rxbff = "";
             Header.STD.SendDT.rxbff = s;
             Header.STD.SendDT.rxpo = s.Length;
@@ -751,20 +744,20 @@ public class STDComm
           }
           break;
         case Header.PRC._RTU:
-          Header.BuffStat = (short) ((int) Header.BuffStat | 1);
+          Header.BuffStat = (short) (Header.BuffStat | Header.B0);
           Header.STD.SendDT.rxbff = "";
           Header.STD.SendDT.rxbff = s;
           Header.STD.SendDT.rxpo = s.Length;
           break;
         default:
-          int num2 = Strings.InStr(s, "\x0006", CompareMethod.Binary);
-          if (num2 <= 1)
-            num2 = Strings.InStr(s, "\x0015", CompareMethod.Binary);
-          if (num2 > 1)
-            s = Strings.Mid(s, num2);
+          int start = Strings.InStr(s, "\x0006", CompareMethod.Binary);
+          if (start <= 1)
+            start = Strings.InStr(s, "\x0015", CompareMethod.Binary);
+          if (start > 1)
+            s = Strings.Mid(s, start);
           if (Operators.CompareString(s.Substring(0, 1), "\x0006", false) == 0 || Operators.CompareString(s.Substring(0, 1), "\x0015", false) == 0)
           {
-            Header.BuffStat = (short) ((int) Header.BuffStat | 1);
+            Header.BuffStat = (short) (Header.BuffStat | Header.B0);
             Header.STD.SendDT.rxbff = "";
             Header.STD.SendDT.rxbff = s;
             Header.STD.SendDT.rxpo = s.Length;
@@ -775,8 +768,8 @@ public class STDComm
     }
     else
     {
-      Header.STD.SendDT.rxbff = Conversions.ToString(Operators.ConcatenateObject((object) Header.STD.SendDT.rxbff, RuntimeHelpers.GetObjectValue(RuntimeHelpers.GetObjectValue(s.Clone()))));
-      Header.STD.SendDT.rxpo = Conversions.ToInteger(Operators.AddObject((object) Header.STD.SendDT.rxpo, NewLateBinding.LateGet(RuntimeHelpers.GetObjectValue(s.Clone()), (System.Type) null, "Length", new object[0], (string[]) null, (System.Type[]) null, (bool[]) null)));
+      Header.STD.SendDT.rxbff = Header.STD.SendDT.rxbff + s;
+      Header.STD.SendDT.rxpo = checked (Header.STD.SendDT.rxpo + s.Length);
     }
   }
   
@@ -788,44 +781,43 @@ public class STDComm
     // At least 4 bytes are needed so the hex text has the byte-count field at offset 4.
     if (Header.STD.SendDT.rxpo < 4)
       return false;
-    string str = (string) null;
-    int num1 = 0;
-    int num2 = checked (Header.STD.SendDT.rxpo - 1);
-    int index = num1;
-    while (index <= num2)
+    string hex = null;
+    int lastIndex = checked (Header.STD.SendDT.rxpo - 1);
+    int index = 0;
+    while (index <= lastIndex)
     {
-      str = Conversions.ToString(str + Strings.Right("00" + Conversion.Hex(Strings.AscW(Header.STD.SendDT.rxbff.Substring(index, 1))), 2));
+      hex = Conversions.ToString(hex + Strings.Right("00" + Conversion.Hex(Strings.AscW(Header.STD.SendDT.rxbff.Substring(index, 1))), 2));
       index = checked (index + 1);
     }
-    string strB = str.Substring(2, 2);
-    if (Operators.CompareString(strB, "03", false) == 0 || Operators.CompareString(strB, "04", false) == 0)
+    string functionCode = hex.Substring(2, 2);
+    if (Operators.CompareString(functionCode, "03", false) == 0 || Operators.CompareString(functionCode, "04", false) == 0)
     {
-      int num3 = checked ((int) Math.Round(Conversion.Val("&H" + str.Substring(4, 2))));
-      // Length is address + function + count + data + CRC(2) = 5 + count. For example, a count of
+      int byteCount = checked ((int) Math.Round(Conversion.Val("&H" + hex.Substring(4, 2))));
+      // Length is address + functionCode + count + data + CRC(2) = 5 + count. For example, a count of
       // 4 needs 9 bytes.
-      if (Conversion.Fix(Header.STD.SendDT.rxpo) >= checked (5 + num3))
+      if (Header.STD.SendDT.rxpo >= checked (5 + byteCount))
         return true;
       else
         return false;
     }
-    else if (Operators.CompareString(strB, "06", false) == 0 || Operators.CompareString(strB, "10", false) == 0)
+    else if (Operators.CompareString(functionCode, "06", false) == 0 || Operators.CompareString(functionCode, "10", false) == 0)
     {
-      // Echo replies are fixed at 8 bytes: address, function, two 2-byte fields and the CRC.
-      if (Conversion.Fix(Header.STD.SendDT.rxpo) >= 8)
+      // Echo replies are fixed at 8 bytes: address, functionCode, two 2-byte fields and the CRC.
+      if (Header.STD.SendDT.rxpo >= 8)
         return true;
       else
         return false;
     }
-    else if (Operators.CompareString(strB, "83", false) == 0 || Operators.CompareString(strB, "86", false) == 0 || (Operators.CompareString(strB, "84", false) == 0 || Operators.CompareString(strB, "90", false) == 0) || (Operators.CompareString(strB, "88", false) == 0 || Operators.CompareString(strB, "AB", false) == 0))
+    else if (Operators.CompareString(functionCode, "83", false) == 0 || Operators.CompareString(functionCode, "86", false) == 0 || (Operators.CompareString(functionCode, "84", false) == 0 || Operators.CompareString(functionCode, "90", false) == 0) || (Operators.CompareString(functionCode, "88", false) == 0 || Operators.CompareString(functionCode, "AB", false) == 0))
     {
-      // Exception replies (function code with bit 0x80 set) are address, function, error code and
+      // Exception replies (functionCode code with bit 0x80 set) are address, functionCode, error code and
       // CRC, which is 5 bytes.
-      if (Conversion.Fix(Header.STD.SendDT.rxpo) >= 5)
+      if (Header.STD.SendDT.rxpo >= 5)
         return true;
       else
         return false;
     }
-    else if (Operators.CompareString(strB, "2B", false) == 0 || Operators.CompareString(strB, "08", false) == 0)
+    else if (Operators.CompareString(functionCode, "2B", false) == 0 || Operators.CompareString(functionCode, "08", false) == 0)
     {
       // Length is unknown for these codes, so the silence timeout in Sendcomm ends the frame
       // instead.
@@ -854,7 +846,7 @@ public class STDComm
     Header.STD.Comm.TimeOut = 100;
     Header.STD.Comm.RThreshold = 1;
     // Clears bit 4 so the wait loops pump UI messages.
-    Header.ComStat = (short) ((int) Header.ComStat & -5);
+    Header.ComStat = (short) (Header.ComStat & ~Header.B2);
     this.mcomm.Encoding = Encoding.GetEncoding("Shift_JIS");
   }
   
@@ -878,7 +870,7 @@ public class STDComm
     {
       if (!this.mcomm.IsOpen)
       {
-        Header.ComStat = (short) ((int) Header.ComStat & -1025);
+        Header.ComStat = (short) (Header.ComStat & ~Header.B10);
       }
       else
       {
@@ -890,10 +882,10 @@ public class STDComm
           {
             Application.DoEvents();
           }
-          while (checked (this.mcomm.BytesToWrite + this.mcomm.BytesToRead) != 0 && (double) stopwatch.ElapsedMilliseconds <= (double) Header.STD.Comm.TimeOut);
+          while (checked (this.mcomm.BytesToWrite + this.mcomm.BytesToRead) != 0 && stopwatch.ElapsedMilliseconds <= Header.STD.Comm.TimeOut);
         }
         this.mcomm.Close();
-        Header.ComStat = (short) ((int) Header.ComStat & -1025);
+        Header.ComStat = (short) (Header.ComStat & ~Header.B10);
       }
     }
     catch (Exception ex)
@@ -905,7 +897,7 @@ public class STDComm
   
   public bool PortOpen()
   {
-    bool flag1 = false;
+    bool opened = false;
     ComEventArgs e = new ComEventArgs();
     try
     {
@@ -913,83 +905,83 @@ public class STDComm
       if (this.mcomm.IsOpen)
         this.mcomm.Close();
       // Checks run in bit order (8 to 256), and only the first failing one is reported.
-      if (((int) Header.ComStat & 8) != 0)
+      if ((Header.ComStat & Header.B3) != 0)
       {
         e.ErrMsg = My.Resources.Resources.msg003;
-        e.ErrCode = (short) 3;
-        if (((int) Header.ComStat & 4096) != 0)
+        e.ErrCode = 3;
+        if ((Header.ComStat & Header.B12) != 0)
         {
           STDComm.ComEventEventHandler comEventEvent = this.ComEventEvent;
           if (comEventEvent != null)
-            comEventEvent((object) this, e);
+            comEventEvent(this, e);
         }
-        flag1 = false;
-        return flag1;
+        opened = false;
+        return opened;
       }
-      if (((int) Header.ComStat & 16) != 0)
+      if ((Header.ComStat & Header.B4) != 0)
       {
         e.ErrMsg = My.Resources.Resources.msg004;
-        e.ErrCode = (short) 4;
-        if (((int) Header.ComStat & 4096) != 0)
+        e.ErrCode = 4;
+        if ((Header.ComStat & Header.B12) != 0)
         {
           STDComm.ComEventEventHandler comEventEvent = this.ComEventEvent;
           if (comEventEvent != null)
-            comEventEvent((object) this, e);
+            comEventEvent(this, e);
         }
-        flag1 = false;
-        return flag1;
+        opened = false;
+        return opened;
       }
-      if (((int) Header.ComStat & 32) != 0)
+      if ((Header.ComStat & Header.B5) != 0)
       {
         e.ErrMsg = My.Resources.Resources.msg005;
-        e.ErrCode = (short) 5;
-        if (((int) Header.ComStat & 4096) != 0)
+        e.ErrCode = 5;
+        if ((Header.ComStat & Header.B12) != 0)
         {
           STDComm.ComEventEventHandler comEventEvent = this.ComEventEvent;
           if (comEventEvent != null)
-            comEventEvent((object) this, e);
+            comEventEvent(this, e);
         }
-        flag1 = false;
-        return flag1;
+        opened = false;
+        return opened;
       }
-      if (((int) Header.ComStat & 64) != 0)
+      if ((Header.ComStat & Header.B6) != 0)
       {
         e.ErrMsg = My.Resources.Resources.msg006;
-        e.ErrCode = (short) 6;
-        if (((int) Header.ComStat & 4096) != 0)
+        e.ErrCode = 6;
+        if ((Header.ComStat & Header.B12) != 0)
         {
           STDComm.ComEventEventHandler comEventEvent = this.ComEventEvent;
           if (comEventEvent != null)
-            comEventEvent((object) this, e);
+            comEventEvent(this, e);
         }
-        flag1 = false;
-        return flag1;
+        opened = false;
+        return opened;
       }
-      if (((int) Header.ComStat & 128) != 0)
+      if ((Header.ComStat & Header.B7) != 0)
       {
         e.ErrMsg = My.Resources.Resources.msg007;
-        e.ErrCode = (short) 7;
-        if (((int) Header.ComStat & 4096) != 0)
+        e.ErrCode = 7;
+        if ((Header.ComStat & Header.B12) != 0)
         {
           STDComm.ComEventEventHandler comEventEvent = this.ComEventEvent;
           if (comEventEvent != null)
-            comEventEvent((object) this, e);
+            comEventEvent(this, e);
         }
-        flag1 = false;
-        return flag1;
+        opened = false;
+        return opened;
       }
-      if (((int) Header.ComStat & 256) != 0)
+      if ((Header.ComStat & Header.B8) != 0)
       {
         e.ErrMsg = My.Resources.Resources.msg008;
-        e.ErrCode = (short) 8;
-        if (((int) Header.ComStat & 4096) != 0)
+        e.ErrCode = 8;
+        if ((Header.ComStat & Header.B12) != 0)
         {
           STDComm.ComEventEventHandler comEventEvent = this.ComEventEvent;
           if (comEventEvent != null)
-            comEventEvent((object) this, e);
+            comEventEvent(this, e);
         }
-        flag1 = false;
-        return flag1;
+        opened = false;
+        return opened;
       }
       // Settings can only be applied while the port is closed, so they are all set before Open.
       this.mcomm.PortName = Header.STD.Comm.Port;
@@ -1003,40 +995,39 @@ public class STDComm
       try { this.mcomm.ReceivedBytesThreshold = Header.STD.Comm.RThreshold; } catch (NotImplementedException) { } // Mono has no setter; its default is 1
       this.mcomm.Open();
       // Bit 1024 is the precondition that RWcomm checks.
-      Header.ComStat = (short) ((int) Header.ComStat | 1024);
-      flag1 = true;
+      Header.ComStat = (short) (Header.ComStat | Header.B10);
+      opened = true;
     }
-    catch (Exception ex1)
+    catch (Exception ex)
     {
-      ProjectData.SetProjectError(ex1);
-      Exception ex2 = ex1;
-      Header.ComStat = (short) ((int) Header.ComStat & -1025);
+      ProjectData.SetProjectError(ex);
+      Header.ComStat = (short) (Header.ComStat & ~Header.B10);
       // Error code 1 carries the exception text; code 2 is used when there is no message.
-      if (Information.IsNothing((object) ex2.Message))
+      if (Information.IsNothing(ex.Message))
       {
         e.ErrMsg = My.Resources.Resources.msg002;
-        e.ErrCode = (short) 2;
-        if (((int) Header.ComStat & 4096) != 0)
+        e.ErrCode = 2;
+        if ((Header.ComStat & Header.B12) != 0)
         {
           STDComm.ComEventEventHandler comEventEvent = this.ComEventEvent;
           if (comEventEvent != null)
-            comEventEvent((object) this, e);
+            comEventEvent(this, e);
         }
       }
       else
       {
-        e.ErrMsg = ex2.Message;
-        e.ErrCode = (short) 1;
-        if (((int) Header.ComStat & 4096) != 0)
+        e.ErrMsg = ex.Message;
+        e.ErrCode = 1;
+        if ((Header.ComStat & Header.B12) != 0)
         {
           STDComm.ComEventEventHandler comEventEvent = this.ComEventEvent;
           if (comEventEvent != null)
-            comEventEvent((object) this, e);
+            comEventEvent(this, e);
         }
       }
       ProjectData.ClearProjectError();
     }
-    return flag1;
+    return opened;
   }
   
   /// <summary>
@@ -1044,13 +1035,13 @@ public class STDComm
   /// </summary>
   private bool FncPortCheck()
   {
-    string str1 = Header.STD.Comm.Port;
-    str1 = str1.ToUpper();
-    if (str1.Length < 4 || str1.Length > 6)
+    string port = Header.STD.Comm.Port;
+    port = port.ToUpper();
+    if (port.Length < 4 || port.Length > 6)
       return false;
-    if (str1.IndexOf("COM") < 0 || str1.IndexOf("COM") > 1)
+    if (port.IndexOf("COM") < 0 || port.IndexOf("COM") > 1)
       return false;
-    if (!Versioned.IsNumeric((object) str1.Substring(3)) || Conversion.Val(str1.Substring(3)) < 1.0 || Conversion.Val(str1.Substring(3)) > 256.0)
+    if (!Versioned.IsNumeric(port.Substring(3)) || Conversion.Val(port.Substring(3)) < 1.0 || Conversion.Val(port.Substring(3)) > 256.0)
       return false;
     return true;
   }
@@ -1061,22 +1052,22 @@ public class STDComm
   /// </summary>
   private bool FncBaudCheck()
   {
-    string strB = Header.STD.Comm.Speed;
-    if (Operators.CompareString(strB, "2400", false) == 0)
-      Header.STD.SendDT.chrlen = (short) 15;
-    else if (Operators.CompareString(strB, "4800", false) == 0)
-      Header.STD.SendDT.chrlen = (short) 7;
-    else if (Operators.CompareString(strB, "9600", false) == 0)
-      Header.STD.SendDT.chrlen = (short) 4;
-    else if (Operators.CompareString(strB, "19200", false) == 0)
+    string speed = Header.STD.Comm.Speed;
+    if (Operators.CompareString(speed, "2400", false) == 0)
+      Header.STD.SendDT.chrlen = 15;
+    else if (Operators.CompareString(speed, "4800", false) == 0)
+      Header.STD.SendDT.chrlen = 7;
+    else if (Operators.CompareString(speed, "9600", false) == 0)
+      Header.STD.SendDT.chrlen = 4;
+    else if (Operators.CompareString(speed, "19200", false) == 0)
     {
-      Header.STD.SendDT.chrlen = (short) 2;
+      Header.STD.SendDT.chrlen = 2;
     }
     else
     {
-      if (Operators.CompareString(strB, "38400", false) != 0)
+      if (Operators.CompareString(speed, "38400", false) != 0)
         return false;
-      Header.STD.SendDT.chrlen = (short) 1;
+      Header.STD.SendDT.chrlen = 1;
     }
     return true;
   }
@@ -1131,39 +1122,38 @@ public class STDComm
   public string GetNData(string StrRecv = null, int n = 0)
   {
     string buf_str = "";
-    if (Operators.CompareString(StrRecv, (string) null, false) == 0)
+    if (Operators.CompareString(StrRecv, null, false) == 0)
       StrRecv = Header.STD.SendDT.OutBuffer;
-    int len1 = Strings.Len(StrRecv);
+    int length = Strings.Len(StrRecv);
     switch (Header.STD.Comm.Protocol)
     {
       case Header.PRC._MEW:
-        if (len1 >= 13L)
+        if (length >= 13)
         {
           // Skips the 6-character header and drops the checksum and CR (len - 9).
-          string str1 = Strings.Mid(StrRecv, 7, checked ((int) unchecked (len1 - 9L)));
+          string data = Strings.Mid(StrRecv, 7, checked (length - 9));
           if (n == 0)
           {
-            string str2 = "";
-            int num1 = 0;
-            int len2 = checked ((int) Math.Round(Conversion.Val(Strings.Len((object) str1)) / 2.0 - 1.0));
-            int index = num1;
-            while (index <= len2)
+            string swapped = "";
+            int lastIndex = checked ((int) Math.Round(Conversion.Val(Strings.Len(data)) / 2.0 - 1.0));
+            int index = 0;
+            while (index <= lastIndex)
             {
               // Swaps the two byte pairs of each 4-character word, so "3412" becomes "1234".
               // Positions past the end add "".
-              str2 = Conversions.ToString(str2 + Strings.Mid(str1, 3 + index * 4, 2) + Strings.Mid(str1, 1 + index * 4, 2));
+              swapped = Conversions.ToString(swapped + Strings.Mid(data, 3 + index * 4, 2) + Strings.Mid(data, 1 + index * 4, 2));
               index = checked (index + 1);
             }
-            buf_str = str2;
+            buf_str = swapped;
             break;
           }
-          int mod = 4;
-          int num2 = checked ((int) unchecked (Strings.Len((object) str1)));
-          int num3 = checked ((n - 1) * mod);
-          if (checked (num3 + mod) <= num2)
+          int width = 4;
+          int dataLength = Strings.Len(data);
+          int offset = checked ((n - 1) * width);
+          if (checked (offset + width) <= dataLength)
           {
-            string str2 = Strings.Mid(str1, checked (1 + num3), mod);
-            buf_str = Strings.Mid(str2, 3, 2) + Strings.Mid(str2, 1, 2);
+            string word = Strings.Mid(data, checked (1 + offset), width);
+            buf_str = Strings.Mid(word, 3, 2) + Strings.Mid(word, 1, 2);
             break;
           }
           else
@@ -1172,22 +1162,21 @@ public class STDComm
         else
           break;
       case Header.PRC._ASCII:
-        int mod1 = 4;
-        int num4 = checked ((int) unchecked (Strings.Len((object) StrRecv)));
+        int asciiWidth = 4;
         if (Operators.CompareString(Strings.Mid(StrRecv, 4, 2), "03", false) == 0 || Operators.CompareString(Strings.Mid(StrRecv, 4, 2), "04", false) == 0)
         {
-          // With n = 1 this starts at position 8, the first register after ":", address, function
+          // With n = 1 this starts at position 8, the first register after ":", address, functionCode
           // and count.
-          int num1 = checked ((n + 1) * mod1);
+          int start = checked ((n + 1) * asciiWidth);
           if (n == 0)
           {
             // Skips the 7-character header and drops the LRC and CRLF (len - 11).
-            buf_str = Strings.Mid(StrRecv, 8, checked ((int) unchecked (num4 - 11)));
+            buf_str = Strings.Mid(StrRecv, 8, checked (length - 11));
             break;
           }
-          if (checked (num1 + mod1) < num4)
+          if (checked (start + asciiWidth) < length)
           {
-            buf_str = Strings.Mid(StrRecv, num1, mod1);
+            buf_str = Strings.Mid(StrRecv, start, asciiWidth);
             break;
           }
           else
@@ -1196,21 +1185,20 @@ public class STDComm
         else
           break;
       case Header.PRC._RTU:
-        int mod2 = 4;
-        int num5 = checked ((int) unchecked (Strings.Len((object) StrRecv)));
+        int rtuWidth = 4;
         if (Operators.CompareString(Strings.Mid(StrRecv, 3, 2), "03", false) == 0 || Operators.CompareString(Strings.Mid(StrRecv, 3, 2), "04", false) == 0)
         {
-          int num1 = checked ((n + 1) * mod2 - 1);
+          int start = checked ((n + 1) * rtuWidth - 1);
           if (n == 0)
           {
-            // Works on hex text: skips address, function and count (6 characters) and drops the
+            // Works on hex text: skips address, functionCode and count (6 characters) and drops the
             // 4-character CRC.
-            buf_str = Strings.Mid(StrRecv, 7, checked ((int) unchecked (num5 - 10)));
+            buf_str = Strings.Mid(StrRecv, 7, checked (length - 10));
             break;
           }
-          if (checked (num1 + mod2) < num5)
+          if (checked (start + rtuWidth) < length)
           {
-            buf_str = Strings.Mid(StrRecv, num1, mod2);
+            buf_str = Strings.Mid(StrRecv, start, rtuWidth);
             break;
           }
           else
@@ -1219,36 +1207,34 @@ public class STDComm
         else
           break;
       default:
-        if (len1 >= 15L)
+        if (length >= 15)
         {
           // Skips the 8-character header and drops the checksum and ETX.
-          string str1 = Strings.Mid(StrRecv, 9, checked ((int) unchecked (len1 - 11L)));
+          string data = Strings.Mid(StrRecv, 9, checked (length - 11));
           if (n == 0)
           {
-            buf_str = str1;
+            buf_str = data;
             break;
           }
           else
           {
-            string Left = Strings.Mid(StrRecv, 4, 1);
-            string flag = Left;
-            int mod3;
+            string command = Strings.Mid(StrRecv, 4, 1);
+            int width;
             // The command character at position 4 sets the word width: 4 or 8 characters.
-            if (Operators.CompareString(flag, " ", false) == 0 || Operators.CompareString(flag, "\"", false) == 0 || (Operators.CompareString(flag, "`", false) == 0 || Operators.CompareString(flag, "a", false) == 0) || Operators.CompareString(flag, "b", false) == 0)
+            if (Operators.CompareString(command, " ", false) == 0 || Operators.CompareString(command, "\"", false) == 0 || (Operators.CompareString(command, "`", false) == 0 || Operators.CompareString(command, "a", false) == 0) || Operators.CompareString(command, "b", false) == 0)
             {
-              mod3 = 4;
+              width = 4;
             }
             else
             {
-              if (Operators.CompareString(flag, "!", false) != 0 && Operators.CompareString(flag, "#", false) != 0 && Operators.CompareString(flag, "c", false) != 0)
+              if (Operators.CompareString(command, "!", false) != 0 && Operators.CompareString(command, "#", false) != 0 && Operators.CompareString(command, "c", false) != 0)
                 break;
-              mod3 = 8;
+              width = 8;
             }
-            int num = checked ((int) unchecked (Strings.Len((object) StrRecv)));
-            int num1 = checked (8 + (n - 1) * mod3);
-            if (checked (num1 + mod3) <= num)
+            int offset = checked (8 + (n - 1) * width);
+            if (checked (offset + width) <= length)
             {
-              buf_str = Strings.Mid(StrRecv, checked (1 + num1), mod3);
+              buf_str = Strings.Mid(StrRecv, checked (1 + offset), width);
               break;
             }
             else
@@ -1267,53 +1253,52 @@ public class STDComm
   /// </summary>
   public int isDataNum(string StrRecv = null)
   {
-    if (Operators.CompareString(StrRecv, (string) null, false) == 0)
+    if (Operators.CompareString(StrRecv, null, false) == 0)
       StrRecv = Header.STD.SendDT.OutBuffer;
-    int num1 = 0;
-    int num2 = checked ((int) unchecked (Strings.Len((object) StrRecv)));
+    int count = 0;
+    int length = Strings.Len(StrRecv);
     if (Operators.CompareString(Strings.Left(StrRecv, 1), "%", false) == 0)
     {
-      if (num2 >= 13)
+      if (length >= 13)
       {
-        string str = Strings.Mid(StrRecv, 7, checked (num2 - 9));
-        int mod = 4;
-        int num3 = checked ((int) unchecked (Strings.Len((object) str)));
-        if (num3 % mod == 0)
-          num1 = checked ((int) unchecked ((long) num3 / (long) mod));
+        string data = Strings.Mid(StrRecv, 7, checked (length - 9));
+        int width = 4;
+        int dataLength = Strings.Len(data);
+        if (dataLength % width == 0)
+          count = dataLength / width;
       }
     }
     else if (Operators.CompareString(Strings.Left(StrRecv, 1), ":", false) == 0)
     {
-      if (num2 >= 15)
+      if (length >= 15)
       {
-        string str = Strings.Mid(StrRecv, 8, checked ((int) unchecked (num2 - 11)));
-        int mod = 4;
-        int num3 = checked ((int) unchecked (Strings.Len((object) str)));
-        if (num3 % mod == 0)
-          num1 = checked ((int) unchecked ((long) num3 / (long) mod));
+        string data = Strings.Mid(StrRecv, 8, checked (length - 11));
+        int width = 4;
+        int dataLength = Strings.Len(data);
+        if (dataLength % width == 0)
+          count = dataLength / width;
       }
     }
-    else if (num2 >= 15)
+    else if (length >= 15)
     {
-      string str = Strings.Mid(StrRecv, 9, checked (num2 - 11));
-      string Left = Strings.Mid(StrRecv, 4, 1);
-      string flag = Left;
-      int mod;
-      if (Operators.CompareString(flag, " ", false) == 0 || Operators.CompareString(flag, "\"", false) == 0 || (Operators.CompareString(flag, "`", false) == 0 || Operators.CompareString(flag, "a", false) == 0) || (Operators.CompareString(flag, "b", false) == 0 || Operators.CompareString(flag, "$", false) == 0))
+      string data = Strings.Mid(StrRecv, 9, checked (length - 11));
+      string command = Strings.Mid(StrRecv, 4, 1);
+      int width;
+      if (Operators.CompareString(command, " ", false) == 0 || Operators.CompareString(command, "\"", false) == 0 || (Operators.CompareString(command, "`", false) == 0 || Operators.CompareString(command, "a", false) == 0) || (Operators.CompareString(command, "b", false) == 0 || Operators.CompareString(command, "$", false) == 0))
       {
-        mod = 4;
+        width = 4;
       }
       else
       {
-        if (Operators.CompareString(flag, "!", false) != 0 && Operators.CompareString(flag, "#", false) != 0)
-          return num1;
-        mod = 8;
+        if (Operators.CompareString(command, "!", false) != 0 && Operators.CompareString(command, "#", false) != 0)
+          return count;
+        width = 8;
       }
-      int num3 = checked ((int) unchecked (Strings.Len((object) str)));
-      if (num3 % mod == 0)
-        num1 = checked ((int) unchecked ((long) num3 / (long) mod));
+      int dataLength = Strings.Len(data);
+      if (dataLength % width == 0)
+        count = dataLength / width;
     }
-    return num1;
+    return count;
   }
   
   public int SelectProtocol
@@ -1347,14 +1332,14 @@ public class STDComm
     get
     {
       // When this bit is set, ComEvent is raised for port errors.
-      return ((int) Header.ComStat & 4096) == 4096;
+      return (Header.ComStat & Header.B12) == Header.B12;
     }
     set
     {
       if (value)
-        Header.ComStat = (short) ((int) Header.ComStat | 4096);
+        Header.ComStat = (short) (Header.ComStat | Header.B12);
       else
-        Header.ComStat = (short) ((int) Header.ComStat & -4097);
+        Header.ComStat = (short) (Header.ComStat & ~Header.B12);
     }
   }
   
@@ -1363,14 +1348,14 @@ public class STDComm
     get
     {
       // When this bit is set, the wait loops skip Application.DoEvents.
-      return ((int) Header.ComStat & 4) == 4;
+      return (Header.ComStat & Header.B2) == Header.B2;
     }
     set
     {
       if (value)
-        Header.ComStat = (short) ((int) Header.ComStat | 4);
+        Header.ComStat = (short) (Header.ComStat | Header.B2);
       else
-        Header.ComStat = (short) ((int) Header.ComStat & -5);
+        Header.ComStat = (short) (Header.ComStat & ~Header.B2);
     }
   }
   
