@@ -145,7 +145,7 @@ namespace GarlaVo
         {
             flgIniChart = false;
             GraphSystemInfor.SystemParameter p = this.MyGraphSystemInfor.MySystemParamater;
-            ChartInfor r1 = p.MyChartInfor;
+            ChartInfor chart = p.MyChartInfor;
             if ((p.GraphChanelInforList.Count == 0) && (p.DeviceInforList.Count > 0))
             {
                 p.AddGraphChanel(new GraphChanelInfor());
@@ -154,25 +154,25 @@ namespace GarlaVo
 
             this.comboBoxChartMode.Items.Clear();
             this.comboBoxChartMode.Items.AddRange(new object[] { "Auto", "Hours", "Day" });
-            this.comboBoxChartMode.SelectedIndex = r1.ChartMode;
+            this.comboBoxChartMode.SelectedIndex = chart.ChartMode;
             this.comboBoxAxisDisplay.Items.Clear();
             this.comboBoxAxisDisplay.Items.AddRange(new object[] { "None", "X axis", "Y axis", "X and Y axis" });
-            this.comboBoxAxisDisplay.SelectedIndex = (r1.XAxisDisplay ? 1 : 0) + (r1.YAxisDisplay ? 2 : 0);
+            this.comboBoxAxisDisplay.SelectedIndex = (chart.XAxisDisplay ? 1 : 0) + (chart.YAxisDisplay ? 2 : 0);
             //デザイナーの文字列を数値に入れ替える（comboBoxInputChange は int を前提）
-            SetIntItems(this.comboBoxSamplingTime, 1, 60, r1.SamplingTime);
-            SetIntItems(this.comboBoxPenWidth, 1, 10, r1.PenWidth);
-            SetIntItems(this.comboBoxYaxisGrids, 1, 10, r1.YAxisGrids);
-            SetIntItems(this.cbxAutoModeOfHours, 1, 24, r1.AutoModeHours);
+            SetIntItems(this.comboBoxSamplingTime, 1, 60, chart.SamplingTime);
+            SetIntItems(this.comboBoxPenWidth, 1, 10, chart.PenWidth);
+            SetIntItems(this.comboBoxYaxisGrids, 1, 10, chart.YAxisGrids);
+            SetIntItems(this.cbxAutoModeOfHours, 1, 24, chart.AutoModeHours);
 
-            this.DateTimePickerHoursModeOfDay.Value = LimitDate(this.DateTimePickerHoursModeOfDay, r1.HoursModeDay);
-            this.DateTimePickerHoursModeOfStart.Value = DateTime.Today.AddHours(r1.HoursModeStart);
-            this.DateTimePickerHoursModeOfEnd.Value = DateTime.Today.AddHours(r1.HoursModeEnd);
-            this.DateTimePickerAutoModeOfHours.Value = DateTime.Today.AddHours(r1.AutoModeHours % 24);
-            this.DateTimePickerDayModeStart.Value = LimitDate(this.DateTimePickerDayModeStart, r1.DayModeStart);
-            this.DateTimePickerDayModeEnd.Value = LimitDate(this.DateTimePickerDayModeEnd, r1.DayModeEnd);
+            this.DateTimePickerHoursModeOfDay.Value = LimitDate(this.DateTimePickerHoursModeOfDay, chart.HoursModeDay);
+            this.DateTimePickerHoursModeOfStart.Value = DateTime.Today.AddHours(chart.HoursModeStart);
+            this.DateTimePickerHoursModeOfEnd.Value = DateTime.Today.AddHours(chart.HoursModeEnd);
+            this.DateTimePickerAutoModeOfHours.Value = DateTime.Today.AddHours(chart.AutoModeHours % 24);
+            this.DateTimePickerDayModeStart.Value = LimitDate(this.DateTimePickerDayModeStart, chart.DayModeStart);
+            this.DateTimePickerDayModeEnd.Value = LimitDate(this.DateTimePickerDayModeEnd, chart.DayModeEnd);
 
             SetChartModeDisplay();
-            int xGrids = r1.XAxisGrids;
+            int xGrids = chart.XAxisGrids;
             ResetXgrids();
             if (this.comboBoxXaxisGrids.Items.Contains(xGrids))
             {
@@ -180,7 +180,7 @@ namespace GarlaVo
             }
             if (this.comboBoxXaxisGrids.SelectedItem != null)
             {
-                r1.XAxisGrids = (int)this.comboBoxXaxisGrids.SelectedItem;
+                chart.XAxisGrids = (int)this.comboBoxXaxisGrids.SelectedItem;
             }
 
             InitGrid();
@@ -349,7 +349,7 @@ namespace GarlaVo
                 run_restartflg = false;
                 flgFileReload = true;
             }
-            ChartInfor r1 = this.MyGraphSystemInfor.MySystemParamater.MyChartInfor;
+            ChartInfor chart = this.MyGraphSystemInfor.MySystemParamater.MyChartInfor;
             if (flgChartSettingChanged || flgChartReLoad)
             {
                 flgChartSettingChanged = false;
@@ -357,7 +357,7 @@ namespace GarlaVo
                 flgFileReload = true;
             }
             //Auto はサンプリング時間ごとに最新を読み込む
-            if (flgChartRunning && (r1.ChartMode == 0) && (DateTime.Now >= _loadTime.AddMinutes(r1.SamplingTime)))
+            if (flgChartRunning && (chart.ChartMode == 0) && (DateTime.Now >= _loadTime.AddMinutes(chart.SamplingTime)))
             {
                 flgFileReload = true;
             }
@@ -370,7 +370,7 @@ namespace GarlaVo
             {
                 flgGridRowsChanged = false;
                 int count = this.MyGraphSystemInfor.MySystemParamater.GraphChanelInforList.Count;
-                bool add = (count < r1.GraphChanelMax) && (this.MyGraphSystemInfor.MySystemParamater.DeviceInforList.Count > 0);
+                bool add = (count < chart.GraphChanelMax) && (this.MyGraphSystemInfor.MySystemParamater.DeviceInforList.Count > 0);
                 if (this.DataGridView1.AllowUserToAddRows != add)
                 {
                     this.DataGridView1.AllowUserToAddRows = add;
@@ -545,7 +545,7 @@ namespace GarlaVo
             {
                 return;
             }
-            ChartInfor r1 = this.MyGraphSystemInfor.MySystemParamater.MyChartInfor;
+            ChartInfor chart = this.MyGraphSystemInfor.MySystemParamater.MyChartInfor;
             DateTime start = this.DateTimePickerDayModeStart.Value.Date;
             DateTime end = this.DateTimePickerDayModeEnd.Value.Date;
             if (start > end)
@@ -563,8 +563,8 @@ namespace GarlaVo
                 }
                 flgIniChart = true;
             }
-            r1.DayModeStart = start;
-            r1.DayModeEnd = end;
+            chart.DayModeStart = start;
+            chart.DayModeEnd = end;
             ChartTimeChanged();
         }
 
@@ -879,14 +879,14 @@ namespace GarlaVo
             {
                 return;
             }
-            ChartInfor r1 = this.MyGraphSystemInfor.MySystemParamater.MyChartInfor;
+            ChartInfor chart = this.MyGraphSystemInfor.MySystemParamater.MyChartInfor;
             int row = this.DataGridView1.CurrentRow.Index;
-            if ((row == r1.GraphChanelSelectedIndex) || (row >= this.MyGraphSystemInfor.MySystemParamater.GraphChanelInforList.Count))
+            if ((row == chart.GraphChanelSelectedIndex) || (row >= this.MyGraphSystemInfor.MySystemParamater.GraphChanelInforList.Count))
             {
                 return;
             }
             //選択したチャネルの目盛りを表示、線を前面に
-            r1.GraphChanelSelectedIndex = row;
+            chart.GraphChanelSelectedIndex = row;
             this.flgLeftAxisLabelUpdate = true;
             this.flgRightAxisLabelUpdate = true;
             this.flgChartSettingChanged = true;

@@ -42,11 +42,11 @@ namespace GarlaVo
             try
             {
                 GraphSystemInfor.SystemParameter p = this.MyGraphSystemInfor.MySystemParamater;
-                ChartInfor r1 = p.MyChartInfor;
+                ChartInfor chart = p.MyChartInfor;
                 DateTime now = DateTime.Now;
-                DateTime start = r1.GetStartTime(now);
-                DateTime end = start.AddTicks(r1.GetChartTime());
-                long sampling = TimeSpan.TicksPerMinute * Math.Max(1, r1.SamplingTime);
+                DateTime start = chart.GetStartTime(now);
+                DateTime end = start.AddTicks(chart.GetChartTime());
+                long sampling = TimeSpan.TicksPerMinute * Math.Max(1, chart.SamplingTime);
                 List<GraphChanelInfor> lines = new List<GraphChanelInfor>(p.GraphChanelInforList);
                 string[] names = new string[lines.Count];
                 int chanelMax = 0;
@@ -169,7 +169,7 @@ namespace GarlaVo
                     }
                 }
 
-                Bitmap bmp = DrawChart(r1, lines, start, end, recTime, recValue);
+                Bitmap bmp = DrawChart(chart, lines, start, end, recTime, recValue);
 
                 maxMinData = mm;
                 _chartLines = lines;
@@ -211,7 +211,7 @@ namespace GarlaVo
         /// <summary>
         /// グリッドとトレンド線を描画する（選択チャネルは最後に描いて前面）
         /// </summary>
-        private Bitmap DrawChart(ChartInfor r1, List<GraphChanelInfor> lines, DateTime start, DateTime end, List<DateTime> recTime, List<double[]> recValue)
+        private Bitmap DrawChart(ChartInfor chart, List<GraphChanelInfor> lines, DateTime start, DateTime end, List<DateTime> recTime, List<double[]> recValue)
         {
             int w = Math.Max(1, this.pictureBox1.ClientSize.Width);
             int h = Math.Max(1, this.pictureBox1.ClientSize.Height);
@@ -223,26 +223,26 @@ namespace GarlaVo
                 using (Pen gridPen = new Pen(Color.LightGray))
                 {
                     gridPen.DashStyle = DashStyle.Dot;
-                    for (int i = 1; i < r1.XAxisGrids; i++)
+                    for (int i = 1; i < chart.XAxisGrids; i++)
                     {
-                        int x = w * i / r1.XAxisGrids;
+                        int x = w * i / chart.XAxisGrids;
                         g.DrawLine(gridPen, x, 0, x, h);
                     }
-                    for (int i = 1; i < r1.YAxisGrids; i++)
+                    for (int i = 1; i < chart.YAxisGrids; i++)
                     {
-                        int y = h * i / r1.YAxisGrids;
+                        int y = h * i / chart.YAxisGrids;
                         g.DrawLine(gridPen, 0, y, w, y);
                     }
                 }
                 g.SmoothingMode = SmoothingMode.AntiAlias;
                 for (int n = 0; n < lines.Count; n++)
                 {
-                    int i = (n + r1.GraphChanelSelectedIndex + 1) % lines.Count;
+                    int i = (n + chart.GraphChanelSelectedIndex + 1) % lines.Count;
                     if (!lines[i].DisplayEnable)
                     {
                         continue;
                     }
-                    using (Pen pen = new Pen(lines[i].GetRBGColor(), r1.PenWidth))
+                    using (Pen pen = new Pen(lines[i].GetRBGColor(), chart.PenWidth))
                     {
                         PointF prev = PointF.Empty;
                         bool havePrev = false;
@@ -311,12 +311,12 @@ namespace GarlaVo
         private void UpdateAxisLabels()
         {
             GraphSystemInfor.SystemParameter p = this.MyGraphSystemInfor.MySystemParamater;
-            ChartInfor r1 = p.MyChartInfor;
+            ChartInfor chart = p.MyChartInfor;
             GraphChanelInfor left = null;
             GraphChanelInfor right = null;
-            if ((r1.GraphChanelSelectedIndex < p.GraphChanelInforList.Count) && !p.GraphChanelInforList[r1.GraphChanelSelectedIndex].RightAxis)
+            if ((chart.GraphChanelSelectedIndex < p.GraphChanelInforList.Count) && !p.GraphChanelInforList[chart.GraphChanelSelectedIndex].RightAxis)
             {
-                left = p.GraphChanelInforList[r1.GraphChanelSelectedIndex];
+                left = p.GraphChanelInforList[chart.GraphChanelSelectedIndex];
             }
             foreach (GraphChanelInfor g in p.GraphChanelInforList)
             {
@@ -333,12 +333,12 @@ namespace GarlaVo
             if (flgLeftAxisLabelUpdate)
             {
                 flgLeftAxisLabelUpdate = false;
-                SetYAxisLabels(_lblLeftAxis, this.labelLeftAxisUnit, r1.YAxisDisplay ? left : null, r1.YAxisGrids, 0, pic.Left - 2, ContentAlignment.MiddleRight);
+                SetYAxisLabels(_lblLeftAxis, this.labelLeftAxisUnit, chart.YAxisDisplay ? left : null, chart.YAxisGrids, 0, pic.Left - 2, ContentAlignment.MiddleRight);
             }
             if (flgRightAxisLabelUpdate)
             {
                 flgRightAxisLabelUpdate = false;
-                SetYAxisLabels(_lblRightAxis, this.labelRightAxisUnit, r1.YAxisDisplay ? right : null, r1.YAxisGrids, pic.Right + 2, this.groupBoxMainGraph.Width - pic.Right - 4, ContentAlignment.MiddleLeft);
+                SetYAxisLabels(_lblRightAxis, this.labelRightAxisUnit, chart.YAxisDisplay ? right : null, chart.YAxisGrids, pic.Right + 2, this.groupBoxMainGraph.Width - pic.Right - 4, ContentAlignment.MiddleLeft);
             }
             if (flgXAxisLabelUpdate)
             {
@@ -347,14 +347,14 @@ namespace GarlaVo
                 //1日を超えると日付
                 string format = ((_chartEnd - _chartStart).Ticks > TimeSpan.TicksPerDay) ? "MM/dd" : "HH:mm";
                 this.labelXAxisUnit.Text = format;
-                if (r1.XAxisDisplay && flgChartRunning)
+                if (chart.XAxisDisplay && flgChartRunning)
                 {
-                    int width = Math.Max(40, pic.Width / Math.Max(1, r1.XAxisGrids));
-                    for (int i = 0; i <= r1.XAxisGrids; i++)
+                    int width = Math.Max(40, pic.Width / Math.Max(1, chart.XAxisGrids));
+                    for (int i = 0; i <= chart.XAxisGrids; i++)
                     {
-                        DateTime t = _chartStart.AddTicks((_chartEnd - _chartStart).Ticks * i / r1.XAxisGrids);
+                        DateTime t = _chartStart.AddTicks((_chartEnd - _chartStart).Ticks * i / chart.XAxisGrids);
                         Label lbl = AddAxisLabel(_lblXAxis, t.ToString(format), ContentAlignment.TopCenter);
-                        lbl.SetBounds(pic.Left + pic.Width * i / r1.XAxisGrids - width / 2, pic.Bottom + 2, width, lbl.Font.Height + 2);
+                        lbl.SetBounds(pic.Left + pic.Width * i / chart.XAxisGrids - width / 2, pic.Bottom + 2, width, lbl.Font.Height + 2);
                     }
                 }
             }
