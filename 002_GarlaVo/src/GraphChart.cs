@@ -18,46 +18,46 @@ namespace GarlaVo
             // The items are assumed to be boxed ints sorted in ascending order. The first item is
             // the minimum and the last is the maximum. Any item of another type throws
             // InvalidCastException here.
-            int num = (int)cb.Items[0];
-            int num2 = (int)cb.Items[cb.Items.Count - 1];
+            int min = (int)cb.Items[0];
+            int max = (int)cb.Items[cb.Items.Count - 1];
             // The number of digits in the largest item limits how many typed characters are
             // parsed. With a maximum of 24, typing "245" is cut to "24".
-            int num3 = cb.Items[cb.Items.Count - 1].ToString().Length;
-            String ztemp = cb.Text;
-            if ((cb.Text.Length > num3) && (num3 > 0))
+            int maxDigits = cb.Items[cb.Items.Count - 1].ToString().Length;
+            string text = cb.Text;
+            if ((cb.Text.Length > maxDigits) && (maxDigits > 0))
             {
-                ztemp = cb.Text.Substring(0, num3);
+                text = cb.Text.Substring(0, maxDigits);
             }
-            int num4;
+            int value;
             // Text that is not a number falls back to 1, and the clamp below then raises it to the
             // minimum item.
-            if (!int.TryParse(ztemp, out num4))
+            if (!int.TryParse(text, out value))
             {
-                num4 = 1;
+                value = 1;
             }
-            if (num4 > num2)
+            if (value > max)
             {
-                num4 = num2;
+                value = max;
             }
-            else if (num4 < num)
+            else if (value < min)
             {
-                num4 = num;
+                value = min;
             }
             // After clamping, the value can still be missing if the item list has gaps. In that
             // case the typed text is left as it is.
-            if (!cb.Items.Contains(num4))
+            if (!cb.Items.Contains(value))
             {
                 return;
             }
             // Setting SelectedItem raises SelectedIndexChanged, so typing a value also writes it
             // into the chart settings once flgIniChart is set.
-            cb.SelectedItem = num4;
-            cb.SelectedIndex = cb.Items.IndexOf(num4);
-            cb.Text = num4.ToString();
+            cb.SelectedItem = value;
+            cb.SelectedIndex = cb.Items.IndexOf(value);
+            cb.Text = value.ToString();
             // While fewer digits than the maximum have been typed, the caret goes to the end so
             // the user can keep typing. At full length the whole text is selected, so the next key
             // replaces it.
-            if (cb.Text.Length < num3)
+            if (cb.Text.Length < maxDigits)
             {
                 cb.SelectionStart = cb.Text.Length;
                 cb.SelectionLength = 0;
@@ -80,8 +80,8 @@ namespace GarlaVo
             {
                 return;
             }
-            ChartInfor r1 = this.MyGraphSystemInfor.MySystemParamater.MyChartInfor;
-            r1.YAxisGrids = (int)cbox.SelectedItem;
+            ChartInfor chart = this.MyGraphSystemInfor.MySystemParamater.MyChartInfor;
+            chart.YAxisGrids = (int)cbox.SelectedItem;
             this.flgChartSettingChanged = true;
 
             this.flgXMLFileSave = true;
@@ -94,12 +94,11 @@ namespace GarlaVo
 
         private void comboBoxYaxisGrids_KeyPress(object sender, KeyPressEventArgs e)
         {
-            int num;
-            ComboBox cb = (ComboBox)sender;
+            int digit;
             // Only single digit characters pass through. Every other key is swallowed, including
             // Backspace, so the text can only be changed by typing digits or picking from the
             // list.
-            if (int.TryParse(e.KeyChar.ToString(), out num))
+            if (int.TryParse(e.KeyChar.ToString(), out digit))
             {
                 return;
             }
@@ -117,25 +116,25 @@ namespace GarlaVo
             {
                 return;
             }
-            ChartInfor r1 = this.MyGraphSystemInfor.MySystemParamater.MyChartInfor;
+            ChartInfor chart = this.MyGraphSystemInfor.MySystemParamater.MyChartInfor;
             // The index order is taken as 0 = no axes, 1 = Y hidden and X shown, 2 = X hidden and
             // Y shown, 3 = both shown. Reordering the combo box items changes what is displayed.
-            int num = cbox.SelectedIndex;
-            if ((num == 0) || (num == 2))
+            int index = cbox.SelectedIndex;
+            if ((index == 0) || (index == 2))
             {
-                r1.XAxisDisplay = false;
+                chart.XAxisDisplay = false;
             }
             else
             {
-                r1.XAxisDisplay = true;
+                chart.XAxisDisplay = true;
             }
-            if ((num == 0) || (num == 1))
+            if ((index == 0) || (index == 1))
             {
-                r1.YAxisDisplay = false;
+                chart.YAxisDisplay = false;
             }
             else
             {
-                r1.YAxisDisplay = true;
+                chart.YAxisDisplay = true;
             }
             this.flgChartSettingChanged = true;
 
@@ -157,60 +156,60 @@ namespace GarlaVo
         #endregion
         private void ResetXgrids()
         {
-            ChartInfor r1 = this.MyGraphSystemInfor.MySystemParamater.MyChartInfor;
+            ChartInfor chart = this.MyGraphSystemInfor.MySystemParamater.MyChartInfor;
             // The selection is cleared before Items.Clear() so that the selected-index handlers
             // see no stale item while the list is rebuilt.
             this.comboBoxXaxisGrids.SelectedIndex = -1;
             this.comboBoxXaxisGrids.SelectedItem = null;
             this.comboBoxXaxisGrids.Items.Clear();
-            int[] numArray1 = new int[] { 0x18, 0x18, 12, 6 };
-            int[] numArray2 = new int[] { 6, 6, 12, 0x12, 0x18 };
-            if (r1.ChartMode == 2)
+            int[] dayGrids = new int[] { 24, 24, 12, 6 };
+            int[] hourGrids = new int[] { 6, 6, 12, 18, 24 };
+            if (chart.ChartMode == 2)
             {
-                int num;
-                for (num = 1; num <= r1.XAxisMaxGrids; num++)
+                int grids;
+                for (grids = 1; grids <= chart.XAxisMaxGrids; grids++)
                 {
-                    this.comboBoxXaxisGrids.Items.Add(num);
+                    this.comboBoxXaxisGrids.Items.Add(grids);
                 }
                 // GetChartTime() is divided by 864000000000 ticks, one day (10,000,000 ticks per
-                // second). Whole days 0 to 3 pick a preset grid count from numArray1. For example,
+                // second). Whole days 0 to 3 pick a preset grid count from dayGrids. For example,
                 // 2 days gives 12 grids. Spans of 4 days or more keep the day count itself as the
                 // grid count.
-                num = (int)(r1.GetChartTime() / 864000000000L);
-                if ((num >= 0) && (num < numArray1.Length))
+                grids = (int)(chart.GetChartTime() / TimeSpan.TicksPerDay);
+                if ((grids >= 0) && (grids < dayGrids.Length))
                 {
-                    num = numArray1[num];
+                    grids = dayGrids[grids];
                 }
                 // A span under one unit maps to the first array entry, and anything longer keeps
                 // its raw count, so this only guards against a zero or negative result. If the
                 // value chosen is larger than XAxisMaxGrids, it is not in Items and the selection
                 // stays empty.
-                if (num < 1)
+                if (grids < 1)
                 {
-                    num = 1;
+                    grids = 1;
                 }
-                this.comboBoxXaxisGrids.SelectedItem = num;
+                this.comboBoxXaxisGrids.SelectedItem = grids;
             }
             else
             {
-                int num2;
-                for (num2 = 1; num2 <= r1.XAxisMaxGrids; num2++)
+                int grids;
+                for (grids = 1; grids <= chart.XAxisMaxGrids; grids++)
                 {
-                    this.comboBoxXaxisGrids.Items.Add(num2);
+                    this.comboBoxXaxisGrids.Items.Add(grids);
                 }
                 // The divisor 36000000000 ticks is one hour. Whole hours 0 to 4 map through
-                // numArray2, so 3 hours gives 18 grids. Longer spans use the hour count as the
+                // hourGrids, so 3 hours gives 18 grids. Longer spans use the hour count as the
                 // grid count.
-                num2 = (int)(r1.GetChartTime() / 36000000000L);
-                if ((num2 >= 0) && (num2 < numArray2.Length))
+                grids = (int)(chart.GetChartTime() / TimeSpan.TicksPerHour);
+                if ((grids >= 0) && (grids < hourGrids.Length))
                 {
-                    num2 = numArray2[num2];
+                    grids = hourGrids[grids];
                 }
-                if (num2 < 1)
+                if (grids < 1)
                 {
-                    num2 = 1;
+                    grids = 1;
                 }
-                this.comboBoxXaxisGrids.SelectedItem = num2;
+                this.comboBoxXaxisGrids.SelectedItem = grids;
             }
         }
 
@@ -491,9 +490,7 @@ namespace GarlaVo
             long db = t2.Ticks;
             da = da - (da % offset);
             db = db - (db % offset);
-            long value = (da - db) / offset;
-
-            return value;
+            return (da - db) / offset;
         }
 
 
