@@ -328,10 +328,7 @@ namespace GarlaVo{
 
             // Values outside the axis range give rows outside 0..chartHeight, and the cast
             // truncates toward zero.
-            int ret = chartHeight - ((int)valueAdjusted);
-
-
-            return ret;
+            return chartHeight - ((int)valueAdjusted);
 
         }
 

@@ -108,7 +108,7 @@ namespace GarlaVo
 
         {
 
-            object szObject = null;
+            object deserialized = null;
 
             try {
 
@@ -136,7 +136,7 @@ namespace GarlaVo
 
                         //逆シリアル化(総称型としてDeserializeメソッドを使う場合），と同等動作の記述
 
-                        szObject = xs.Deserialize(fs);
+                        deserialized = xs.Deserialize(fs);
 
                         //ストリームを閉じる
 
@@ -146,7 +146,7 @@ namespace GarlaVo
 
                     // Replaced only after deserialization succeeds; on any exception the previous
                     // instance is kept and only a message box is shown.
-                    MySystemParamater = (SystemParameter)szObject;
+                    MySystemParamater = (SystemParameter)deserialized;
 
                     SystemFileExists = true;
 
@@ -163,9 +163,7 @@ namespace GarlaVo
 
             {
 
-                string Message = ex.Message;
-
-                MessageBox.Show(Message, MethodBase.GetCurrentMethod().Name);
+                MessageBox.Show(ex.Message, MethodBase.GetCurrentMethod().Name);
 
             }
         }
@@ -241,9 +239,7 @@ namespace GarlaVo
 
             {
 
-                string Message = ex.Message;
-
-                MessageBox.Show(Message+path, MethodBase.GetCurrentMethod().Name);
+                MessageBox.Show(ex.Message+path, MethodBase.GetCurrentMethod().Name);
 
             }
 
