@@ -79,7 +79,7 @@ namespace GarlaVo
         }
 
         /// <summary>Flags shared with ThreadReadLogData: chart shown, reload wanted, reload running, reload due after being hidden.</summary>
-        internal volatile bool chart_dis;
+        internal volatile bool chartShown;
         internal volatile bool flgFileReload;
         internal volatile bool flgFileLoading;
         internal volatile bool run_restartflg;
@@ -343,8 +343,8 @@ namespace GarlaVo
         private void timer1_Tick(object sender, EventArgs e)
         {
             //タブに隠れている間は読み込まない、表示に戻ったら再読み込み
-            chart_dis = this.Visible;
-            if (chart_dis && run_restartflg)
+            chartShown = this.Visible;
+            if (chartShown && run_restartflg)
             {
                 run_restartflg = false;
                 flgFileReload = true;

@@ -57,7 +57,7 @@ namespace GarlaVo
             while (!readlog_bAbort)
             {
 
-                if (_myGraph.chart_dis)
+                if (_myGraph.chartShown)
                 {
 
                     //データリロードのイベントが有れば実行する  
