@@ -192,7 +192,7 @@ namespace BRISAVIA
         /// Reads one item or a block of consecutive items and stores each value in DataRD under its
         /// own key.
         /// </summary>
-        public Ecst OneItemRead(int nEqNo, ushort sznCom, int szhundredsDigit, int szDataNo)
+        public Ecst OneItemRead(int nEqNo, ushort nCom, int nHundredsDigit, int nDataNo)
         {
             //機器No
             string addrl = _task.GetEqAddr(nEqNo);
@@ -203,38 +203,38 @@ namespace BRISAVIA
             string sitem;
             string sitem1, sitem2;
             // For indexes up to 44 and 63 to 78 the item code is rebuilt: its first character,
-            // then the hex digit szhundredsDigit + 1, then characters 2 and 3; for example with
+            // then the hex digit nHundredsDigit + 1, then characters 2 and 3; for example with
             // digit 0 the new second character is "1".
-            if (sznCom <= 44)
+            if (nCom <= 44)
             {
-                sitem1 = _task.Com_Kmk[sznCom].Substring(2, 2);
-                sitem2 = _task.Com_Kmk[sznCom].Substring(0, 1);
-                sitem = sitem2 + string.Format("{0:x1}", szhundredsDigit + 1) + string.Format("{0:x2}", sitem1);
+                sitem1 = _task.Com_Kmk[nCom].Substring(2, 2);
+                sitem2 = _task.Com_Kmk[nCom].Substring(0, 1);
+                sitem = sitem2 + string.Format("{0:x1}", nHundredsDigit + 1) + string.Format("{0:x2}", sitem1);
                 sitem = sitem.ToUpper();
             }
-            else if (sznCom >= 63 && sznCom <= 78)
+            else if (nCom >= 63 && nCom <= 78)
             {
-                sitem1 = _task.Com_Kmk[sznCom].Substring(2, 2);
-                sitem2 = _task.Com_Kmk[sznCom].Substring(0, 1);
-                sitem = sitem2 + string.Format("{0:x1}", szhundredsDigit + 1) + string.Format("{0:x2}", sitem1);
+                sitem1 = _task.Com_Kmk[nCom].Substring(2, 2);
+                sitem2 = _task.Com_Kmk[nCom].Substring(0, 1);
+                sitem = sitem2 + string.Format("{0:x1}", nHundredsDigit + 1) + string.Format("{0:x2}", sitem1);
                 sitem = sitem.ToUpper();
             }
             else
             {
-                sitem = _task.Com_Kmk[sznCom];
+                sitem = _task.Com_Kmk[nCom];
             }
             string sDtnum;
             string dicKey;
             // A count of 0 is sent as one item, "0001"; any other count goes as four upper-case
             // hex digits, so 18 gives "0012".
-            if (szDataNo == 0)
+            if (nDataNo == 0)
             {
-                sDtnum = string.Format("{0:x4}", szDataNo + 1);
+                sDtnum = string.Format("{0:x4}", nDataNo + 1);
                 sDtnum = sDtnum.ToUpper();
             }
             else
             {
-                sDtnum = string.Format("{0:x4}", szDataNo);
+                sDtnum = string.Format("{0:x4}", nDataNo);
                 sDtnum = sDtnum.ToUpper();
             }
             //リード
@@ -254,31 +254,31 @@ namespace BRISAVIA
             //ディクショナリーに格納
             if (ReadRet == Ecst._OK)
             {
-                // Both loops store exactly one value when szDataNo is 0, and szDataNo values
-                // otherwise, at keys sznCom, sznCom + 1 and so on.
-                if (szDataNo == 0)
+                // Both loops store exactly one value when nDataNo is 0, and nDataNo values
+                // otherwise, at keys nCom, nCom + 1 and so on.
+                if (nDataNo == 0)
                 {
-                    for (ushort i = 0; i <= szDataNo; i++)
+                    for (ushort i = 0; i <= nDataNo; i++)
                     {
                         short readdata = (short)API.ConvHexToInt(_task.PCB1Com.GetNData(null, i + 1));
-                        ushort snCom2 = (ushort)(sznCom + i);
-                        dicKey = Common.GetDicKey(nEqNo, snCom2, szhundredsDigit);
+                        ushort snCom2 = (ushort)(nCom + i);
+                        dicKey = Common.GetDicKey(nEqNo, snCom2, nHundredsDigit);
                         _task.DataRD[dicKey] = readdata;
                     }
                 }
                 else
                 {
-                    for (ushort i = 0; i < szDataNo; i++)
+                    for (ushort i = 0; i < nDataNo; i++)
                     {
                         short readdata = (short)API.ConvHexToInt(_task.PCB1Com.GetNData(null, i + 1));
-                        ushort snCom2 = (ushort)(sznCom + i);
-                        dicKey = Common.GetDicKey(nEqNo, snCom2, szhundredsDigit);
+                        ushort snCom2 = (ushort)(nCom + i);
+                        dicKey = Common.GetDicKey(nEqNo, snCom2, nHundredsDigit);
                         _task.DataRD[dicKey] = readdata;
                     }
                 }
 
                 // Index 140 also refreshes the A1Flag bits, read from the key with digit 0.
-                if (sznCom == 140)
+                if (nCom == 140)
                 {
                     _task.A1Flag[nEqNo].IntData = _task.DataRD[Common.GetDicKey(nEqNo, 140, 0)];
                 }
@@ -296,26 +296,26 @@ namespace BRISAVIA
         /// 1項目ライト
         /// </summary>
         /// <param name="nEqNo">機器No</param>
-        /// <param name="sznCom">読み込むW1("A051",D0xA150",0xA0xx=0x40+xx)</param>
+        /// <param name="nCom">読み込むW1("A051",D0xA150",0xA0xx=0x40+xx)</param>
         /// <param name="szData">書き込む値</param>
         /// <returns>エラー種類</returns>
-        public Ecst OneItemWrite(int nEqNo, ushort sznCom, ushort szhundredsDigit, int szDataNo, string szData, bool bReadChk = true)
+        public Ecst OneItemWrite(int nEqNo, ushort nCom, ushort nHundredsDigit, int nDataNo, string szData, bool bReadChk = true)
         {
-            if (!CheckWriteEnable(nEqNo, sznCom, szData))
+            if (!CheckWriteEnable(nEqNo, nCom, szData))
             {
                 return Ecst._OK;
             }
             // Some items get their own timeout for this write; the finally block always puts back
             // the configured value.
-            if (sznCom == 86)
+            if (nCom == 86)
             {
                 _task.PCB1Com.TimeOut = 2000;
             }
-            if (sznCom == 120)
+            if (nCom == 120)
             {
                 _task.PCB1Com.TimeOut = 500;
             }
-            if (sznCom == 87 || sznCom == 88 || sznCom == 90 || sznCom == 95 || sznCom == 100 || sznCom == 107)
+            if (nCom == 87 || nCom == 88 || nCom == 90 || nCom == 95 || nCom == 100 || nCom == 107)
             {
                 _task.PCB1Com.TimeOut = 500;
             }
@@ -326,42 +326,42 @@ namespace BRISAVIA
 
             //リードデータ
             string data = string.Empty;
-            string dicKey = Common.GetDicKey(nEqNo, sznCom, szhundredsDigit);
+            string dicKey = Common.GetDicKey(nEqNo, nCom, nHundredsDigit);
 
             string sitem;
             string sitem1, sitem2;
-            if (sznCom <= 44)
+            if (nCom <= 44)
             {
-                sitem1 = _task.Com_Kmk[sznCom].Substring(2, 2);
-                sitem2 = _task.Com_Kmk[sznCom].Substring(0, 1);
-                sitem = sitem2 + string.Format("{0:x1}", szhundredsDigit + 1) + string.Format("{0:x2}", sitem1);
+                sitem1 = _task.Com_Kmk[nCom].Substring(2, 2);
+                sitem2 = _task.Com_Kmk[nCom].Substring(0, 1);
+                sitem = sitem2 + string.Format("{0:x1}", nHundredsDigit + 1) + string.Format("{0:x2}", sitem1);
                 sitem = sitem.ToUpper();
             }
-            else if (sznCom >= 63 && sznCom <= 78)
+            else if (nCom >= 63 && nCom <= 78)
             {
-                sitem1 = _task.Com_Kmk[sznCom].Substring(2, 2);
-                sitem2 = _task.Com_Kmk[sznCom].Substring(0, 1);
-                sitem = sitem2 + string.Format("{0:x1}", szhundredsDigit + 1) + string.Format("{0:x2}", sitem1);
+                sitem1 = _task.Com_Kmk[nCom].Substring(2, 2);
+                sitem2 = _task.Com_Kmk[nCom].Substring(0, 1);
+                sitem = sitem2 + string.Format("{0:x1}", nHundredsDigit + 1) + string.Format("{0:x2}", sitem1);
                 sitem = sitem.ToUpper();
             }
             else
             {
-                sitem = _task.Com_Kmk[sznCom];
+                sitem = _task.Com_Kmk[nCom];
             }
             string sDtnum;
             string sBtnum;
             // The byte count is twice the item count, two bytes per item: a count of 3 sends
             // "0003" and "06".
-            if (szDataNo == 0)
+            if (nDataNo == 0)
             {
-                sDtnum = string.Format("{0:x4}", szDataNo + 1);
-                sBtnum = string.Format("{0:x2}", 2 * (szDataNo + 1));
+                sDtnum = string.Format("{0:x4}", nDataNo + 1);
+                sBtnum = string.Format("{0:x2}", 2 * (nDataNo + 1));
             }
             else
             {
-                sDtnum = string.Format("{0:x4}", szDataNo);
+                sDtnum = string.Format("{0:x4}", nDataNo);
                 sDtnum = sDtnum.ToUpper();
-                sBtnum = string.Format("{0:x2}", 2 * szDataNo);
+                sBtnum = string.Format("{0:x2}", 2 * nDataNo);
                 sBtnum = sBtnum.ToUpper();
             }
 
@@ -405,28 +405,28 @@ namespace BRISAVIA
                     Ecst rRe = _task.ComErrMk(nEqNo, data);
                     if (rRe == Ecst._OK)
                     {
-                        if (szDataNo == 0)
+                        if (nDataNo == 0)
                         {
-                            for (ushort i = 0; i <= szDataNo; i++)
+                            for (ushort i = 0; i <= nDataNo; i++)
                             {
                                 short readdata = (short)API.ConvHexToInt(_task.PCB1Com.GetNData(null, i + 1));
-                                ushort snCom2 = (ushort)(sznCom + i);
-                                dicKey = Common.GetDicKey(nEqNo, snCom2, szhundredsDigit);
+                                ushort snCom2 = (ushort)(nCom + i);
+                                dicKey = Common.GetDicKey(nEqNo, snCom2, nHundredsDigit);
                                 _task.DataRD[dicKey] = readdata;
                             }
                         }
                         else
                         {
-                            for (ushort i = 0; i < szDataNo; i++)
+                            for (ushort i = 0; i < nDataNo; i++)
                             {
                                 short readdata = (short)API.ConvHexToInt(_task.PCB1Com.GetNData(null, i + 1));
-                                ushort snCom2 = (ushort)(sznCom + i);
-                                dicKey = Common.GetDicKey(nEqNo, snCom2, szhundredsDigit);
+                                ushort snCom2 = (ushort)(nCom + i);
+                                dicKey = Common.GetDicKey(nEqNo, snCom2, nHundredsDigit);
                                 _task.DataRD[dicKey] = readdata;
                             }
                         }
                         //--------------------------
-                        if (sznCom == 119 && _task.A1Flag[nEqNo].BitONCheck(1))
+                        if (nCom == 119 && _task.A1Flag[nEqNo].BitONCheck(1))
                         {
                             if (_task.DataRD[Common.GetDicKey(nEqNo, 105, 0)] == 1 || _task.DataRD[Common.GetDicKey(nEqNo, 106, 0)] == 1)
                             {
@@ -434,7 +434,7 @@ namespace BRISAVIA
                             }
                         }
                         //--------------------------
-                        if (sznCom == 45)
+                        if (nCom == 45)
                         {
                             sitem = _task.Com_Kmk[136];
                             try
@@ -450,15 +450,15 @@ namespace BRISAVIA
                             {
                                 short readdata = (short)API.ConvHexToInt(_task.PCB1Com.GetNData(null, 1));
                                 ushort snCom2 = (ushort)136;
-                                dicKey = Common.GetDicKey(nEqNo, snCom2, szhundredsDigit);
+                                dicKey = Common.GetDicKey(nEqNo, snCom2, nHundredsDigit);
                                 _task.DataRD[dicKey] = readdata;
                                 _task.Mon3_StateFlag[nEqNo].IntData = _task.DataRD[dicKey];
                             }
                         }
                         //--------------------------
-                        if (_task.GetEListType(sznCom) != EListType._OneKmk)
+                        if (_task.GetEListType(nCom) != EListType._OneKmk)
                         {
-                            _task.ThreadReadStart(nEqNo, _task.GetItemList(_task.GetEListType(sznCom), 0), true);
+                            _task.ThreadReadStart(nEqNo, _task.GetItemList(_task.GetEListType(nCom), 0), true);
                         }
                     }
                     else if (rRe >= Ecst._RXERR)
@@ -470,7 +470,7 @@ namespace BRISAVIA
                 {
                     // Without the read-back, only items 120, 121 and 122 refresh the status items
                     // 130 and 136.
-                    if (sznCom == 120)//615
+                    if (nCom == 120)//615
                     {
                         // For 120 a value of "0000" reads only item 136; any other value reads 130
                         // first, and 136 only when that read succeeds.
@@ -490,7 +490,7 @@ namespace BRISAVIA
                             {
                                 short readdata = (short)API.ConvHexToInt(_task.PCB1Com.GetNData(null, 1));
                                 ushort snCom2 = (ushort)136;
-                                dicKey = Common.GetDicKey(nEqNo, snCom2, szhundredsDigit);
+                                dicKey = Common.GetDicKey(nEqNo, snCom2, nHundredsDigit);
                                 _task.DataRD[dicKey] = readdata;
                                 _task.Mon3_StateFlag[nEqNo].IntData = _task.DataRD[dicKey];
                             }
@@ -511,7 +511,7 @@ namespace BRISAVIA
                             {
                                 short readdata = (short)API.ConvHexToInt(_task.PCB1Com.GetNData(null, 1));
                                 ushort snCom2 = (ushort)130;
-                                dicKey = Common.GetDicKey(nEqNo, snCom2, szhundredsDigit);
+                                dicKey = Common.GetDicKey(nEqNo, snCom2, nHundredsDigit);
                                 _task.DataRD[dicKey] = readdata;
 
                                 sitem = _task.Com_Kmk[136];
@@ -528,14 +528,14 @@ namespace BRISAVIA
                                 {
                                     readdata = (short)API.ConvHexToInt(_task.PCB1Com.GetNData(null, 1));
                                     snCom2 = (ushort)136;
-                                    dicKey = Common.GetDicKey(nEqNo, snCom2, szhundredsDigit);
+                                    dicKey = Common.GetDicKey(nEqNo, snCom2, nHundredsDigit);
                                     _task.DataRD[dicKey] = readdata;
                                     _task.Mon3_StateFlag[nEqNo].IntData = _task.DataRD[dicKey];
                                 }
                             }
                         }
                     }
-                    else if (sznCom == 122)//620
+                    else if (nCom == 122)//620
                     {
                         sitem = _task.Com_Kmk[130];
                         try
@@ -551,11 +551,11 @@ namespace BRISAVIA
                         {
                             short readdata = (short)API.ConvHexToInt(_task.PCB1Com.GetNData(null, 1));
                             ushort snCom2 = (ushort)130;
-                            dicKey = Common.GetDicKey(nEqNo, snCom2, szhundredsDigit);
+                            dicKey = Common.GetDicKey(nEqNo, snCom2, nHundredsDigit);
                             _task.DataRD[dicKey] = readdata;
                         }
                     }
-                    else if (sznCom == 121)//621
+                    else if (nCom == 121)//621
                     {
                         sitem = _task.Com_Kmk[136];
                         try
@@ -571,7 +571,7 @@ namespace BRISAVIA
                         {
                             short readdata = (short)API.ConvHexToInt(_task.PCB1Com.GetNData(null, 1));
                             ushort snCom2 = (ushort)136;
-                            dicKey = Common.GetDicKey(nEqNo, snCom2, szhundredsDigit);
+                            dicKey = Common.GetDicKey(nEqNo, snCom2, nHundredsDigit);
                             _task.DataRD[dicKey] = readdata;
                             _task.Mon3_StateFlag[nEqNo].IntData = _task.DataRD[dicKey];
                         }
@@ -581,7 +581,7 @@ namespace BRISAVIA
 
             // Item 122 always turns the displays back on, and a write error on it sets no error
             // flags.
-            if(sznCom == 122)
+            if(nCom == 122)
             {
                 _task.MainDispEnable = true;
                 _task.SubDispEnable = true;
@@ -597,9 +597,9 @@ namespace BRISAVIA
 
 
         //ライト禁止条件
-        private bool CheckWriteEnable(int nEqNo, ushort sznCom, string szData)
+        private bool CheckWriteEnable(int nEqNo, ushort nCom, string szData)
         {
-            switch(sznCom)
+            switch(nCom)
             {
                 case 45://放炎ハソ
                     //PCBステータスMon3_StateFlag

@@ -428,9 +428,9 @@ namespace BRISAVIA
         /// "05:0042:1". Wider values are not truncated, so keys stay unique but lose their fixed
         /// width.
         /// </summary>
-        public static string GetDicKey(int nEqNo, ushort sznCom, int hundredDigit)
+        public static string GetDicKey(int nEqNo, ushort nCom, int hundredDigit)
         {
-            return string.Format("{0:00}:{1:0000}:{2:0}", nEqNo, sznCom, hundredDigit);
+            return string.Format("{0:00}:{1:0000}:{2:0}", nEqNo, nCom, hundredDigit);
         }
     }
 }
