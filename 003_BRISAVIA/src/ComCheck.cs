@@ -50,8 +50,7 @@ namespace BRISAVIA
                     {
                         // With no recorded error the port is reopened here to probe it; a false
                         // result or an exception counts as a lost port.
-                        bool chk = _task.PCB1Com.PortOpen();
-                        if(!chk)
+                        if(!_task.PCB1Com.PortOpen())
                         {
                             _task.ComPortOpen = false;
                             string sMsg;
@@ -156,8 +155,7 @@ namespace BRISAVIA
                 if (!_task.ComPortOpen)
                 {
                     _task.PCB1Com.PortClose();
-                    bool bitStat = _task.PCB1Com.PortOpen();
-                    if (bitStat)
+                    if (_task.PCB1Com.PortOpen())
                     {
                         _task.ComPortOpen = true;
                     }
@@ -201,22 +199,22 @@ namespace BRISAVIA
             //リードデータ
             string data = string.Empty;
             string sitem;
-            string sitem1, sitem2;
+            string sItemTail, sItemHead;
             // For indexes up to 44 and 63 to 78 the item code is rebuilt: its first character,
             // then the hex digit nHundredsDigit + 1, then characters 2 and 3; for example with
             // digit 0 the new second character is "1".
             if (nCom <= 44)
             {
-                sitem1 = _task.Com_Kmk[nCom].Substring(2, 2);
-                sitem2 = _task.Com_Kmk[nCom].Substring(0, 1);
-                sitem = sitem2 + string.Format("{0:x1}", nHundredsDigit + 1) + string.Format("{0:x2}", sitem1);
+                sItemTail = _task.Com_Kmk[nCom].Substring(2, 2);
+                sItemHead = _task.Com_Kmk[nCom].Substring(0, 1);
+                sitem = sItemHead + string.Format("{0:x1}", nHundredsDigit + 1) + string.Format("{0:x2}", sItemTail);
                 sitem = sitem.ToUpper();
             }
             else if (nCom >= 63 && nCom <= 78)
             {
-                sitem1 = _task.Com_Kmk[nCom].Substring(2, 2);
-                sitem2 = _task.Com_Kmk[nCom].Substring(0, 1);
-                sitem = sitem2 + string.Format("{0:x1}", nHundredsDigit + 1) + string.Format("{0:x2}", sitem1);
+                sItemTail = _task.Com_Kmk[nCom].Substring(2, 2);
+                sItemHead = _task.Com_Kmk[nCom].Substring(0, 1);
+                sitem = sItemHead + string.Format("{0:x1}", nHundredsDigit + 1) + string.Format("{0:x2}", sItemTail);
                 sitem = sitem.ToUpper();
             }
             else
@@ -329,19 +327,19 @@ namespace BRISAVIA
             string dicKey = Common.GetDicKey(nEqNo, nCom, nHundredsDigit);
 
             string sitem;
-            string sitem1, sitem2;
+            string sItemTail, sItemHead;
             if (nCom <= 44)
             {
-                sitem1 = _task.Com_Kmk[nCom].Substring(2, 2);
-                sitem2 = _task.Com_Kmk[nCom].Substring(0, 1);
-                sitem = sitem2 + string.Format("{0:x1}", nHundredsDigit + 1) + string.Format("{0:x2}", sitem1);
+                sItemTail = _task.Com_Kmk[nCom].Substring(2, 2);
+                sItemHead = _task.Com_Kmk[nCom].Substring(0, 1);
+                sitem = sItemHead + string.Format("{0:x1}", nHundredsDigit + 1) + string.Format("{0:x2}", sItemTail);
                 sitem = sitem.ToUpper();
             }
             else if (nCom >= 63 && nCom <= 78)
             {
-                sitem1 = _task.Com_Kmk[nCom].Substring(2, 2);
-                sitem2 = _task.Com_Kmk[nCom].Substring(0, 1);
-                sitem = sitem2 + string.Format("{0:x1}", nHundredsDigit + 1) + string.Format("{0:x2}", sitem1);
+                sItemTail = _task.Com_Kmk[nCom].Substring(2, 2);
+                sItemHead = _task.Com_Kmk[nCom].Substring(0, 1);
+                sitem = sItemHead + string.Format("{0:x1}", nHundredsDigit + 1) + string.Format("{0:x2}", sItemTail);
                 sitem = sitem.ToUpper();
             }
             else
@@ -379,7 +377,7 @@ namespace BRISAVIA
             }
             finally
             {
-                _task.PCB1Com.TimeOut = (int)_task.OCK.Com.TimeOut;
+                _task.PCB1Com.TimeOut = _task.OCK.Com.TimeOut;
             }
 
             //通信異常判定
@@ -402,8 +400,8 @@ namespace BRISAVIA
                         // A failed read leaves no reply, so the write's reply is not taken for it.
                         data = string.Empty;
                     }
-                    Ecst rRe = _task.ComErrMk(nEqNo, data);
-                    if (rRe == Ecst._OK)
+                    Ecst ReadRet = _task.ComErrMk(nEqNo, data);
+                    if (ReadRet == Ecst._OK)
                     {
                         if (nDataNo == 0)
                         {
@@ -426,7 +424,7 @@ namespace BRISAVIA
                             }
                         }
                         //--------------------------
-                        if (nCom == 119 && _task.A1Flag[nEqNo].BitONCheck(1))
+                        if (nCom == 119 && _task.A1Flag[nEqNo].BitONCheck(TaskMgr.A1_ZERO_RATION))
                         {
                             if (_task.DataRD[Common.GetDicKey(nEqNo, 105, 0)] == 1 || _task.DataRD[Common.GetDicKey(nEqNo, 106, 0)] == 1)
                             {
@@ -445,11 +443,11 @@ namespace BRISAVIA
                             {
                                 data = string.Empty;
                             }
-                            rRe = _task.ComErrMk(nEqNo, data);
-                            if (rRe == Ecst._OK)
+                            ReadRet = _task.ComErrMk(nEqNo, data);
+                            if (ReadRet == Ecst._OK)
                             {
                                 short readdata = (short)API.ConvHexToInt(_task.PCB1Com.GetNData(null, 1));
-                                ushort snCom2 = (ushort)136;
+                                ushort snCom2 = 136;
                                 dicKey = Common.GetDicKey(nEqNo, snCom2, nHundredsDigit);
                                 _task.DataRD[dicKey] = readdata;
                                 _task.Mon3_StateFlag[nEqNo].IntData = _task.DataRD[dicKey];
@@ -461,7 +459,7 @@ namespace BRISAVIA
                             _task.ThreadReadStart(nEqNo, _task.GetItemList(_task.GetEListType(nCom), 0), true);
                         }
                     }
-                    else if (rRe >= Ecst._RXERR)
+                    else if (ReadRet >= Ecst._RXERR)
                     {
                         _task.ReadError = true;
                     }
@@ -485,11 +483,11 @@ namespace BRISAVIA
                             {
                                 data = string.Empty;
                             }
-                            Ecst rRe = _task.ComErrMk(nEqNo, data);
-                            if (rRe == Ecst._OK)
+                            Ecst ReadRet = _task.ComErrMk(nEqNo, data);
+                            if (ReadRet == Ecst._OK)
                             {
                                 short readdata = (short)API.ConvHexToInt(_task.PCB1Com.GetNData(null, 1));
-                                ushort snCom2 = (ushort)136;
+                                ushort snCom2 = 136;
                                 dicKey = Common.GetDicKey(nEqNo, snCom2, nHundredsDigit);
                                 _task.DataRD[dicKey] = readdata;
                                 _task.Mon3_StateFlag[nEqNo].IntData = _task.DataRD[dicKey];
@@ -506,11 +504,11 @@ namespace BRISAVIA
                             {
                                 data = string.Empty;
                             }
-                            Ecst rRe = _task.ComErrMk(nEqNo, data);
-                            if (rRe == Ecst._OK)
+                            Ecst ReadRet = _task.ComErrMk(nEqNo, data);
+                            if (ReadRet == Ecst._OK)
                             {
                                 short readdata = (short)API.ConvHexToInt(_task.PCB1Com.GetNData(null, 1));
-                                ushort snCom2 = (ushort)130;
+                                ushort snCom2 = 130;
                                 dicKey = Common.GetDicKey(nEqNo, snCom2, nHundredsDigit);
                                 _task.DataRD[dicKey] = readdata;
 
@@ -523,11 +521,11 @@ namespace BRISAVIA
                                 {
                                     data = string.Empty;
                                 }
-                                rRe = _task.ComErrMk(nEqNo, data);
-                                if (rRe == Ecst._OK)
+                                ReadRet = _task.ComErrMk(nEqNo, data);
+                                if (ReadRet == Ecst._OK)
                                 {
                                     readdata = (short)API.ConvHexToInt(_task.PCB1Com.GetNData(null, 1));
-                                    snCom2 = (ushort)136;
+                                    snCom2 = 136;
                                     dicKey = Common.GetDicKey(nEqNo, snCom2, nHundredsDigit);
                                     _task.DataRD[dicKey] = readdata;
                                     _task.Mon3_StateFlag[nEqNo].IntData = _task.DataRD[dicKey];
@@ -546,11 +544,11 @@ namespace BRISAVIA
                         {
                             data = string.Empty;
                         }
-                        Ecst rRe = _task.ComErrMk(nEqNo, data);
-                        if (rRe == Ecst._OK)
+                        Ecst ReadRet = _task.ComErrMk(nEqNo, data);
+                        if (ReadRet == Ecst._OK)
                         {
                             short readdata = (short)API.ConvHexToInt(_task.PCB1Com.GetNData(null, 1));
-                            ushort snCom2 = (ushort)130;
+                            ushort snCom2 = 130;
                             dicKey = Common.GetDicKey(nEqNo, snCom2, nHundredsDigit);
                             _task.DataRD[dicKey] = readdata;
                         }
@@ -566,11 +564,11 @@ namespace BRISAVIA
                         {
                             data = string.Empty;
                         }
-                        Ecst rRe = _task.ComErrMk(nEqNo, data);
-                        if (rRe == Ecst._OK)
+                        Ecst ReadRet = _task.ComErrMk(nEqNo, data);
+                        if (ReadRet == Ecst._OK)
                         {
                             short readdata = (short)API.ConvHexToInt(_task.PCB1Com.GetNData(null, 1));
-                            ushort snCom2 = (ushort)136;
+                            ushort snCom2 = 136;
                             dicKey = Common.GetDicKey(nEqNo, snCom2, nHundredsDigit);
                             _task.DataRD[dicKey] = readdata;
                             _task.Mon3_StateFlag[nEqNo].IntData = _task.DataRD[dicKey];
@@ -604,13 +602,13 @@ namespace BRISAVIA
                 case 45://放炎ハソ
                     //PCBステータスMon3_StateFlag
                     //停止中は放炎パッチは禁止
-                    if (_task.Mon3_StateFlag[nEqNo].BitONCheck(0x0004))
+                    if (_task.Mon3_StateFlag[nEqNo].BitONCheck(TaskMgr.MON_RUNSTOP_ATSTEP))
                     {
                         // Only "0001" means on; any other string counts as off.
-                        bool bHansen = (szData == "0001" ? true : false);
+                        bool bHansen = (szData == "0001");
                         // Bit 0x0002 holds the current state, so a write that would not change it
                         // is refused.
-                        if (bHansen == (_task.Mon3_StateFlag[nEqNo].BitONCheck(0x0002)))
+                        if (bHansen == (_task.Mon3_StateFlag[nEqNo].BitONCheck(TaskMgr.MON_RUNSTOP_DH)))
                         {
                             //放炎中または停止中に同じ条件で放炎のセットはしない
                             return false;
@@ -624,7 +622,7 @@ namespace BRISAVIA
                     break;
                 case 119:
                     //停止中はパリティは禁止
-                    if(_task.Mon3_StateFlag[nEqNo].BitONCheck(0x0004))
+                    if(_task.Mon3_StateFlag[nEqNo].BitONCheck(TaskMgr.MON_RUNSTOP_ATSTEP))
                     {
                         return false;
                     }
@@ -642,7 +640,7 @@ namespace BRISAVIA
         {
 
             bool rt = false;
-            ushort striFlagA125;
+            ushort nCom;
             string addr;
             string sitem;
             string rdata;
@@ -650,15 +648,15 @@ namespace BRISAVIA
             Ecst ret;
             try
             {
-                striFlagA125 = 125;
-                sitem = _task.Com_Kmk[striFlagA125];
+                nCom = 125;
+                sitem = _task.Com_Kmk[nCom];
 
                 //選択された機器No
                 if (nEqNo != 999)
                 {
                     addr = _task.GetEqAddr(nEqNo);
                     addr = addr.ToUpper();
-                    dicKey = Common.GetDicKey(nEqNo, striFlagA125,0);
+                    dicKey = Common.GetDicKey(nEqNo, nCom,0);
                     try
                     {
                         rdata = _task.Sendcomm.ReadDT(addr, sitem, 3);
@@ -692,13 +690,13 @@ namespace BRISAVIA
                     for (int i = 0; i < _task.OCK.ConnectCnt; i++)
                     {
                         // Board numbers start at 1, so loop index 0 checks board 1.
-                        var dlrNo = (int)(i + 1);
+                        var eqNo = i + 1;
                         // ForceEnd stops the scan early; boards not yet reached keep their earlier
                         // DataConnect state.
                         if (_task.ForceEnd) break;
-                        addr = _task.GetEqAddr(dlrNo);
+                        addr = _task.GetEqAddr(eqNo);
                         addr = addr.ToUpper();
-                        dicKey = Common.GetDicKey(dlrNo, striFlagA125,0);
+                        dicKey = Common.GetDicKey(eqNo, nCom,0);
                         try
                         {
                             rdata = _task.Sendcomm.ReadDT(addr, sitem, 3);
@@ -711,19 +709,19 @@ namespace BRISAVIA
                             // it are not checked.
                             return rt;
                         }
-                        ret = _task.ComErrMk(dlrNo, rdata);
+                        ret = _task.ComErrMk(eqNo, rdata);
                         if (ret == Ecst._OK)
                         {
                             rt = true;
                             _task.DataRD[dicKey] = (short)API.ConvHexToInt(_task.PCB1Com.GetNData(null, 1));
                             _task.DataEmpty[dicKey] = false;
-                            _task.DataConnect[dlrNo] = true;
-                            _task.RunItemArr.Add((short)dlrNo);
+                            _task.DataConnect[eqNo] = true;
+                            _task.RunItemArr.Add((short)eqNo);
                         }
                         else
                         {
                             _task.DataEmpty[dicKey] = true;
-                            _task.DataConnect[dlrNo] = false;
+                            _task.DataConnect[eqNo] = false;
                         }
                     }
                 }
