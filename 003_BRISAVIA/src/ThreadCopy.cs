@@ -105,7 +105,7 @@ namespace BRISAVIA
                     int nDataNo = item.DataNo;
 
                     //PCB1Commの読出し設定
-                    _task.PCB1Com.TimeOut = (int)item.TimeOut;
+                    _task.PCB1Com.TimeOut = item.TimeOut;
 
                     szData = "";
                     // A DataNo of 0 still sends one word: the <= loop runs once for wkDataNo 0.

@@ -93,7 +93,7 @@ namespace BRISAVIA
                     nCom = lstItems[i].nCom;
                     nDataNo = lstItems[i].DataNo;
                     nKeta = lstItems[i].hundredsDigit;
-                    _task.PCB1Com.TimeOut = (int)lstItems[i].TimeOut;
+                    _task.PCB1Com.TimeOut = lstItems[i].TimeOut;
                     _task.Sendcomm.OneItemRead(nEqNo, nCom, nKeta, nDataNo);
 
                     // Pause after each item read. While the progress screen is shown, this thread
@@ -104,7 +104,7 @@ namespace BRISAVIA
 
                     // Percent of items finished, 0..100; e.g. item 3 of 4 gives 75.0. The count is
                     // never zero here because the loop body only runs when items exist.
-                    _dProgressValue = ((double)(i + 1) / (double)lstItems.Count) * 100.0;
+                    _dProgressValue = ((double)(i + 1) / lstItems.Count) * 100.0;
                     frm.ProgressValue = _dProgressValue;
                     frm.lblpercent.Text = (int)_dProgressValue + "% " + Properties.Resources.msg0181 + "...";         // 割合
                     _task._dProgressValue = _dProgressValue;

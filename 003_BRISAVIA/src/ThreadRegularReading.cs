@@ -371,9 +371,7 @@ namespace BRISAVIA
                         {
                             // A failure on any later poll marks only the one word this poll read
                             // as empty.
-                            ushort uComIndex2;
-                            uComIndex2 = uComIndex;
-                            strDicKey = Common.GetDicKey(nEqNo, uComIndex2, 0);
+                            strDicKey = Common.GetDicKey(nEqNo, uComIndex, 0);
 
                             _task.DataEmpty[strDicKey] = true;
                         }
@@ -397,7 +395,7 @@ namespace BRISAVIA
                 if (_task.OCK.Com.Protocol == 0)
                 {
                     //Protocol = PGM-DE
-                    if (_task.Mon3_StateFlag[nEqNo].BitOFFCheck(4))
+                    if (_task.Mon3_StateFlag[nEqNo].BitOFFCheck(TaskMgr.MON_RUNSTOP_ATSTEP))
                     {
                         // When bit 4 of the extended flag is off, only indexes 0..6 are used.
                         // Jumping to 15 makes the next increment reach 16 and move to the next
@@ -440,7 +438,7 @@ namespace BRISAVIA
                 COMMRW_INF.TimeOut = 250;
 
                 // Cycle start check
-                if (_task.Mon3_StateFlag[nEq].BitOFFCheck(4))
+                if (_task.Mon3_StateFlag[nEq].BitOFFCheck(TaskMgr.MON_RUNSTOP_ATSTEP))
                 {
                     // Indexes past the short table fall back to 0, which matters if bit 4 switches
                     // off in the middle of a unit's turn.
@@ -461,7 +459,7 @@ namespace BRISAVIA
                             break;
                         case 3:
                             //Bit 1 = Check flag
-                            if (_task.A1Flag[nEq].BitONCheck(1))
+                            if (_task.A1Flag[nEq].BitONCheck(TaskMgr.A1_ZERO_RATION))
                             {
                                 COMMRW_INF.nCom = 0x84;   //B0132
                             }
@@ -562,7 +560,7 @@ namespace BRISAVIA
         private string MakeText(Int16 sValue, Int16 sDigit)
         {
             string strRet = string.Empty;
-            double dValue = sValue / Math.Pow(10d, (double)(sDigit));
+            double dValue = sValue / Math.Pow(10d, sDigit);
             switch (sDigit)
             {
                 case 0:

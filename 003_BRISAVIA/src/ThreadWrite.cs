@@ -118,7 +118,7 @@ namespace BRISAVIA
             // before WriteStart.
             int nEqNo = this._nWriteEqNo;
             string strDicKey;
-            string _PCB1WriteData = "";
+            string szWriteData = "";
             int nDProcNum;   //Created bottom size
             ushort uCom;   //command
             ushort iHundredsDigit; //Decimal point
@@ -155,8 +155,8 @@ namespace BRISAVIA
                     uCom = lstItems[i].nCom;
                     iHundredsDigit = lstItems[i].hundredsDigit;
                     nDProcNum = lstItems[i].DataNo;
-                    _task.PCB1Com.TimeOut = (int)lstItems[i].TimeOut;
-                    _PCB1WriteData = "";
+                    _task.PCB1Com.TimeOut = lstItems[i].TimeOut;
+                    szWriteData = "";
                     // DataNo 0 means one word, so the loop runs once for index 0. Otherwise DataNo
                     // words are sent.
                     if (nDProcNum == 0)
@@ -171,7 +171,7 @@ namespace BRISAVIA
                             sValue = this._task.DataRD[strDicKey];
                             // Each value becomes exactly four hex digits. A short hex string is
                             // padded on the left with zeros, so 0x1A gives "001A".
-                            _PCB1WriteData += API.Right("0000" + API.ConvShortToHex(sValue), 4);
+                            szWriteData += API.Right("0000" + API.ConvShortToHex(sValue), 4);
 
                         }
                     }
@@ -184,13 +184,13 @@ namespace BRISAVIA
 
                             strDicKey = Common.GetDicKey(nEqNo, uIndex2, iHundredsDigit);
                             sValue = this._task.DataRD[strDicKey];
-                            _PCB1WriteData += API.Right("0000" + API.ConvShortToHex(sValue), 4);
+                            szWriteData += API.Right("0000" + API.ConvShortToHex(sValue), 4);
 
                         }
                     }
 
                     Ecst WRITE_State = Ecst._Init;
-                    WRITE_State = this._task.Sendcomm.OneItemWrite(nEqNo, uCom, iHundredsDigit, nDProcNum, _PCB1WriteData, false);
+                    WRITE_State = this._task.Sendcomm.OneItemWrite(nEqNo, uCom, iHundredsDigit, nDProcNum, szWriteData, false);
                     // Download_WriteError stays set after the first failed item. The later items
                     // are still written.
                     if (this._task.Download_WriteError == false && WRITE_State != Ecst._NmlEnd)
