@@ -338,22 +338,22 @@ namespace BRISAVIA
         /// <summary>
         /// 10進数から2進数への変換
         /// </summary>
-        /// <param name="szValue"></param>
+        /// <param name="lngValue"></param>
         /// <returns></returns>
-        public static string DecToBin(long szValue)
+        public static string DecToBin(long lngValue)
         {
             string szReturn = "0";
 
-            long temp1 = 0;
-            long temp2 = 0;
-            long temp3 = 1;
+            long lngBinDigits = 0;
+            long lngRest = 0;
+            long lngPlace = 1;
 
-            for (temp2 = szValue; temp2 > 0; temp2 /= 2)
+            for (lngRest = lngValue; lngRest > 0; lngRest /= 2)
             {
-                temp1 += szValue % 2 * temp3;
-                szReturn = temp1.ToString();
-                temp3 *= 10;
-                szValue /= 2;
+                lngBinDigits += lngValue % 2 * lngPlace;
+                szReturn = lngBinDigits.ToString();
+                lngPlace *= 10;
+                lngValue /= 2;
             }
 
             return szReturn;
@@ -368,24 +368,24 @@ namespace BRISAVIA
         {
             long lngRetValue = 0;
             int wkValue = 0;
-            int temp1 = 1;
-            int temp2 = 1;
+            int nWeight = 1;
+            int nPos = 1;
             // Convert.ToInt32 throws on non-numeric text or on values beyond int range, which
             // means more than 10 digits.
             wkValue = Convert.ToInt32(szValue);
-            for (int temp3 = wkValue; temp3 > 0; temp3 /= 10)
+            for (int nRest = wkValue; nRest > 0; nRest /= 10)
             {
-                int temp4 = temp3 % 10;
-                if (temp2 == 1)
+                int nDigit = nRest % 10;
+                if (nPos == 1)
                 {
-                    temp1 = temp1;
+                    nWeight = nWeight;
                 }
                 else
                 {
-                    temp1 *= 2;
+                    nWeight *= 2;
                 }
-                lngRetValue += temp4 * temp1;
-                temp2++;
+                lngRetValue += nDigit * nWeight;
+                nPos++;
             }
 
             return lngRetValue;

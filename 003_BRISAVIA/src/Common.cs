@@ -413,12 +413,11 @@ namespace BRISAVIA
         {
             try
             {
-                DateTime excelDateTime = Convert.ToDateTime(dtDateTime);
-                return excelDateTime.ToOADate();
+                return dtDateTime.ToOADate();
             }
             catch (Exception ex)
             {
-                string empty = ex.Message;
+                _ = ex.Message;
             }
 
             return 0;
