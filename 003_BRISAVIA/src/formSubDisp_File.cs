@@ -134,14 +134,14 @@ namespace BRISAVIA
                 grbPattern.Visible = false;
 
                 // コンボボックス処理
-                bool flag = true;
+                bool bEnable = true;
                 // The OK state is re-evaluated on showing the tab, since the selection may have
                 // changed while it was hidden.
                 if (cmbChCopy.Text == cmbChEnd.Text)
                 {
-                    flag = false;
+                    bEnable = false;
                 }
-                btnOKCh.Enabled = flag;
+                btnOKCh.Enabled = bEnable;
 
             }
 
@@ -233,8 +233,8 @@ namespace BRISAVIA
                 int end = Array.IndexOf(_task.EqNames, P_cmbChEnd.Text) + 1 ;
                 // When nothing is selected, SelectedIndex is -1 and Max clamps it to pattern 0.
                 // InitLang loads ten pattern entries, so the range is 0..9.
-                int orgPT = System.Math.Max(0, P_cmbPtCopy.SelectedIndex + 0 );
-                int endPT = System.Math.Max(0, P_cmbPtEnd.SelectedIndex + 0 );
+                int orgPT = System.Math.Max(0, P_cmbPtCopy.SelectedIndex);
+                int endPT = System.Math.Max(0, P_cmbPtEnd.SelectedIndex);
                 
                 // Only an identical unit and pattern is refused, so copying between two patterns
                 // of one unit is allowed.
@@ -370,14 +370,14 @@ namespace BRISAVIA
             // コンボボックス処理
             private void cmbCh_SelectedIndexChangedCore()
             {
-                bool flag = true;
+                bool bEnable = true;
                 // The comparison is by display text, so two units sharing a name also keep OK
                 // disabled.
                 if (cmbChCopy.Text == cmbChEnd.Text)
                 {
-                    flag = false;
+                    bEnable = false;
                 }
-                btnOKCh.Enabled = flag;
+                btnOKCh.Enabled = bEnable;
             }
 
             // Pattern複写から
@@ -405,14 +405,14 @@ namespace BRISAVIA
             // コンボボックス処理
             private void P_cmbCh_SelectedIndexChangedCore()
             {
-                bool flag = false;
+                bool bEnable = false;
                 // OK is enabled when either the unit or the pattern differs. This is the same
                 // condition btnOKPt_Click refuses.
                 if (P_cmbChCopy.Text != P_cmbChEnd.Text || P_cmbPtCopy.Text != P_cmbPtEnd.Text)
                 {
-                    flag = true;
+                    bEnable = true;
                 }
-                btnOKPt.Enabled = flag;
+                btnOKPt.Enabled = bEnable;
             }
 
         #endregion

@@ -306,15 +306,15 @@ namespace BRISAVIA
 
                 List<int> listEqNo = new List<int>();
 
-                int x;
+                int nEqNo;
                 // The unit-number line is parsed leniently: empty and non-numeric tokens are
                 // skipped.
                 for (int i = 0; i < strArrayTokens.Length; i++)
                 {
                     if (!string.IsNullOrEmpty(strArrayTokens[i]))
-                        if (int.TryParse(strArrayTokens[i], out x))
+                        if (int.TryParse(strArrayTokens[i], out nEqNo))
                         {
-                            listEqNo.Add(x);
+                            listEqNo.Add(nEqNo);
                         }
                 }
 
@@ -337,13 +337,13 @@ namespace BRISAVIA
                     switch (strArrayTokens[0])
                     {
                         case "R":
-                            Int16 dParam;
+                            Int16 sParam;
 
                             // An unparsable value is stored as 0 here and as false for E, rather
                             // than rejecting the file.
-                            if (!Int16.TryParse(strArrayTokens[2], out dParam)) dParam = 0;
+                            if (!Int16.TryParse(strArrayTokens[2], out sParam)) sParam = 0;
 
-                            dic_Read.Add(strArrayTokens[1], dParam);
+                            dic_Read.Add(strArrayTokens[1], sParam);
                             break;
 
                         case "E":

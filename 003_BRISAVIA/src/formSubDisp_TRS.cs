@@ -170,14 +170,14 @@ namespace BRISAVIA
             ushort nCom;
             ushort hundredsDigit;
 
-            List<ComRWInf> _RDList = _task.GetItemList(EListType._AllRD, 0);
+            List<ComRWInf> rdList = _task.GetItemList(EListType._AllRD, 0);
             if (_task.RDFStat[_nTargetEqNo] == ERDFs._CopyData)
             {
-                for (int i = 0; i < _RDList.Count; i++)
+                for (int i = 0; i < rdList.Count; i++)
                 {
-                    nCom = _RDList[i].nCom;
-                    hundredsDigit = _RDList[i].hundredsDigit;
-                    nDataNo = _RDList[i].DataNo;
+                    nCom = rdList[i].nCom;
+                    hundredsDigit = rdList[i].hundredsDigit;
+                    nDataNo = rdList[i].DataNo;
 
                     if (nDataNo == 0)
                     {
@@ -206,11 +206,11 @@ namespace BRISAVIA
             }
             if (_task.RDFStat[_nTargetEqNo] == ERDFs._ReadFile)
             {
-                for (int i = 0; i < _RDList.Count; i++)
+                for (int i = 0; i < rdList.Count; i++)
                 {
-                    nCom = _RDList[i].nCom;
-                    hundredsDigit = _RDList[i].hundredsDigit;
-                    nDataNo = _RDList[i].DataNo;
+                    nCom = rdList[i].nCom;
+                    hundredsDigit = rdList[i].hundredsDigit;
+                    nDataNo = rdList[i].DataNo;
 
                     if (nDataNo == 0)
                     {
@@ -389,9 +389,9 @@ namespace BRISAVIA
         /// <param name="e"></param>
         private void tmRefresh_Tick(object sender, EventArgs e)
         {
-            // bFlg is set only when no transfer is running. The screens are unlocked and the timer
+            // bIdle is set only when no transfer is running. The screens are unlocked and the timer
             // stops at that point.
-            bool bFlg = false;
+            bool bIdle = false;
             bool bEn = true;
 
 
@@ -407,7 +407,7 @@ namespace BRISAVIA
             {
                 _task.MainDispEnable = true;
                 _task.SubDispEnable = true;
-                bFlg = true;
+                bIdle = true;
             }
 
             TRS_cmbName.Enabled = bEn;
@@ -418,7 +418,7 @@ namespace BRISAVIA
             // only while none is.
             btnSTOP.Enabled = !bEn;
 
-            if (bFlg)
+            if (bIdle)
             {
                 tmRefresh.Stop();
             }
