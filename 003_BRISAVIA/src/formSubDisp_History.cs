@@ -29,57 +29,57 @@ namespace BRISAVIA
 			this._lblContents = new List<Label>();
 			// One label per column per row, kept in four lists indexed by row, so RefreshScreen
 			// can assume each list has RowCount entries.
-			var loopTo = this.tlpHistoryView.RowCount - 1;
-			for (int i = 0; i <= loopTo; i++)
+			var lastRow = this.tlpHistoryView.RowCount - 1;
+			for (int i = 0; i <= lastRow; i++)
 			{
-				Label label = new Label();
-				label.Name = string.Format("lblDate{0:00}", i);
-				label.AutoSize = false;
-				label.BackColor = Color.White;
-				label.BorderStyle = BorderStyle.None;
-				label.Anchor = AnchorStyles.Left;
-				label.TextAlign = ContentAlignment.MiddleLeft;
-				label.Height = 25;
-				label.Width = 100;
-				label.Text = string.Empty;
-				this.tlpHistoryView.Controls.Add(label, 0, i);
-				this._lblDates.Add(label);
-				Label label2 = new Label();
-				label2.Name = string.Format("lblTime{0:00}", i);
-				label2.AutoSize = false;
-				label2.BackColor = Color.White;
-				label2.BorderStyle = BorderStyle.None;
-				label2.Anchor = AnchorStyles.Left;
-				label2.TextAlign = ContentAlignment.MiddleLeft;
-				label2.Height = 25;
-				label2.Width = 100;
-				label2.Text = string.Empty;
-				this.tlpHistoryView.Controls.Add(label2, 1, i);
-				this._lblTimes.Add(label2);
-				Label label3 = new Label();
-				label3.Name = string.Format("lblName{0:00}", i);
-				label3.AutoSize = false;
-				label3.BackColor = Color.White;
-				label3.BorderStyle = BorderStyle.None;
-				label3.Anchor = AnchorStyles.Left;
-				label3.TextAlign = ContentAlignment.MiddleLeft;
-				label3.Height = 25;
-				label3.Width = 120;
-				label3.Text = string.Empty;
-				this.tlpHistoryView.Controls.Add(label3, 2, i);
-				this._lblNames.Add(label3);
-				Label label4 = new Label();
-				label4.Name = string.Format("lblContent{0:00}", i);
-				label4.AutoSize = false;
-				label4.BackColor = Color.White;
-				label4.BorderStyle = BorderStyle.None;
-				label4.Anchor = AnchorStyles.Left;
-				label4.TextAlign = ContentAlignment.MiddleLeft;
-				label4.Height = 25;
-				label4.Width = 460;
-				label4.Text = string.Empty;
-				this.tlpHistoryView.Controls.Add(label4, 3, i);
-				this._lblContents.Add(label4);
+				Label lblDate = new Label();
+				lblDate.Name = string.Format("lblDate{0:00}", i);
+				lblDate.AutoSize = false;
+				lblDate.BackColor = Color.White;
+				lblDate.BorderStyle = BorderStyle.None;
+				lblDate.Anchor = AnchorStyles.Left;
+				lblDate.TextAlign = ContentAlignment.MiddleLeft;
+				lblDate.Height = 25;
+				lblDate.Width = 100;
+				lblDate.Text = string.Empty;
+				this.tlpHistoryView.Controls.Add(lblDate, 0, i);
+				this._lblDates.Add(lblDate);
+				Label lblTime = new Label();
+				lblTime.Name = string.Format("lblTime{0:00}", i);
+				lblTime.AutoSize = false;
+				lblTime.BackColor = Color.White;
+				lblTime.BorderStyle = BorderStyle.None;
+				lblTime.Anchor = AnchorStyles.Left;
+				lblTime.TextAlign = ContentAlignment.MiddleLeft;
+				lblTime.Height = 25;
+				lblTime.Width = 100;
+				lblTime.Text = string.Empty;
+				this.tlpHistoryView.Controls.Add(lblTime, 1, i);
+				this._lblTimes.Add(lblTime);
+				Label lblName = new Label();
+				lblName.Name = string.Format("lblName{0:00}", i);
+				lblName.AutoSize = false;
+				lblName.BackColor = Color.White;
+				lblName.BorderStyle = BorderStyle.None;
+				lblName.Anchor = AnchorStyles.Left;
+				lblName.TextAlign = ContentAlignment.MiddleLeft;
+				lblName.Height = 25;
+				lblName.Width = 120;
+				lblName.Text = string.Empty;
+				this.tlpHistoryView.Controls.Add(lblName, 2, i);
+				this._lblNames.Add(lblName);
+				Label lblContent = new Label();
+				lblContent.Name = string.Format("lblContent{0:00}", i);
+				lblContent.AutoSize = false;
+				lblContent.BackColor = Color.White;
+				lblContent.BorderStyle = BorderStyle.None;
+				lblContent.Anchor = AnchorStyles.Left;
+				lblContent.TextAlign = ContentAlignment.MiddleLeft;
+				lblContent.Height = 25;
+				lblContent.Width = 460;
+				lblContent.Text = string.Empty;
+				this.tlpHistoryView.Controls.Add(lblContent, 3, i);
+				this._lblContents.Add(lblContent);
 			}
 		}
 
@@ -133,8 +133,8 @@ namespace BRISAVIA
 				// Suspending layout avoids a relayout for each of the four label texts set per
 				// row.
 				this.tlpHistoryView.SuspendLayout();
-				var loopTo = this.tlpHistoryView.RowCount - 1;
-				for (int i = 0; i <= loopTo; i++)
+				var lastRow = this.tlpHistoryView.RowCount - 1;
+				for (int i = 0; i <= lastRow; i++)
 				{
 					// A null slot blanks the row, so text from an entry removed by Clear does not
 					// linger on screen.
