@@ -31,9 +31,7 @@ namespace BRISAVIA
             {
                 // Scaled by 10 and truncated: 57.3 gives 573. The bar's range is 0 to 1000, and a
                 // result outside it makes the setter throw.
-                double ProgressValue = value * 10;
-                int iValue = (int)ProgressValue;
-                this.progressBar1.Value = iValue;
+                this.progressBar1.Value = (int)(value * 10);
                 // Repaints at once instead of waiting for the message loop.
                 this.progressBar1.Refresh();
             }
