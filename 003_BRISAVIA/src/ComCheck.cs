@@ -259,8 +259,7 @@ namespace BRISAVIA
                     for (ushort i = 0; i <= nDataNo; i++)
                     {
                         short readdata = (short)API.ConvHexToInt(_task.PCB1Com.GetNData(null, i + 1));
-                        ushort snCom2 = (ushort)(nCom + i);
-                        dicKey = Common.GetDicKey(nEqNo, snCom2, nHundredsDigit);
+                        dicKey = Common.GetDicKey(nEqNo, (ushort)(nCom + i), nHundredsDigit);
                         _task.DataRD[dicKey] = readdata;
                     }
                 }
@@ -269,8 +268,7 @@ namespace BRISAVIA
                     for (ushort i = 0; i < nDataNo; i++)
                     {
                         short readdata = (short)API.ConvHexToInt(_task.PCB1Com.GetNData(null, i + 1));
-                        ushort snCom2 = (ushort)(nCom + i);
-                        dicKey = Common.GetDicKey(nEqNo, snCom2, nHundredsDigit);
+                        dicKey = Common.GetDicKey(nEqNo, (ushort)(nCom + i), nHundredsDigit);
                         _task.DataRD[dicKey] = readdata;
                     }
                 }
@@ -408,8 +406,7 @@ namespace BRISAVIA
                             for (ushort i = 0; i <= nDataNo; i++)
                             {
                                 short readdata = (short)API.ConvHexToInt(_task.PCB1Com.GetNData(null, i + 1));
-                                ushort snCom2 = (ushort)(nCom + i);
-                                dicKey = Common.GetDicKey(nEqNo, snCom2, nHundredsDigit);
+                                dicKey = Common.GetDicKey(nEqNo, (ushort)(nCom + i), nHundredsDigit);
                                 _task.DataRD[dicKey] = readdata;
                             }
                         }
@@ -418,8 +415,7 @@ namespace BRISAVIA
                             for (ushort i = 0; i < nDataNo; i++)
                             {
                                 short readdata = (short)API.ConvHexToInt(_task.PCB1Com.GetNData(null, i + 1));
-                                ushort snCom2 = (ushort)(nCom + i);
-                                dicKey = Common.GetDicKey(nEqNo, snCom2, nHundredsDigit);
+                                dicKey = Common.GetDicKey(nEqNo, (ushort)(nCom + i), nHundredsDigit);
                                 _task.DataRD[dicKey] = readdata;
                             }
                         }
@@ -447,8 +443,7 @@ namespace BRISAVIA
                             if (ReadRet == Ecst._OK)
                             {
                                 short readdata = (short)API.ConvHexToInt(_task.PCB1Com.GetNData(null, 1));
-                                ushort snCom2 = 136;
-                                dicKey = Common.GetDicKey(nEqNo, snCom2, nHundredsDigit);
+                                dicKey = Common.GetDicKey(nEqNo, 136, nHundredsDigit);
                                 _task.DataRD[dicKey] = readdata;
                                 _task.Mon3_StateFlag[nEqNo].IntData = _task.DataRD[dicKey];
                             }
@@ -487,8 +482,7 @@ namespace BRISAVIA
                             if (ReadRet == Ecst._OK)
                             {
                                 short readdata = (short)API.ConvHexToInt(_task.PCB1Com.GetNData(null, 1));
-                                ushort snCom2 = 136;
-                                dicKey = Common.GetDicKey(nEqNo, snCom2, nHundredsDigit);
+                                dicKey = Common.GetDicKey(nEqNo, 136, nHundredsDigit);
                                 _task.DataRD[dicKey] = readdata;
                                 _task.Mon3_StateFlag[nEqNo].IntData = _task.DataRD[dicKey];
                             }
@@ -508,8 +502,7 @@ namespace BRISAVIA
                             if (ReadRet == Ecst._OK)
                             {
                                 short readdata = (short)API.ConvHexToInt(_task.PCB1Com.GetNData(null, 1));
-                                ushort snCom2 = 130;
-                                dicKey = Common.GetDicKey(nEqNo, snCom2, nHundredsDigit);
+                                dicKey = Common.GetDicKey(nEqNo, 130, nHundredsDigit);
                                 _task.DataRD[dicKey] = readdata;
 
                                 sitem = _task.Com_Kmk[136];
@@ -525,8 +518,7 @@ namespace BRISAVIA
                                 if (ReadRet == Ecst._OK)
                                 {
                                     readdata = (short)API.ConvHexToInt(_task.PCB1Com.GetNData(null, 1));
-                                    snCom2 = 136;
-                                    dicKey = Common.GetDicKey(nEqNo, snCom2, nHundredsDigit);
+                                    dicKey = Common.GetDicKey(nEqNo, 136, nHundredsDigit);
                                     _task.DataRD[dicKey] = readdata;
                                     _task.Mon3_StateFlag[nEqNo].IntData = _task.DataRD[dicKey];
                                 }
@@ -548,8 +540,7 @@ namespace BRISAVIA
                         if (ReadRet == Ecst._OK)
                         {
                             short readdata = (short)API.ConvHexToInt(_task.PCB1Com.GetNData(null, 1));
-                            ushort snCom2 = 130;
-                            dicKey = Common.GetDicKey(nEqNo, snCom2, nHundredsDigit);
+                            dicKey = Common.GetDicKey(nEqNo, 130, nHundredsDigit);
                             _task.DataRD[dicKey] = readdata;
                         }
                     }
@@ -568,8 +559,7 @@ namespace BRISAVIA
                         if (ReadRet == Ecst._OK)
                         {
                             short readdata = (short)API.ConvHexToInt(_task.PCB1Com.GetNData(null, 1));
-                            ushort snCom2 = 136;
-                            dicKey = Common.GetDicKey(nEqNo, snCom2, nHundredsDigit);
+                            dicKey = Common.GetDicKey(nEqNo, 136, nHundredsDigit);
                             _task.DataRD[dicKey] = readdata;
                             _task.Mon3_StateFlag[nEqNo].IntData = _task.DataRD[dicKey];
                         }

@@ -360,9 +360,7 @@ namespace BRISAVIA
                             _nReadIndex = 16;
                             for (ushort i = 0; i <= 13; i++)
                             {
-                                ushort uComIndex2;    //PCB1 Command
-                                uComIndex2 = (ushort)(uComIndex + i);
-                                strDicKey = Common.GetDicKey(nEqNo, uComIndex2, 0);
+                                strDicKey = Common.GetDicKey(nEqNo, (ushort)(uComIndex + i), 0);
 
                                 _task.DataEmpty[strDicKey] = true;
                             }
@@ -381,9 +379,7 @@ namespace BRISAVIA
                         //Protocol != PGM-DE
                         for (ushort i = 0; i < nRecvCnt; i++)
                         {
-                            ushort uComIndex2;  //PCB1 Command
-                            uComIndex2 = (ushort)(uComIndex + i);
-                            strDicKey = Common.GetDicKey(nEqNo, uComIndex2, 0);
+                            strDicKey = Common.GetDicKey(nEqNo, (ushort)(uComIndex + i), 0);
 
                             _task.DataEmpty[strDicKey] = true;
                         }

@@ -164,10 +164,7 @@ namespace BRISAVIA
                         //After reading numbers[0]
                         for (ushort iDProcIndex = 0; iDProcIndex <= nDProcNum; iDProcIndex++)
                         {
-                            ushort uIndex2;
-                            uIndex2 = (ushort)(uCom + iDProcIndex);
-
-                            strDicKey = Common.GetDicKey(nEqNo, uIndex2, iHundredsDigit);
+                            strDicKey = Common.GetDicKey(nEqNo, (ushort)(uCom + iDProcIndex), iHundredsDigit);
                             sValue = this._task.DataRD[strDicKey];
                             // Each value becomes exactly four hex digits. A short hex string is
                             // padded on the left with zeros, so 0x1A gives "001A".
@@ -179,10 +176,7 @@ namespace BRISAVIA
                     {
                         for (ushort iDProcIndex = 0; iDProcIndex < nDProcNum; iDProcIndex++)
                         {
-                            ushort uIndex2;
-                            uIndex2 = (ushort)(uCom + iDProcIndex);
-
-                            strDicKey = Common.GetDicKey(nEqNo, uIndex2, iHundredsDigit);
+                            strDicKey = Common.GetDicKey(nEqNo, (ushort)(uCom + iDProcIndex), iHundredsDigit);
                             sValue = this._task.DataRD[strDicKey];
                             szWriteData += API.Right("0000" + API.ConvShortToHex(sValue), 4);
 
@@ -290,10 +284,7 @@ namespace BRISAVIA
                                 //After reading numbers[0]
                                 for (ushort iDProcIndex = 0; iDProcIndex <= nDProcNum; iDProcIndex++)
                                 {
-                                    ushort uIndex2;
-                                    uIndex2 = (ushort)(uCom + iDProcIndex);
-
-                                    strDicKey = Common.GetDicKey(this._nWriteEqNo, uIndex2, iHundredsDigit);
+                                    strDicKey = Common.GetDicKey(this._nWriteEqNo, (ushort)(uCom + iDProcIndex), iHundredsDigit);
                                     // The restore covers the whole read-item list, not only the
                                     // items sent. Every key it uses must exist in DataTemporary.
                                     this._task.DataRD[strDicKey] = this._task.DataTemporary[strDicKey];
@@ -303,10 +294,7 @@ namespace BRISAVIA
                             {
                                 for (ushort iDProcIndex = 0; iDProcIndex < nDProcNum; iDProcIndex++)
                                 {
-                                    ushort uIndex2;
-                                    uIndex2 = (ushort)(uCom + iDProcIndex);
-
-                                    strDicKey = Common.GetDicKey(this._nWriteEqNo, uIndex2, iHundredsDigit);
+                                    strDicKey = Common.GetDicKey(this._nWriteEqNo, (ushort)(uCom + iDProcIndex), iHundredsDigit);
                                     this._task.DataRD[strDicKey] = this._task.DataTemporary[strDicKey];
                                 }
                             }
@@ -340,10 +328,7 @@ namespace BRISAVIA
                                 //After reading numbers[0]
                                 for (ushort iDProcIndex = 0; iDProcIndex <= nDProcNum; iDProcIndex++)
                                 {
-                                    ushort uIndex2;
-                                    uIndex2 = (ushort)(uCom + iDProcIndex);
-
-                                    strDicKey = Common.GetDicKey(this._nWriteEqNo, uIndex2, iHundredsDigit);
+                                    strDicKey = Common.GetDicKey(this._nWriteEqNo, (ushort)(uCom + iDProcIndex), iHundredsDigit);
                                     this._task.DataRD[strDicKey] = this._task.DataTemporary[strDicKey];
                                 }
                             }
@@ -351,10 +336,7 @@ namespace BRISAVIA
                             {
                                 for (ushort iDProcIndex = 0; iDProcIndex < nDProcNum; iDProcIndex++)
                                 {
-                                    ushort uIndex2;
-                                    uIndex2 = (ushort)(uCom + iDProcIndex);
-
-                                    strDicKey = Common.GetDicKey(this._nWriteEqNo, uIndex2, iHundredsDigit);
+                                    strDicKey = Common.GetDicKey(this._nWriteEqNo, (ushort)(uCom + iDProcIndex), iHundredsDigit);
                                     this._task.DataRD[strDicKey] = this._task.DataTemporary[strDicKey];
                                 }
                             }
