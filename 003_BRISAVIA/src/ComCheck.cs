@@ -50,8 +50,7 @@ namespace BRISAVIA
                     {
                         // With no recorded error the port is reopened here to probe it; a false
                         // result or an exception counts as a lost port.
-                        bool chk = _task.PCB1Com.PortOpen();
-                        if(!chk)
+                        if(!_task.PCB1Com.PortOpen())
                         {
                             _task.ComPortOpen = false;
                             string sMsg;
@@ -156,8 +155,7 @@ namespace BRISAVIA
                 if (!_task.ComPortOpen)
                 {
                     _task.PCB1Com.PortClose();
-                    bool bitStat = _task.PCB1Com.PortOpen();
-                    if (bitStat)
+                    if (_task.PCB1Com.PortOpen())
                     {
                         _task.ComPortOpen = true;
                     }
@@ -192,7 +190,7 @@ namespace BRISAVIA
         /// Reads one item or a block of consecutive items and stores each value in DataRD under its
         /// own key.
         /// </summary>
-        public Ecst OneItemRead(int nEqNo, ushort sznCom, int szhundredsDigit, int szDataNo)
+        public Ecst OneItemRead(int nEqNo, ushort nCom, int nHundredsDigit, int nDataNo)
         {
             //機器No
             string addrl = _task.GetEqAddr(nEqNo);
@@ -201,40 +199,40 @@ namespace BRISAVIA
             //リードデータ
             string data = string.Empty;
             string sitem;
-            string sitem1, sitem2;
+            string sItemTail, sItemHead;
             // For indexes up to 44 and 63 to 78 the item code is rebuilt: its first character,
-            // then the hex digit szhundredsDigit + 1, then characters 2 and 3; for example with
+            // then the hex digit nHundredsDigit + 1, then characters 2 and 3; for example with
             // digit 0 the new second character is "1".
-            if (sznCom <= 44)
+            if (nCom <= 44)
             {
-                sitem1 = _task.Com_Kmk[sznCom].Substring(2, 2);
-                sitem2 = _task.Com_Kmk[sznCom].Substring(0, 1);
-                sitem = sitem2 + string.Format("{0:x1}", szhundredsDigit + 1) + string.Format("{0:x2}", sitem1);
+                sItemTail = _task.Com_Kmk[nCom].Substring(2, 2);
+                sItemHead = _task.Com_Kmk[nCom].Substring(0, 1);
+                sitem = sItemHead + string.Format("{0:x1}", nHundredsDigit + 1) + string.Format("{0:x2}", sItemTail);
                 sitem = sitem.ToUpper();
             }
-            else if (sznCom >= 63 && sznCom <= 78)
+            else if (nCom >= 63 && nCom <= 78)
             {
-                sitem1 = _task.Com_Kmk[sznCom].Substring(2, 2);
-                sitem2 = _task.Com_Kmk[sznCom].Substring(0, 1);
-                sitem = sitem2 + string.Format("{0:x1}", szhundredsDigit + 1) + string.Format("{0:x2}", sitem1);
+                sItemTail = _task.Com_Kmk[nCom].Substring(2, 2);
+                sItemHead = _task.Com_Kmk[nCom].Substring(0, 1);
+                sitem = sItemHead + string.Format("{0:x1}", nHundredsDigit + 1) + string.Format("{0:x2}", sItemTail);
                 sitem = sitem.ToUpper();
             }
             else
             {
-                sitem = _task.Com_Kmk[sznCom];
+                sitem = _task.Com_Kmk[nCom];
             }
             string sDtnum;
             string dicKey;
             // A count of 0 is sent as one item, "0001"; any other count goes as four upper-case
             // hex digits, so 18 gives "0012".
-            if (szDataNo == 0)
+            if (nDataNo == 0)
             {
-                sDtnum = string.Format("{0:x4}", szDataNo + 1);
+                sDtnum = string.Format("{0:x4}", nDataNo + 1);
                 sDtnum = sDtnum.ToUpper();
             }
             else
             {
-                sDtnum = string.Format("{0:x4}", szDataNo);
+                sDtnum = string.Format("{0:x4}", nDataNo);
                 sDtnum = sDtnum.ToUpper();
             }
             //リード
@@ -254,31 +252,29 @@ namespace BRISAVIA
             //ディクショナリーに格納
             if (ReadRet == Ecst._OK)
             {
-                // Both loops store exactly one value when szDataNo is 0, and szDataNo values
-                // otherwise, at keys sznCom, sznCom + 1 and so on.
-                if (szDataNo == 0)
+                // Both loops store exactly one value when nDataNo is 0, and nDataNo values
+                // otherwise, at keys nCom, nCom + 1 and so on.
+                if (nDataNo == 0)
                 {
-                    for (ushort i = 0; i <= szDataNo; i++)
+                    for (ushort i = 0; i <= nDataNo; i++)
                     {
                         short readdata = (short)API.ConvHexToInt(_task.PCB1Com.GetNData(null, i + 1));
-                        ushort snCom2 = (ushort)(sznCom + i);
-                        dicKey = Common.GetDicKey(nEqNo, snCom2, szhundredsDigit);
+                        dicKey = Common.GetDicKey(nEqNo, (ushort)(nCom + i), nHundredsDigit);
                         _task.DataRD[dicKey] = readdata;
                     }
                 }
                 else
                 {
-                    for (ushort i = 0; i < szDataNo; i++)
+                    for (ushort i = 0; i < nDataNo; i++)
                     {
                         short readdata = (short)API.ConvHexToInt(_task.PCB1Com.GetNData(null, i + 1));
-                        ushort snCom2 = (ushort)(sznCom + i);
-                        dicKey = Common.GetDicKey(nEqNo, snCom2, szhundredsDigit);
+                        dicKey = Common.GetDicKey(nEqNo, (ushort)(nCom + i), nHundredsDigit);
                         _task.DataRD[dicKey] = readdata;
                     }
                 }
 
                 // Index 140 also refreshes the A1Flag bits, read from the key with digit 0.
-                if (sznCom == 140)
+                if (nCom == 140)
                 {
                     _task.A1Flag[nEqNo].IntData = _task.DataRD[Common.GetDicKey(nEqNo, 140, 0)];
                 }
@@ -296,26 +292,26 @@ namespace BRISAVIA
         /// 1項目ライト
         /// </summary>
         /// <param name="nEqNo">機器No</param>
-        /// <param name="sznCom">読み込むW1("A051",D0xA150",0xA0xx=0x40+xx)</param>
+        /// <param name="nCom">読み込むW1("A051",D0xA150",0xA0xx=0x40+xx)</param>
         /// <param name="szData">書き込む値</param>
         /// <returns>エラー種類</returns>
-        public Ecst OneItemWrite(int nEqNo, ushort sznCom, ushort szhundredsDigit, int szDataNo, string szData, bool bReadChk = true)
+        public Ecst OneItemWrite(int nEqNo, ushort nCom, ushort nHundredsDigit, int nDataNo, string szData, bool bReadChk = true)
         {
-            if (!CheckWriteEnable(nEqNo, sznCom, szData))
+            if (!CheckWriteEnable(nEqNo, nCom, szData))
             {
                 return Ecst._OK;
             }
             // Some items get their own timeout for this write; the finally block always puts back
             // the configured value.
-            if (sznCom == 86)
+            if (nCom == 86)
             {
                 _task.PCB1Com.TimeOut = 2000;
             }
-            if (sznCom == 120)
+            if (nCom == 120)
             {
                 _task.PCB1Com.TimeOut = 500;
             }
-            if (sznCom == 87 || sznCom == 88 || sznCom == 90 || sznCom == 95 || sznCom == 100 || sznCom == 107)
+            if (nCom == 87 || nCom == 88 || nCom == 90 || nCom == 95 || nCom == 100 || nCom == 107)
             {
                 _task.PCB1Com.TimeOut = 500;
             }
@@ -326,42 +322,42 @@ namespace BRISAVIA
 
             //リードデータ
             string data = string.Empty;
-            string dicKey = Common.GetDicKey(nEqNo, sznCom, szhundredsDigit);
+            string dicKey = Common.GetDicKey(nEqNo, nCom, nHundredsDigit);
 
             string sitem;
-            string sitem1, sitem2;
-            if (sznCom <= 44)
+            string sItemTail, sItemHead;
+            if (nCom <= 44)
             {
-                sitem1 = _task.Com_Kmk[sznCom].Substring(2, 2);
-                sitem2 = _task.Com_Kmk[sznCom].Substring(0, 1);
-                sitem = sitem2 + string.Format("{0:x1}", szhundredsDigit + 1) + string.Format("{0:x2}", sitem1);
+                sItemTail = _task.Com_Kmk[nCom].Substring(2, 2);
+                sItemHead = _task.Com_Kmk[nCom].Substring(0, 1);
+                sitem = sItemHead + string.Format("{0:x1}", nHundredsDigit + 1) + string.Format("{0:x2}", sItemTail);
                 sitem = sitem.ToUpper();
             }
-            else if (sznCom >= 63 && sznCom <= 78)
+            else if (nCom >= 63 && nCom <= 78)
             {
-                sitem1 = _task.Com_Kmk[sznCom].Substring(2, 2);
-                sitem2 = _task.Com_Kmk[sznCom].Substring(0, 1);
-                sitem = sitem2 + string.Format("{0:x1}", szhundredsDigit + 1) + string.Format("{0:x2}", sitem1);
+                sItemTail = _task.Com_Kmk[nCom].Substring(2, 2);
+                sItemHead = _task.Com_Kmk[nCom].Substring(0, 1);
+                sitem = sItemHead + string.Format("{0:x1}", nHundredsDigit + 1) + string.Format("{0:x2}", sItemTail);
                 sitem = sitem.ToUpper();
             }
             else
             {
-                sitem = _task.Com_Kmk[sznCom];
+                sitem = _task.Com_Kmk[nCom];
             }
             string sDtnum;
             string sBtnum;
             // The byte count is twice the item count, two bytes per item: a count of 3 sends
             // "0003" and "06".
-            if (szDataNo == 0)
+            if (nDataNo == 0)
             {
-                sDtnum = string.Format("{0:x4}", szDataNo + 1);
-                sBtnum = string.Format("{0:x2}", 2 * (szDataNo + 1));
+                sDtnum = string.Format("{0:x4}", nDataNo + 1);
+                sBtnum = string.Format("{0:x2}", 2 * (nDataNo + 1));
             }
             else
             {
-                sDtnum = string.Format("{0:x4}", szDataNo);
+                sDtnum = string.Format("{0:x4}", nDataNo);
                 sDtnum = sDtnum.ToUpper();
-                sBtnum = string.Format("{0:x2}", 2 * szDataNo);
+                sBtnum = string.Format("{0:x2}", 2 * nDataNo);
                 sBtnum = sBtnum.ToUpper();
             }
 
@@ -379,7 +375,7 @@ namespace BRISAVIA
             }
             finally
             {
-                _task.PCB1Com.TimeOut = (int)_task.OCK.Com.TimeOut;
+                _task.PCB1Com.TimeOut = _task.OCK.Com.TimeOut;
             }
 
             //通信異常判定
@@ -402,31 +398,29 @@ namespace BRISAVIA
                         // A failed read leaves no reply, so the write's reply is not taken for it.
                         data = string.Empty;
                     }
-                    Ecst rRe = _task.ComErrMk(nEqNo, data);
-                    if (rRe == Ecst._OK)
+                    Ecst ReadRet = _task.ComErrMk(nEqNo, data);
+                    if (ReadRet == Ecst._OK)
                     {
-                        if (szDataNo == 0)
+                        if (nDataNo == 0)
                         {
-                            for (ushort i = 0; i <= szDataNo; i++)
+                            for (ushort i = 0; i <= nDataNo; i++)
                             {
                                 short readdata = (short)API.ConvHexToInt(_task.PCB1Com.GetNData(null, i + 1));
-                                ushort snCom2 = (ushort)(sznCom + i);
-                                dicKey = Common.GetDicKey(nEqNo, snCom2, szhundredsDigit);
+                                dicKey = Common.GetDicKey(nEqNo, (ushort)(nCom + i), nHundredsDigit);
                                 _task.DataRD[dicKey] = readdata;
                             }
                         }
                         else
                         {
-                            for (ushort i = 0; i < szDataNo; i++)
+                            for (ushort i = 0; i < nDataNo; i++)
                             {
                                 short readdata = (short)API.ConvHexToInt(_task.PCB1Com.GetNData(null, i + 1));
-                                ushort snCom2 = (ushort)(sznCom + i);
-                                dicKey = Common.GetDicKey(nEqNo, snCom2, szhundredsDigit);
+                                dicKey = Common.GetDicKey(nEqNo, (ushort)(nCom + i), nHundredsDigit);
                                 _task.DataRD[dicKey] = readdata;
                             }
                         }
                         //--------------------------
-                        if (sznCom == 119 && _task.A1Flag[nEqNo].BitONCheck(1))
+                        if (nCom == 119 && _task.A1Flag[nEqNo].BitONCheck(TaskMgr.A1_ZERO_RATION))
                         {
                             if (_task.DataRD[Common.GetDicKey(nEqNo, 105, 0)] == 1 || _task.DataRD[Common.GetDicKey(nEqNo, 106, 0)] == 1)
                             {
@@ -434,7 +428,7 @@ namespace BRISAVIA
                             }
                         }
                         //--------------------------
-                        if (sznCom == 45)
+                        if (nCom == 45)
                         {
                             sitem = _task.Com_Kmk[136];
                             try
@@ -445,23 +439,22 @@ namespace BRISAVIA
                             {
                                 data = string.Empty;
                             }
-                            rRe = _task.ComErrMk(nEqNo, data);
-                            if (rRe == Ecst._OK)
+                            ReadRet = _task.ComErrMk(nEqNo, data);
+                            if (ReadRet == Ecst._OK)
                             {
                                 short readdata = (short)API.ConvHexToInt(_task.PCB1Com.GetNData(null, 1));
-                                ushort snCom2 = (ushort)136;
-                                dicKey = Common.GetDicKey(nEqNo, snCom2, szhundredsDigit);
+                                dicKey = Common.GetDicKey(nEqNo, 136, nHundredsDigit);
                                 _task.DataRD[dicKey] = readdata;
                                 _task.Mon3_StateFlag[nEqNo].IntData = _task.DataRD[dicKey];
                             }
                         }
                         //--------------------------
-                        if (_task.GetEListType(sznCom) != EListType._OneKmk)
+                        if (_task.GetEListType(nCom) != EListType._OneKmk)
                         {
-                            _task.ThreadReadStart(nEqNo, _task.GetItemList(_task.GetEListType(sznCom), 0), true);
+                            _task.ThreadReadStart(nEqNo, _task.GetItemList(_task.GetEListType(nCom), 0), true);
                         }
                     }
-                    else if (rRe >= Ecst._RXERR)
+                    else if (ReadRet >= Ecst._RXERR)
                     {
                         _task.ReadError = true;
                     }
@@ -470,7 +463,7 @@ namespace BRISAVIA
                 {
                     // Without the read-back, only items 120, 121 and 122 refresh the status items
                     // 130 and 136.
-                    if (sznCom == 120)//615
+                    if (nCom == 120)//615
                     {
                         // For 120 a value of "0000" reads only item 136; any other value reads 130
                         // first, and 136 only when that read succeeds.
@@ -485,12 +478,11 @@ namespace BRISAVIA
                             {
                                 data = string.Empty;
                             }
-                            Ecst rRe = _task.ComErrMk(nEqNo, data);
-                            if (rRe == Ecst._OK)
+                            Ecst ReadRet = _task.ComErrMk(nEqNo, data);
+                            if (ReadRet == Ecst._OK)
                             {
                                 short readdata = (short)API.ConvHexToInt(_task.PCB1Com.GetNData(null, 1));
-                                ushort snCom2 = (ushort)136;
-                                dicKey = Common.GetDicKey(nEqNo, snCom2, szhundredsDigit);
+                                dicKey = Common.GetDicKey(nEqNo, 136, nHundredsDigit);
                                 _task.DataRD[dicKey] = readdata;
                                 _task.Mon3_StateFlag[nEqNo].IntData = _task.DataRD[dicKey];
                             }
@@ -506,12 +498,11 @@ namespace BRISAVIA
                             {
                                 data = string.Empty;
                             }
-                            Ecst rRe = _task.ComErrMk(nEqNo, data);
-                            if (rRe == Ecst._OK)
+                            Ecst ReadRet = _task.ComErrMk(nEqNo, data);
+                            if (ReadRet == Ecst._OK)
                             {
                                 short readdata = (short)API.ConvHexToInt(_task.PCB1Com.GetNData(null, 1));
-                                ushort snCom2 = (ushort)130;
-                                dicKey = Common.GetDicKey(nEqNo, snCom2, szhundredsDigit);
+                                dicKey = Common.GetDicKey(nEqNo, 130, nHundredsDigit);
                                 _task.DataRD[dicKey] = readdata;
 
                                 sitem = _task.Com_Kmk[136];
@@ -523,19 +514,18 @@ namespace BRISAVIA
                                 {
                                     data = string.Empty;
                                 }
-                                rRe = _task.ComErrMk(nEqNo, data);
-                                if (rRe == Ecst._OK)
+                                ReadRet = _task.ComErrMk(nEqNo, data);
+                                if (ReadRet == Ecst._OK)
                                 {
                                     readdata = (short)API.ConvHexToInt(_task.PCB1Com.GetNData(null, 1));
-                                    snCom2 = (ushort)136;
-                                    dicKey = Common.GetDicKey(nEqNo, snCom2, szhundredsDigit);
+                                    dicKey = Common.GetDicKey(nEqNo, 136, nHundredsDigit);
                                     _task.DataRD[dicKey] = readdata;
                                     _task.Mon3_StateFlag[nEqNo].IntData = _task.DataRD[dicKey];
                                 }
                             }
                         }
                     }
-                    else if (sznCom == 122)//620
+                    else if (nCom == 122)//620
                     {
                         sitem = _task.Com_Kmk[130];
                         try
@@ -546,16 +536,15 @@ namespace BRISAVIA
                         {
                             data = string.Empty;
                         }
-                        Ecst rRe = _task.ComErrMk(nEqNo, data);
-                        if (rRe == Ecst._OK)
+                        Ecst ReadRet = _task.ComErrMk(nEqNo, data);
+                        if (ReadRet == Ecst._OK)
                         {
                             short readdata = (short)API.ConvHexToInt(_task.PCB1Com.GetNData(null, 1));
-                            ushort snCom2 = (ushort)130;
-                            dicKey = Common.GetDicKey(nEqNo, snCom2, szhundredsDigit);
+                            dicKey = Common.GetDicKey(nEqNo, 130, nHundredsDigit);
                             _task.DataRD[dicKey] = readdata;
                         }
                     }
-                    else if (sznCom == 121)//621
+                    else if (nCom == 121)//621
                     {
                         sitem = _task.Com_Kmk[136];
                         try
@@ -566,12 +555,11 @@ namespace BRISAVIA
                         {
                             data = string.Empty;
                         }
-                        Ecst rRe = _task.ComErrMk(nEqNo, data);
-                        if (rRe == Ecst._OK)
+                        Ecst ReadRet = _task.ComErrMk(nEqNo, data);
+                        if (ReadRet == Ecst._OK)
                         {
                             short readdata = (short)API.ConvHexToInt(_task.PCB1Com.GetNData(null, 1));
-                            ushort snCom2 = (ushort)136;
-                            dicKey = Common.GetDicKey(nEqNo, snCom2, szhundredsDigit);
+                            dicKey = Common.GetDicKey(nEqNo, 136, nHundredsDigit);
                             _task.DataRD[dicKey] = readdata;
                             _task.Mon3_StateFlag[nEqNo].IntData = _task.DataRD[dicKey];
                         }
@@ -581,7 +569,7 @@ namespace BRISAVIA
 
             // Item 122 always turns the displays back on, and a write error on it sets no error
             // flags.
-            if(sznCom == 122)
+            if(nCom == 122)
             {
                 _task.MainDispEnable = true;
                 _task.SubDispEnable = true;
@@ -597,20 +585,20 @@ namespace BRISAVIA
 
 
         //ライト禁止条件
-        private bool CheckWriteEnable(int nEqNo, ushort sznCom, string szData)
+        private bool CheckWriteEnable(int nEqNo, ushort nCom, string szData)
         {
-            switch(sznCom)
+            switch(nCom)
             {
                 case 45://放炎ハソ
                     //PCBステータスMon3_StateFlag
                     //停止中は放炎パッチは禁止
-                    if (_task.Mon3_StateFlag[nEqNo].BitONCheck(0x0004))
+                    if (_task.Mon3_StateFlag[nEqNo].BitONCheck(TaskMgr.MON_RUNSTOP_ATSTEP))
                     {
                         // Only "0001" means on; any other string counts as off.
-                        bool bHansen = (szData == "0001" ? true : false);
+                        bool bHansen = (szData == "0001");
                         // Bit 0x0002 holds the current state, so a write that would not change it
                         // is refused.
-                        if (bHansen == (_task.Mon3_StateFlag[nEqNo].BitONCheck(0x0002)))
+                        if (bHansen == (_task.Mon3_StateFlag[nEqNo].BitONCheck(TaskMgr.MON_RUNSTOP_DH)))
                         {
                             //放炎中または停止中に同じ条件で放炎のセットはしない
                             return false;
@@ -624,7 +612,7 @@ namespace BRISAVIA
                     break;
                 case 119:
                     //停止中はパリティは禁止
-                    if(_task.Mon3_StateFlag[nEqNo].BitONCheck(0x0004))
+                    if(_task.Mon3_StateFlag[nEqNo].BitONCheck(TaskMgr.MON_RUNSTOP_ATSTEP))
                     {
                         return false;
                     }
@@ -642,7 +630,7 @@ namespace BRISAVIA
         {
 
             bool rt = false;
-            ushort striFlagA125;
+            ushort nCom;
             string addr;
             string sitem;
             string rdata;
@@ -650,15 +638,15 @@ namespace BRISAVIA
             Ecst ret;
             try
             {
-                striFlagA125 = 125;
-                sitem = _task.Com_Kmk[striFlagA125];
+                nCom = 125;
+                sitem = _task.Com_Kmk[nCom];
 
                 //選択された機器No
                 if (nEqNo != 999)
                 {
                     addr = _task.GetEqAddr(nEqNo);
                     addr = addr.ToUpper();
-                    dicKey = Common.GetDicKey(nEqNo, striFlagA125,0);
+                    dicKey = Common.GetDicKey(nEqNo, nCom,0);
                     try
                     {
                         rdata = _task.Sendcomm.ReadDT(addr, sitem, 3);
@@ -692,13 +680,13 @@ namespace BRISAVIA
                     for (int i = 0; i < _task.OCK.ConnectCnt; i++)
                     {
                         // Board numbers start at 1, so loop index 0 checks board 1.
-                        var dlrNo = (int)(i + 1);
+                        var eqNo = i + 1;
                         // ForceEnd stops the scan early; boards not yet reached keep their earlier
                         // DataConnect state.
                         if (_task.ForceEnd) break;
-                        addr = _task.GetEqAddr(dlrNo);
+                        addr = _task.GetEqAddr(eqNo);
                         addr = addr.ToUpper();
-                        dicKey = Common.GetDicKey(dlrNo, striFlagA125,0);
+                        dicKey = Common.GetDicKey(eqNo, nCom,0);
                         try
                         {
                             rdata = _task.Sendcomm.ReadDT(addr, sitem, 3);
@@ -711,19 +699,19 @@ namespace BRISAVIA
                             // it are not checked.
                             return rt;
                         }
-                        ret = _task.ComErrMk(dlrNo, rdata);
+                        ret = _task.ComErrMk(eqNo, rdata);
                         if (ret == Ecst._OK)
                         {
                             rt = true;
                             _task.DataRD[dicKey] = (short)API.ConvHexToInt(_task.PCB1Com.GetNData(null, 1));
                             _task.DataEmpty[dicKey] = false;
-                            _task.DataConnect[dlrNo] = true;
-                            _task.RunItemArr.Add((short)dlrNo);
+                            _task.DataConnect[eqNo] = true;
+                            _task.RunItemArr.Add((short)eqNo);
                         }
                         else
                         {
                             _task.DataEmpty[dicKey] = true;
-                            _task.DataConnect[dlrNo] = false;
+                            _task.DataConnect[eqNo] = false;
                         }
                     }
                 }

@@ -413,12 +413,11 @@ namespace BRISAVIA
         {
             try
             {
-                DateTime excelDateTime = Convert.ToDateTime(dtDateTime);
-                return excelDateTime.ToOADate();
+                return dtDateTime.ToOADate();
             }
             catch (Exception ex)
             {
-                string empty = ex.Message;
+                _ = ex.Message;
             }
 
             return 0;
@@ -428,9 +427,9 @@ namespace BRISAVIA
         /// "05:0042:1". Wider values are not truncated, so keys stay unique but lose their fixed
         /// width.
         /// </summary>
-        public static string GetDicKey(int nEqNo, ushort sznCom, int hundredDigit)
+        public static string GetDicKey(int nEqNo, ushort nCom, int hundredDigit)
         {
-            return string.Format("{0:00}:{1:0000}:{2:0}", nEqNo, sznCom, hundredDigit);
+            return string.Format("{0:00}:{1:0000}:{2:0}", nEqNo, nCom, hundredDigit);
         }
     }
 }

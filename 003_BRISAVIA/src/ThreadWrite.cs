@@ -118,7 +118,7 @@ namespace BRISAVIA
             // before WriteStart.
             int nEqNo = this._nWriteEqNo;
             string strDicKey;
-            string _PCB1WriteData = "";
+            string szWriteData = "";
             int nDProcNum;   //Created bottom size
             ushort uCom;   //command
             ushort iHundredsDigit; //Decimal point
@@ -155,8 +155,8 @@ namespace BRISAVIA
                     uCom = lstItems[i].nCom;
                     iHundredsDigit = lstItems[i].hundredsDigit;
                     nDProcNum = lstItems[i].DataNo;
-                    _task.PCB1Com.TimeOut = (int)lstItems[i].TimeOut;
-                    _PCB1WriteData = "";
+                    _task.PCB1Com.TimeOut = lstItems[i].TimeOut;
+                    szWriteData = "";
                     // DataNo 0 means one word, so the loop runs once for index 0. Otherwise DataNo
                     // words are sent.
                     if (nDProcNum == 0)
@@ -164,14 +164,11 @@ namespace BRISAVIA
                         //After reading numbers[0]
                         for (ushort iDProcIndex = 0; iDProcIndex <= nDProcNum; iDProcIndex++)
                         {
-                            ushort uIndex2;
-                            uIndex2 = (ushort)(uCom + iDProcIndex);
-
-                            strDicKey = Common.GetDicKey(nEqNo, uIndex2, iHundredsDigit);
+                            strDicKey = Common.GetDicKey(nEqNo, (ushort)(uCom + iDProcIndex), iHundredsDigit);
                             sValue = this._task.DataRD[strDicKey];
                             // Each value becomes exactly four hex digits. A short hex string is
                             // padded on the left with zeros, so 0x1A gives "001A".
-                            _PCB1WriteData += API.Right("0000" + API.ConvShortToHex(sValue), 4);
+                            szWriteData += API.Right("0000" + API.ConvShortToHex(sValue), 4);
 
                         }
                     }
@@ -179,18 +176,15 @@ namespace BRISAVIA
                     {
                         for (ushort iDProcIndex = 0; iDProcIndex < nDProcNum; iDProcIndex++)
                         {
-                            ushort uIndex2;
-                            uIndex2 = (ushort)(uCom + iDProcIndex);
-
-                            strDicKey = Common.GetDicKey(nEqNo, uIndex2, iHundredsDigit);
+                            strDicKey = Common.GetDicKey(nEqNo, (ushort)(uCom + iDProcIndex), iHundredsDigit);
                             sValue = this._task.DataRD[strDicKey];
-                            _PCB1WriteData += API.Right("0000" + API.ConvShortToHex(sValue), 4);
+                            szWriteData += API.Right("0000" + API.ConvShortToHex(sValue), 4);
 
                         }
                     }
 
                     Ecst WRITE_State = Ecst._Init;
-                    WRITE_State = this._task.Sendcomm.OneItemWrite(nEqNo, uCom, iHundredsDigit, nDProcNum, _PCB1WriteData, false);
+                    WRITE_State = this._task.Sendcomm.OneItemWrite(nEqNo, uCom, iHundredsDigit, nDProcNum, szWriteData, false);
                     // Download_WriteError stays set after the first failed item. The later items
                     // are still written.
                     if (this._task.Download_WriteError == false && WRITE_State != Ecst._NmlEnd)
@@ -290,10 +284,7 @@ namespace BRISAVIA
                                 //After reading numbers[0]
                                 for (ushort iDProcIndex = 0; iDProcIndex <= nDProcNum; iDProcIndex++)
                                 {
-                                    ushort uIndex2;
-                                    uIndex2 = (ushort)(uCom + iDProcIndex);
-
-                                    strDicKey = Common.GetDicKey(this._nWriteEqNo, uIndex2, iHundredsDigit);
+                                    strDicKey = Common.GetDicKey(this._nWriteEqNo, (ushort)(uCom + iDProcIndex), iHundredsDigit);
                                     // The restore covers the whole read-item list, not only the
                                     // items sent. Every key it uses must exist in DataTemporary.
                                     this._task.DataRD[strDicKey] = this._task.DataTemporary[strDicKey];
@@ -303,10 +294,7 @@ namespace BRISAVIA
                             {
                                 for (ushort iDProcIndex = 0; iDProcIndex < nDProcNum; iDProcIndex++)
                                 {
-                                    ushort uIndex2;
-                                    uIndex2 = (ushort)(uCom + iDProcIndex);
-
-                                    strDicKey = Common.GetDicKey(this._nWriteEqNo, uIndex2, iHundredsDigit);
+                                    strDicKey = Common.GetDicKey(this._nWriteEqNo, (ushort)(uCom + iDProcIndex), iHundredsDigit);
                                     this._task.DataRD[strDicKey] = this._task.DataTemporary[strDicKey];
                                 }
                             }
@@ -340,10 +328,7 @@ namespace BRISAVIA
                                 //After reading numbers[0]
                                 for (ushort iDProcIndex = 0; iDProcIndex <= nDProcNum; iDProcIndex++)
                                 {
-                                    ushort uIndex2;
-                                    uIndex2 = (ushort)(uCom + iDProcIndex);
-
-                                    strDicKey = Common.GetDicKey(this._nWriteEqNo, uIndex2, iHundredsDigit);
+                                    strDicKey = Common.GetDicKey(this._nWriteEqNo, (ushort)(uCom + iDProcIndex), iHundredsDigit);
                                     this._task.DataRD[strDicKey] = this._task.DataTemporary[strDicKey];
                                 }
                             }
@@ -351,10 +336,7 @@ namespace BRISAVIA
                             {
                                 for (ushort iDProcIndex = 0; iDProcIndex < nDProcNum; iDProcIndex++)
                                 {
-                                    ushort uIndex2;
-                                    uIndex2 = (ushort)(uCom + iDProcIndex);
-
-                                    strDicKey = Common.GetDicKey(this._nWriteEqNo, uIndex2, iHundredsDigit);
+                                    strDicKey = Common.GetDicKey(this._nWriteEqNo, (ushort)(uCom + iDProcIndex), iHundredsDigit);
                                     this._task.DataRD[strDicKey] = this._task.DataTemporary[strDicKey];
                                 }
                             }
