@@ -315,7 +315,7 @@ namespace BRISAVIA
         /// <summary>
         /// エラー番号
         /// </summary>
-        private int errorNo;
+        private int errorCount;
 
         /// <summary>
         /// アンマネージ リソースを解放し、Dispose でマネージ リソースを解放できるようにします。

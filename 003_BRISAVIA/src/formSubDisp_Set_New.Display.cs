@@ -248,8 +248,7 @@ namespace BRISAVIA
             }//← try
             catch (Exception e)
             {
-                string str = e.Message;
-                System.Windows.Forms.MessageBox.Show(str, System.Reflection.MethodBase.GetCurrentMethod().Name);
+                System.Windows.Forms.MessageBox.Show(e.Message, System.Reflection.MethodBase.GetCurrentMethod().Name);
             }//← catch
         }//← RefreshScreen()
 
@@ -280,14 +279,14 @@ namespace BRISAVIA
 
             if ((emptys == true || _task.ComPortOpen == false) && _task.ReadStat[_task.OCK.SubSelectEqNo])
             {
-                // errorNo counts consecutive refreshes with no data or a closed port while a read
+                // errorCount counts consecutive refreshes with no data or a closed port while a read
                 // is active. The error label appears on the fifth one, and the count restarts, so
                 // the label stays up until a good refresh hides it.
-                errorNo++;
-                if (errorNo == 5)
+                errorCount++;
+                if (errorCount == 5)
                 {
                     lblErrDisp.Visible = true;
-                    errorNo = 0;
+                    errorCount = 0;
                 }
             }
             else
@@ -295,7 +294,7 @@ namespace BRISAVIA
                 // Any good refresh resets the count, so scattered failures never build up to the
                 // error label.
                 lblErrDisp.Visible = false;
-                errorNo = 0;
+                errorCount = 0;
             }
         }//← ErrorShow()
 
@@ -323,7 +322,7 @@ namespace BRISAVIA
             }
             // The chart axis unit is taken from address 1, which is the first step's plotted
             // value.
-            lblChartUnit.Text = _task.MakeUnit(currsub, (ushort)1);
+            lblChartUnit.Text = _task.MakeUnit(currsub, 1);
         }
 
         private void StatusShow()
@@ -356,7 +355,7 @@ namespace BRISAVIA
                 {
                     case ERDFs._PCB1File:
                         lblReadStatus.Text = Properties.Resources.msg036;
-                        lblReadStatus.BackColor = System.Drawing.Color.FromArgb((int)186, (int)215, (int)166);
+                        lblReadStatus.BackColor = System.Drawing.Color.FromArgb(186, 215, 166);
                         break;
                     case ERDFs._ReadFile:
                         lblReadStatus.Text = Properties.Resources.msg035;
@@ -374,8 +373,7 @@ namespace BRISAVIA
             }
             catch (Exception e)
             {
-                string str = e.Message;
-                System.Windows.Forms.MessageBox.Show(str, System.Reflection.MethodBase.GetCurrentMethod().Name + " [formSubDisp_Set]");
+                System.Windows.Forms.MessageBox.Show(e.Message, System.Reflection.MethodBase.GetCurrentMethod().Name + " [formSubDisp_Set]");
             }//← catch
         }
 
@@ -390,7 +388,7 @@ namespace BRISAVIA
 
             // The stored value is used directly as the list index. It must lie within the combo's
             // item range, or SelectedIndex throws.
-            PT_cmbPTL.SelectedIndex = (int)_task.DataRD[BRISAVIA.Common.GetDicKey(currsub, 32, currpnt - 1)];
+            PT_cmbPTL.SelectedIndex = _task.DataRD[BRISAVIA.Common.GetDicKey(currsub, 32, currpnt - 1)];
 
             PT_lblRepeat.Text = _task.MakeText(currsub, 31, currpnt - 1, 0);
             PT_lblgrpMax.Text = _task.MakeText(currsub, 87, 0, 0);
@@ -400,21 +398,21 @@ namespace BRISAVIA
 
             for (short i = 0; i < 10; i++)
             {
-                gridViewPT1[i, 0].Value = _task.MakeText(currsub, (ushort)(1 + i * 3), currpnt - 1, (ushort)0);
-                gridViewPT1[i, 1].Value = _task.MakeText(currsub, (ushort)(2 + i * 3), currpnt - 1, (ushort)0);
-                gridViewPT1[i, 2].Value = _task.MakeText(currsub, (ushort)(3 + i * 3), currpnt - 1, (ushort)0);
+                gridViewPT1[i, 0].Value = _task.MakeText(currsub, (ushort)(1 + i * 3), currpnt - 1, 0);
+                gridViewPT1[i, 1].Value = _task.MakeText(currsub, (ushort)(2 + i * 3), currpnt - 1, 0);
+                gridViewPT1[i, 2].Value = _task.MakeText(currsub, (ushort)(3 + i * 3), currpnt - 1, 0);
                 // The stored wait code indexes waitcmbList directly. A value outside the list
                 // throws and ends the refresh through the caller's catch.
-                gridViewPT1[i, 3].Value = waitcmbList[(int)(_task.DataRD[Common.GetDicKey(currsub, (ushort)(69 + i), currpnt - 1)])];
+                gridViewPT1[i, 3].Value = waitcmbList[_task.DataRD[Common.GetDicKey(currsub, (ushort)(69 + i), currpnt - 1)]];
             }//← for
 
             for (short i = 0; i < 10; i++)
             {
-                gridViewPIDBlock[(int)i, 0].Value = _task.MakeText(currsub, (ushort)63, (ushort)i, (ushort)0);
-                gridViewPIDBlock[(int)i, 1].Value = _task.MakeText(currsub, (ushort)64, (ushort)i, (ushort)0);
-                gridViewPIDBlock[(int)i, 2].Value = _task.MakeText(currsub, (ushort)65, (ushort)i, (ushort)0);
-                gridViewPIDBlock[(int)i, 3].Value = _task.MakeText(currsub, (ushort)66, (ushort)i, (ushort)0);
-                gridViewPIDBlock[(int)i, 4].Value = _task.MakeText(currsub, (ushort)67, (ushort)i, (ushort)0);
+                gridViewPIDBlock[i, 0].Value = _task.MakeText(currsub, 63, i, 0);
+                gridViewPIDBlock[i, 1].Value = _task.MakeText(currsub, 64, i, 0);
+                gridViewPIDBlock[i, 2].Value = _task.MakeText(currsub, 65, i, 0);
+                gridViewPIDBlock[i, 3].Value = _task.MakeText(currsub, 66, i, 0);
+                gridViewPIDBlock[i, 4].Value = _task.MakeText(currsub, 67, i, 0);
             }//← for
 
             for (ushort i = 0; i < 143; i++)
@@ -444,7 +442,7 @@ namespace BRISAVIA
                         case 44:
                         case 68:
                             {
-                                lstLables[i].Text = _task.MakeText(currsub, (ushort)i, currpnt - 1, (ushort)0);
+                                lstLables[i].Text = _task.MakeText(currsub, i, currpnt - 1, 0);
                                 break;
                             }
                         case 47:
@@ -458,13 +456,13 @@ namespace BRISAVIA
                                 }
                                 else
                                 {
-                                    lstLables[i].Text = _task.MakeText(currsub, (ushort)i, 0, (ushort)0);
+                                    lstLables[i].Text = _task.MakeText(currsub, i, 0, 0);
                                 }
                                 break;
                             }
                         default:
                             {
-                                lstLables[i].Text = _task.MakeText(currsub, (ushort)i, 0, (ushort)0);
+                                lstLables[i].Text = _task.MakeText(currsub, i, 0, 0);
                                 break;
                             }
                     }//← switch
@@ -487,7 +485,7 @@ namespace BRISAVIA
                     {
                         // The stored value is used as SelectedIndex, so it must fit the combo's
                         // items.
-                        lstComboBoxs[i].SelectedIndex = (int)_task.DataRD[Common.GetDicKey(currsub, i, 0)];
+                        lstComboBoxs[i].SelectedIndex = _task.DataRD[Common.GetDicKey(currsub, i, 0)];
                     }
                 }//← if
             }//← for
@@ -504,8 +502,8 @@ namespace BRISAVIA
 
             int currsub = _task.OCK.SubSelectEqNo;
 
-            colDis = System.Drawing.SystemColors.ControlText;
-            colEnb = System.Drawing.SystemColors.Control;
+            colEnb = System.Drawing.SystemColors.ControlText;
+            colDis = System.Drawing.SystemColors.Control;
 
             // WaitEfect
             if (_task.DataRD[BRISAVIA.Common.GetDicKey(currsub, 68, _task.SetPatternNo - 1)] != 0)
@@ -513,8 +511,8 @@ namespace BRISAVIA
                 PT_WaitEffectName.Enabled = true;
                 for (ushort i = 0; i < 10; i++)
                 {
-                    gridViewPT1[i, 3].Style.ForeColor = colDis;
-                    gridViewPT1[i, 3].Style.SelectionForeColor = colDis;
+                    gridViewPT1[i, 3].Style.ForeColor = colEnb;
+                    gridViewPT1[i, 3].Style.SelectionForeColor = colEnb;
                 }
             }
             else
@@ -522,19 +520,19 @@ namespace BRISAVIA
                 PT_WaitEffectName.Enabled = false;
                 for (ushort i = 0; i < 10; i++)
                 {
-                    gridViewPT1[i, 3].Style.ForeColor = colEnb;
-                    gridViewPT1[i, 3].Style.SelectionForeColor = colEnb;
+                    gridViewPT1[i, 3].Style.ForeColor = colDis;
+                    gridViewPT1[i, 3].Style.SelectionForeColor = colDis;
                 }
             }
 
             // PID Block
-            if (_task.A1Flag[currsub].BitONCheck(128) == true)
+            if (_task.A1Flag[currsub].BitONCheck(TaskMgr.A1_MV2_USE) == true)
             {
                 BL_PIDPbName.Enabled = true;
                 for (ushort i = 0; i < 10; i++)
                 {
-                    gridViewPIDBlock[i, 4].Style.ForeColor = colDis;
-                    gridViewPIDBlock[i, 4].Style.SelectionForeColor = colDis;
+                    gridViewPIDBlock[i, 4].Style.ForeColor = colEnb;
+                    gridViewPIDBlock[i, 4].Style.SelectionForeColor = colEnb;
                 }
             }
             else
@@ -542,8 +540,8 @@ namespace BRISAVIA
                 BL_PIDPbName.Enabled = false;
                 for (ushort i = 0; i < 10; i++)
                 {
-                    gridViewPIDBlock[i, 4].Style.ForeColor = colEnb;
-                    gridViewPIDBlock[i, 4].Style.SelectionForeColor = colEnb;
+                    gridViewPIDBlock[i, 4].Style.ForeColor = colDis;
+                    gridViewPIDBlock[i, 4].Style.SelectionForeColor = colDis;
                 }
             }
 
@@ -629,7 +627,7 @@ namespace BRISAVIA
             PT_EV1.Visible = bEnb;
 
             // EVT2Efective
-            if (_task.A1Flag[currsub].BitOFFCheck(2) == true)
+            if (_task.A1Flag[currsub].BitOFFCheck(TaskMgr.A1_EVT2_USE) == true)
             {
                 grbEVT2.Visible = false;
                 PT_grbEVT2.Visible = false;
@@ -715,7 +713,7 @@ namespace BRISAVIA
             }
 
             // EVT3Efective
-            if (_task.A1Flag[currsub].BitOFFCheck(4) == true)
+            if (_task.A1Flag[currsub].BitOFFCheck(TaskMgr.A1_EVT3_USE) == true)
             {
                 grbEVT3.Visible = false;
                 PT_grbEVT3.Visible = false;
@@ -798,8 +796,8 @@ namespace BRISAVIA
             }
 
             // HeaterEffective
-            if (_task.A1Flag[currsub].BitOFFCheck(16) == true ||
-                _task.A2Flag[currsub].BitONCheck(16) == true)
+            if (_task.A1Flag[currsub].BitOFFCheck(TaskMgr.A1_OUT_MVSEL) == true ||
+                _task.A2Flag[currsub].BitONCheck(TaskMgr.A2_HB_MV) == true)
             {
                 bEnb = false;
             }
@@ -824,7 +822,7 @@ namespace BRISAVIA
             }
 
             // A-T1 Out Select Startup Status YMC Effective
-            if (_task.A2Flag[currsub].BitOFFCheck(16) == true)
+            if (_task.A2Flag[currsub].BitOFFCheck(TaskMgr.A2_HB_MV) == true)
             {
                 bEnb = true;
                 AT_O1CYSName.Visible = bEnb;
@@ -838,7 +836,7 @@ namespace BRISAVIA
             }
 
             // A-T2 Out Select Startup Status YMC Effective
-            if (_task.A1Flag[currsub].BitONCheck(128) == true)
+            if (_task.A1Flag[currsub].BitONCheck(TaskMgr.A1_MV2_USE) == true)
             {
                 if (_task.A2Flag[currsub].BitOFFCheck(64) == true)
                 {
@@ -906,7 +904,7 @@ namespace BRISAVIA
             AT_SVTCbias.Visible = bEnb;
 
             // One flag bit drives both the DI1 and DI2 selectors.
-            if (_task.A1Flag[currsub].BitONCheck(1) == true)
+            if (_task.A1Flag[currsub].BitONCheck(TaskMgr.A1_ZERO_RATION) == true)
             {
                 bEnb = true;
             }
@@ -940,7 +938,7 @@ namespace BRISAVIA
             // The abnormal-output selector needs both address 86 above 29 and the A2 flag's bit
             // 16.
             if (_task.DataRD[Common.GetDicKey(currsub, 86, 0)] > 29 &&
-                _task.A2Flag[currsub].BitONCheck(16) == true)
+                _task.A2Flag[currsub].BitONCheck(TaskMgr.A2_HB_MV) == true)
             {
                 bEnb = true;
                 AT_cmbAbnormalName.Visible = bEnb;
