@@ -156,7 +156,7 @@ namespace BRISAVIA
                 string sKey = string.Empty;
                 ushort nCom;
                 int setEqNo = _task.OCK.SubSelectEqNo;
-                int apno = _task.SetPatternNo;
+                int patternNo = _task.SetPatternNo;
                 setEqNo = Math.Max(1, setEqNo);   //通信相手が未設定の場合もあるからその時は1にしておく
 
                 ComboBox cb = sender as ComboBox;
@@ -198,11 +198,11 @@ namespace BRISAVIA
                 {
                     // The overfilling method is kept per pattern, so its key uses the zero-based
                     // pattern number. Pattern 3 gives index 2.
-                    sKey = Common.GetDicKey(setEqNo, (ushort)nCom, apno - 1);
+                    sKey = Common.GetDicKey(setEqNo, nCom, patternNo - 1);
                 }
                 else
                 {
-                    sKey = Common.GetDicKey(setEqNo, (ushort)nCom, 0);
+                    sKey = Common.GetDicKey(setEqNo, nCom, 0);
                 }
                 short currentIndex;
                 if (nCom == (ushort)ECom32Item.UnitOperationPatNo)
@@ -211,7 +211,7 @@ namespace BRISAVIA
                 }
                 else
                 {
-                    currentIndex = (short)_task.DataRD[sKey];
+                    currentIndex = _task.DataRD[sKey];
                 }
                 // Nothing is sent when the selection already matches the held value. This also
                 // stops a write when the selection is set from code during a refresh.
@@ -230,7 +230,7 @@ namespace BRISAVIA
                 {
                     // Restoring the old index raises this handler again. The equality check above
                     // then returns without writing.
-                    cb.SelectedIndex = (int)_task.DataRD[sKey];
+                    cb.SelectedIndex = _task.DataRD[sKey];
                     return;
                 }
                 if (nCom == (ushort)ECom32Item.UnitOperationPatNo)
@@ -244,9 +244,9 @@ namespace BRISAVIA
                     sendData = API.Right("0000" + API.ConvShortToHex((short)cb.SelectedIndex), 4);
                     if (nCom == (ushort)ECom32Item.OveFillingMethod)
                     {
-                        // The overfilling method is written to the current pattern's slot, apno -
+                        // The overfilling method is written to the current pattern's slot, patternNo -
                         // 1. All other items go to slot 0.
-                        _task.Sendcomm.OneItemWrite(setEqNo, nCom, (ushort)(apno - 1), 0, sendData, true);
+                        _task.Sendcomm.OneItemWrite(setEqNo, nCom, (ushort)(patternNo - 1), 0, sendData, true);
                     }
                     else
                     {
@@ -257,10 +257,9 @@ namespace BRISAVIA
             }
             catch (Exception ex)
             {
-                String Msg = ex.Message;
                 // Failures are reported in a message box whose title is this method's name, and
                 // the screen stays open.
-                System.Windows.Forms.MessageBox.Show(Msg, System.Reflection.MethodBase.GetCurrentMethod().Name);
+                System.Windows.Forms.MessageBox.Show(ex.Message, System.Reflection.MethodBase.GetCurrentMethod().Name);
             }
         }
 
@@ -271,8 +270,6 @@ namespace BRISAVIA
             {
                 return;
             }
-            int index = lstComboBoxs.IndexOf(cb);
-
             Font changedFont = new Font(cb.Font.Name, cb.Font.Size, FontStyle.Bold);
             Common.ReplaceFont(cb, changedFont);
         }
@@ -284,8 +281,6 @@ namespace BRISAVIA
             {
                 return;
             }
-            int index = lstComboBoxs.IndexOf(cb);
-
             Font changedFont = new Font(cb.Font.Name, cb.Font.Size, FontStyle.Regular);
             Common.ReplaceFont(cb, changedFont);
         }
@@ -855,7 +850,7 @@ namespace BRISAVIA
         {
             // The file dialog is modal and built anew each time. Its result is not used.
             formSubDisp_File f = new formSubDisp_File(_task);
-            DialogResult dr = f.ShowDialog(this);
+            f.ShowDialog(this);
         }
 
         private void OneUnitYToolStripMenuItem_Click(object sender, EventArgs e)
@@ -912,7 +907,7 @@ namespace BRISAVIA
         private void SettingValueCopyOnTheScreenCToolStripMenuItem_Click_1(object sender, EventArgs e)
         {
             formSubDisp_File f = new formSubDisp_File(_task);
-            DialogResult dr = f.ShowDialog(this);
+            f.ShowDialog(this);
         }
 
         private void PrintPToolStripMenuItem_Click(object sender, EventArgs e)

@@ -111,8 +111,7 @@ namespace BRISAVIA
 
                 // This forces each grid's font to regular style. The hover handlers then switch
                 // single cells between bold and regular.
-                Font tmpFont = new Font(dgView.Font.Name, dgView.Font.Size, FontStyle.Regular);
-                dgView.Font = tmpFont;
+                dgView.Font = new Font(dgView.Font.Name, dgView.Font.Size, FontStyle.Regular);
             }
 
             lstComboBoxs = new List<ComboBox>();
@@ -219,22 +218,22 @@ namespace BRISAVIA
 
             // This walks all 143 slots, so the shared placeholder combo box is subscribed once for
             // each slot left unassigned. The real controls are subscribed once each.
-            foreach (ComboBox boxName in lstComboBoxs.ToList())
+            foreach (ComboBox comboBox in lstComboBoxs.ToList())
 
             {
-                boxName.SelectedIndexChanged += cmbBox_TextChanged;
-                boxName.KeyDown += cmbBox_KeyDownUp;
-                boxName.KeyUp += cmbBox_KeyDownUp;
-                boxName.KeyPress += cmbBox_KeyPress;
+                comboBox.SelectedIndexChanged += cmbBox_TextChanged;
+                comboBox.KeyDown += cmbBox_KeyDownUp;
+                comboBox.KeyUp += cmbBox_KeyDownUp;
+                comboBox.KeyPress += cmbBox_KeyPress;
             }
 
             // Same as above for labels. Clicks on real labels reach Label_Click, which finds their
             // item number with IndexOf.
-            foreach (Label labelName in lstLables.ToList())
+            foreach (Label label in lstLables.ToList())
             {
-                labelName.Click += Label_Click;
-                labelName.MouseMove += lstLables_MouseMove;
-                labelName.MouseLeave += lstLables_MouseLeave;
+                label.Click += Label_Click;
+                label.MouseMove += lstLables_MouseMove;
+                label.MouseLeave += lstLables_MouseLeave;
             }
 
             //表示名称をリスト化する
@@ -518,40 +517,37 @@ namespace BRISAVIA
             lstDisplay2LeaveImage.Add(new Bitmap(imagepath));
 
 
-            foreach (Button cmdName in lstDisplay1Buttons.ToList())
+            foreach (Button button in lstDisplay1Buttons.ToList())
 
             {
-                cmdName.Click += Button1_Click;
-                cmdName.MouseMove += Button1_MouseMove;
-                cmdName.MouseLeave += Button1_MouseLeave;
-                cmdName.TextImageRelation = TextImageRelation.ImageBeforeText;
+                button.Click += Button1_Click;
+                button.MouseMove += Button1_MouseMove;
+                button.MouseLeave += Button1_MouseLeave;
+                button.TextImageRelation = TextImageRelation.ImageBeforeText;
             }
 
             // Buttons start with their idle image. The hover handlers swap in the animated one.
-            var iLoopTo1 = lstDisplay1Buttons.Count - 1;
-            for (int i = 0; i <= iLoopTo1; i++)
+            for (int i = 0; i < lstDisplay1Buttons.Count; i++)
                 lstDisplay1Buttons[i].Image = lstDisplay1LeaveImage[i];
 
 
-            foreach (Button cmdName in lstDisplay2Buttons.ToList())
+            foreach (Button button in lstDisplay2Buttons.ToList())
 
             {
-                cmdName.Click += Button2_Click;
-                cmdName.MouseMove += Button2_MouseMove;
-                cmdName.MouseLeave += Button2_MouseLeave;
-                cmdName.TextImageRelation = TextImageRelation.ImageBeforeText;
+                button.Click += Button2_Click;
+                button.MouseMove += Button2_MouseMove;
+                button.MouseLeave += Button2_MouseLeave;
+                button.TextImageRelation = TextImageRelation.ImageBeforeText;
             }
 
-            var iLoopTo2 = lstDisplay2Buttons.Count - 1;
-            for (int i = 0; i <= iLoopTo2; i++)
+            for (int i = 0; i < lstDisplay2Buttons.Count; i++)
                 lstDisplay2Buttons[i].Image = lstDisplay2LeaveImage[i];
 
 
             // Display index 0 is the alarm group. Its button is highlighted and only the alarm
             // group box is shown, so the flag, the highlight and the visible group agree at start.
             DisplayFlag1 = 0;
-            var iLoopTo3 = lstDisplay1Buttons.Count - 1;
-            for (int i = 0; i <= iLoopTo3; i++)
+            for (int i = 0; i < lstDisplay1Buttons.Count; i++)
                 lstDisplay1Buttons[i].BackColor = Color.Transparent;
             lstDisplay1Buttons[0].BackColor = Color.FromArgb(186, 215, 166);
             grbAlarmSet.Visible = true;
@@ -562,8 +558,7 @@ namespace BRISAVIA
 
             // The PID block page likewise starts on its only button, with its group shown.
             DisplayFlag2 = 0;
-            var iLoopTo4 = lstDisplay2Buttons.Count - 1;
-            for (int i = 0; i <= iLoopTo4; i++)
+            for (int i = 0; i < lstDisplay2Buttons.Count; i++)
                 lstDisplay2Buttons[i].BackColor = Color.Transparent;
             lstDisplay2Buttons[0].BackColor = Color.FromArgb(186, 215, 166);
             grbPIDBlockSet.Visible = true;
@@ -589,8 +584,6 @@ namespace BRISAVIA
             if (lablTemp == null)
                 return;
 
-            int intI = lstLables.IndexOf(lablTemp);
-
             // A new Font is built on each move to make the label bold under the pointer.
             // MouseLeave restores regular style.
             var fuentes = new Font(lablTemp.Font.Name, lablTemp.Font.Size, FontStyle.Bold);
@@ -604,8 +597,6 @@ namespace BRISAVIA
 
             if (lablTemp == null)
                 return;
-
-            int intI = lstLables.IndexOf(lablTemp);
 
             var fuentes = new Font(lablTemp.Font.Name, lablTemp.Font.Size, FontStyle.Regular);
             Common.ReplaceFont(lablTemp, fuentes);
@@ -632,8 +623,6 @@ namespace BRISAVIA
 
             if (gridTemp == null)
                 return;
-
-            int intDataGridViewsIndex = lstDataGridViews.IndexOf(gridTemp);
 
             var fuentes = new Font(gridTemp.DefaultCellStyle.Font.Name, gridTemp.DefaultCellStyle.Font.Size, FontStyle.Regular);
             gridTemp[e.ColumnIndex, e.RowIndex].Style.Font = fuentes;
@@ -677,15 +666,15 @@ namespace BRISAVIA
             if (_task.ATProhibition(iEqNo, false))
                 return;
 
-            var ledSet = sender as Label;
+            var label = sender as Label;
 
-            if (ledSet == null)
+            if (label == null)
                 return;
 
             // The position of a label in lstLables is the item number of the setting. It becomes
             // both the dictionary key part and nCom, so the slot numbers set in RegistEventHandler
             // must match the item numbers the entry dialog expects.
-            i = (ushort)lstLables.IndexOf(ledSet);
+            i = (ushort)lstLables.IndexOf(label);
 
             // A new entry dialog is created for each click. Its fields below must be set before
             // ShowDialog.
