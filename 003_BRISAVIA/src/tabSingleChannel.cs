@@ -1855,8 +1855,8 @@ namespace BRISAVIA
             int oCnt = 0;
 
             // フォーム全体にかかる倍率を取得
-            ScaleW = (float)(this.Width / _uctWidth);
-            ScaleH = (float)(this.Height / _uctHeight);
+            ScaleW = this.Width / _uctWidth;
+            ScaleH = this.Height / _uctHeight;
 
             // フォーム上のコントロールをリサイズ
             this.SuspendLayout();
@@ -2637,7 +2637,7 @@ namespace BRISAVIA
                     btnWAIT.Visible = true;
 
                     //メニューを表示
-                    int buttonCnt;
+                    int index;
                     // displaybtn_Click sets displayFlag, and the page changes on the next refresh.
                     // Only the selected page's values are read, so a hidden page keeps what it
                     // showed when last selected.
@@ -2745,18 +2745,18 @@ namespace BRISAVIA
                             // reads item 6. That number minus one indexes the P, I, D, ARW and PB
                             // tables, so PID number 1 reads index 0.
                             lblPidNo.Text = _task.MakeText(nEqNo, (ushort)(3 + (int.Parse(lblSTEP.Text) - 1) * 3), int.Parse(lblPTN.Text) - 1);
-                            buttonCnt = int.Parse(lblPidNo.Text) - 1;
+                            index = int.Parse(lblPidNo.Text) - 1;
 
-                            lblPidP.Text = _task.MakeText(nEqNo, 63, buttonCnt);
-                            lblPidI.Text = _task.MakeText(nEqNo, 64, buttonCnt);
-                            lblPidD.Text = _task.MakeText(nEqNo, 65, buttonCnt);
-                            lblPidARW.Text = _task.MakeText(nEqNo, 66, buttonCnt);
+                            lblPidP.Text = _task.MakeText(nEqNo, 63, index);
+                            lblPidI.Text = _task.MakeText(nEqNo, 64, index);
+                            lblPidD.Text = _task.MakeText(nEqNo, 65, index);
+                            lblPidARW.Text = _task.MakeText(nEqNo, 66, index);
 
                             // 2段PIDの時だけPBを表示
                             if (_task.A1Flag[nEqNo].BitONCheck(TaskMgr.A1_MV2_USE)) {
                                 lblPidPb.Visible = true;
                                 lblPidPbName.Visible = true;
-                                lblPidPb.Text = _task.MakeText(nEqNo, 67, buttonCnt);
+                                lblPidPb.Text = _task.MakeText(nEqNo, 67, index);
                             } else {
                                 lblPidPb.Visible = false;
                                 lblPidPbName.Visible = false;
@@ -2789,7 +2789,7 @@ namespace BRISAVIA
 
                             // Event values are per pattern: the index is the pattern minus one.
                             lblAlmNo.Text = lblPTN.Text;
-                            buttonCnt = int.Parse(lblPTN.Text) - 1;
+                            index = int.Parse(lblPTN.Text) - 1;
 
                             // EVT1が無効 && TSの時 EVT1の表示
                             bFlag = false;
@@ -2809,12 +2809,12 @@ namespace BRISAVIA
                                 lblAlmA1H.Visible = false;
                             } else {
                                 bFlag = true;
-                                lblAlmA1.Text = _task.MakeText(nEqNo, 33, buttonCnt);
+                                lblAlmA1.Text = _task.MakeText(nEqNo, 33, index);
                                 lblAlmA1HY.Text = _task.MakeText(nEqNo, 92, 0);
                                 // イベントタイプが「プロセスハイ／ロー」以外の場合
                                 // オフセット値１を表示
                                 if (_task.DataRD[Common.GetDicKey(nEqNo, 90, 0)] == 4 || _task.DataRD[Common.GetDicKey(nEqNo, 90, 0)] == 6 || _task.DataRD[Common.GetDicKey(nEqNo, 90, 0)] == 12) {
-                                    lblAlmA1H.Text = _task.MakeText(nEqNo, 34, buttonCnt);
+                                    lblAlmA1H.Text = _task.MakeText(nEqNo, 34, index);
                                     lblAlmA1HName.Visible = true;
                                     lblAlmA1H.Visible = true;
                                 } else {
@@ -2848,12 +2848,12 @@ namespace BRISAVIA
                                     lblAlmA2H.Visible = false;
                                 } else {
                                     bFlag = true;
-                                    lblAlmA2.Text = _task.MakeText(nEqNo, 37, buttonCnt);
+                                    lblAlmA2.Text = _task.MakeText(nEqNo, 37, index);
                                     lblAlmA2HY.Text = _task.MakeText(nEqNo, 97, 0);
                                     // イベントタイプが「プロセスハイ／ロー」以外の場合
                                     // オフセット値１を表示
                                     if (_task.DataRD[Common.GetDicKey(nEqNo, 95, 0)] == 4 || _task.DataRD[Common.GetDicKey(nEqNo, 95, 0)] == 6 || _task.DataRD[Common.GetDicKey(nEqNo, 95, 0)] == 12) {
-                                        lblAlmA2H.Text = _task.MakeText(nEqNo, 38, buttonCnt);
+                                        lblAlmA2H.Text = _task.MakeText(nEqNo, 38, index);
                                         lblAlmA2HName.Visible = true;
                                         lblAlmA2H.Visible = true;
                                     } else {
@@ -2885,12 +2885,12 @@ namespace BRISAVIA
                                     lblAlmA3H.Visible = false;
                                 } else {
                                     bFlag = true;
-                                    lblAlmA3.Text = _task.MakeText(nEqNo, 41, buttonCnt);
+                                    lblAlmA3.Text = _task.MakeText(nEqNo, 41, index);
                                     lblAlmA3HY.Text = _task.MakeText(nEqNo, 102, 0);
                                     // イベントタイプが「プロセスハイ／ロー」以外の場合
                                     // オフセット値１を表示
                                     if (_task.DataRD[Common.GetDicKey(nEqNo, 100, 0)] == 4 || _task.DataRD[Common.GetDicKey(nEqNo, 100, 0)] == 6 || _task.DataRD[Common.GetDicKey(nEqNo, 100, 0)] == 12) {
-                                        lblAlmA3H.Text = _task.MakeText(nEqNo, 42, buttonCnt);
+                                        lblAlmA3H.Text = _task.MakeText(nEqNo, 42, index);
                                         lblAlmA3HName.Visible = true;
                                         lblAlmA3H.Visible = true;
                                     } else {
@@ -3157,10 +3157,7 @@ namespace BRISAVIA
                 debugNo = 18;
 
             } catch (Exception ex) {
-                string errStr;
-
-                errStr = ex.Message;
-                System.Windows.Forms.MessageBox.Show(errStr + debugNo, System.Reflection.MethodBase.GetCurrentMethod().Name + " [tabSingleChannel]");
+                System.Windows.Forms.MessageBox.Show(ex.Message + debugNo, System.Reflection.MethodBase.GetCurrentMethod().Name + " [tabSingleChannel]");
             }
 
         }
@@ -3265,8 +3262,7 @@ namespace BRISAVIA
             
             // The page number is the button's place in lstDisplayButtons. A sender not in the list
             // gives -1, which matches no page in StatusShow.
-            int btnNo = lstDisplayButtons.IndexOf(btn);
-            displayFlag = btnNo;
+            displayFlag = lstDisplayButtons.IndexOf(btn);
         }
 
         #region "UnUsedButton"
