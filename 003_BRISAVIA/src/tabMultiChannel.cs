@@ -399,25 +399,25 @@ namespace BRISAVIA {
             int sx, sy;
             int idx = 0;
             //-----------
-            fx = (float)(this.Width / _uctWidth);
+            fx = this.Width / _uctWidth;
             // fx and fy are ratios to the size captured in SaveSizes. A baseline width of 800 now
             // at 1200 gives fx 1.5.
-            fy = (float)(this.Height / _uctHeight);
+            fy = this.Height / _uctHeight;
 		    this.SuspendLayout();
             //-------------------------
-            foreach (Control con1 in this.Controls) {
+            foreach (Control con0 in this.Controls) {
                 // a) Resizing
-                idx = Common.SearchCtrlIndex(con1, _uctF0);
+                idx = Common.SearchCtrlIndex(con0, _uctF0);
                 // A negative index means the control was not recorded by SaveSizes, and it is left
                 // as it is.
                 if (idx >= 0) {
                     // Positions and sizes come from the captured values rather than the current
                     // ones, so rounding does not build up over many resizes.
-                    con1.Left = (int)(fx * _uctF0[idx].Left);
-                    con1.Top = (int)(fy * _uctF0[idx].Top);
+                    con0.Left = (int)(fx * _uctF0[idx].Left);
+                    con0.Top = (int)(fy * _uctF0[idx].Top);
                     sx = (int)(fx * _uctF0[idx].Width);
                     sy = (int)(fy * _uctF0[idx].Height);
-                    con1.Size = new System.Drawing.Size(sx, sy);
+                    con0.Size = new System.Drawing.Size(sx, sy);
                     //-----------
                     fsize = (int)(_uctF0[idx].FontSize * Math.Min(fx, fy));
                     //-----------
@@ -437,23 +437,23 @@ namespace BRISAVIA {
                     //-----------
                     System.Drawing.Font fonts = new System.Drawing.Font(_uctF0[idx].FontName, fsize, _uctF0[idx].FontStyle);
                     //-----------
-                    if (con1.Name != "lblWait") {
+                    if (con0.Name != "lblWait") {
                         // lblWait keeps its own font while its position and size still scale.
-                        Common.ReplaceFont(con1, fonts);
+                        Common.ReplaceFont(con0, fonts);
                     }
                     //-----------
-                    if (con1.HasChildren) {
+                    if (con0.HasChildren) {
                         // Only two levels below the direct children are rescaled here, using
                         // _uctF1 and _uctF2.
-                        foreach (Control con1_2 in con1.Controls) {
+                        foreach (Control con1 in con0.Controls) {
                             // a) Resizing
-                            idx = Common.SearchCtrlIndex(con1_2, _uctF1);
+                            idx = Common.SearchCtrlIndex(con1, _uctF1);
                             if (idx >= 0) {
-                                con1_2.Left = (int)(fx * _uctF1[idx].Left);
-                                con1_2.Top = (int)(fy * _uctF1[idx].Top);
+                                con1.Left = (int)(fx * _uctF1[idx].Left);
+                                con1.Top = (int)(fy * _uctF1[idx].Top);
                                 sx = (int)(fx * _uctF1[idx].Width);
                                 sy = (int)(fy * _uctF1[idx].Height);
-                                con1_2.Size = new System.Drawing.Size(sx, sy);
+                                con1.Size = new System.Drawing.Size(sx, sy);
                                 //-----------
                                 fsize = (int)(_uctF1[idx].FontSize * Math.Min(fx, fy));
                                 //-----------
@@ -468,10 +468,10 @@ namespace BRISAVIA {
                                 }
                                 //-----------
                                 System.Drawing.Font fonts1 = new System.Drawing.Font(_uctF1[idx].FontName, fsize, _uctF1[idx].FontStyle);
-                                Common.ReplaceFont(con1_2, fonts1);
+                                Common.ReplaceFont(con1, fonts1);
                                 //-----------
-                                if (con1_2.HasChildren) {
-                                    foreach (Control con2 in con1_2.Controls) {
+                                if (con1.HasChildren) {
+                                    foreach (Control con2 in con1.Controls) {
                                         // a) Resizing
                                         idx = Common.SearchCtrlIndex(con2, _uctF2);
                                         if (idx >= 0) {
@@ -611,17 +611,17 @@ namespace BRISAVIA {
                         //-------------------------
                         key = Common.GetDicKey(cn, 130, 0);
                         // Item 130 packs the pattern and step numbers into one word.
-                        ushort ss = (ushort)_task.DataRD[key];
+                        ushort patternStep = (ushort)_task.DataRD[key];
                         //-------------------------
-                        int s1 = ss & 0x000F;
+                        int pattern = patternStep & 0x000F;
                         // The low four bits are the pattern and bits 4 to 7 are the step. For
-                        // 0x0035, s1 is 5 and s2 is 0x30 before it is moved down four bits.
-                        int s2 = ss & 0x00F0;
+                        // 0x0035, pattern is 5 and step is 0x30 before it is moved down four bits.
+                        int step = patternStep & 0x00F0;
                         //---------------------------------------------------
-                        s2 = (int)_task.RollRight(s2, 4);
+                        step = (int)_task.RollRight(step, 4);
                         //-------------------------
-                        dataGridView1[2, i].Value = s1;
-                        dataGridView1[3, i].Value = s2;
+                        dataGridView1[2, i].Value = pattern;
+                        dataGridView1[3, i].Value = step;
                         //-------------------------
                     }
                     else {
