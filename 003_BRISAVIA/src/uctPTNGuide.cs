@@ -144,7 +144,6 @@ namespace BRISAVIA
 			//この呼び出しはデザイナーで必要です。
 			InitializeComponent();
 			InitLang_uctPTNGuide();
-			string sErrMsg;
 
 			try
 			{
@@ -173,8 +172,7 @@ namespace BRISAVIA
 			}
 			catch (Exception ex)
 			{
-				sErrMsg = ex.Message;
-				MessageBox.Show(sErrMsg, MethodBase.GetCurrentMethod().Name);		//error
+				MessageBox.Show(ex.Message, MethodBase.GetCurrentMethod().Name);		//error
 			}
 		}
 
@@ -358,11 +356,11 @@ namespace BRISAVIA
 		/// <summary>
 		/// 台帳の表示
 		/// </summary>
-		/// <param name="fZenBff"></param>
+		/// <param name="stepValues"></param>
 		/// <param name="nStep"></param>
 		/// <param name="bRun"></param>
 		/// <param name="bPend"></param>
-		public void PaintImage(float[] fZenBff, int nStep = 0, bool bRun = false, bool bPend = false)
+		public void PaintImage(float[] stepValues, int nStep = 0, bool bRun = false, bool bPend = false)
 		{
 			Point[] pP = new Point[34];
 			Point[] ptArea = new Point[4];
@@ -378,16 +376,16 @@ namespace BRISAVIA
 			grD.SmoothingMode = Graph.mPen.SmoothingMode;
 			p1 = new Pen(global::System.Drawing.Color.Black, 2);
 
-			// fZenBff needs at least 11 values, one per step boundary from 0 to 10. Values at or
+			// stepValues needs at least 11 values, one per step boundary from 0 to 10. Values at or
 			// above 上限 plot at the top, and values at or below 下限 plot on the baseline, which sits
 			// 5 pixels above the bottom edge.
 			for (int i = 0; i <= 10; i++)
 			{
-				if (fZenBff[i] >= Graph.mHani.上限)
+				if (stepValues[i] >= Graph.mHani.上限)
 				{
 					py = picBox.Height - 5;
 				}
-				else if (fZenBff[i] <= Graph.mHani.下限)
+				else if (stepValues[i] <= Graph.mHani.下限)
 				{
 					py = 0;
 				}
@@ -395,7 +393,7 @@ namespace BRISAVIA
 				{
 					// For example, with 上限 100, 下限 0 and a height of 105, the value 50 gives py =
 					// 0.5 * 100 = 50, so the point is drawn at Y = 100 - 50 = 50.
-					py = ((fZenBff[i] - Graph.mHani.下限) / (Graph.mHani.上限 - Graph.mHani.下限)) * (picBox.Height - 5);
+					py = ((stepValues[i] - Graph.mHani.下限) / (Graph.mHani.上限 - Graph.mHani.下限)) * (picBox.Height - 5);
 				}
 
 				// Both operands are int, so this is integer division. With a width of 305 and i =
@@ -426,7 +424,7 @@ namespace BRISAVIA
 					ptArea[3].Y = picBox.Height - 5 - AreaDt;
 					// A pending current step is filled in the same blue as finished steps.
 					// Otherwise it is light blue.
-					if (Convert.ToBoolean(bPend))
+					if (bPend)
 					{
 						grD.FillPolygon(Brushes.Blue, ptArea);
 					}
@@ -463,7 +461,7 @@ namespace BRISAVIA
 					ptArea[2].Y = picBox.Height - 5 - AreaDt;
 					ptArea[3].X = pP[nStep].X + AreaDt;
 					ptArea[3].Y = picBox.Height - 5 - AreaDt;
-					if (Convert.ToBoolean(bPend))
+					if (bPend)
 					{
 						grD.FillPolygon(Brushes.Blue, ptArea);
 					}
