@@ -245,7 +245,7 @@ namespace BRISAVIA
                 _sCurrentValue = value;
             }
         }
-		void InitLang_formSettingDisp()
+		void InitLang_formSelectWait()
 		{
             this.Text = BRISAVIA.Properties.Resources.formSelectWait_00_formText;
             this.grbwaitfunc.Text = BRISAVIA.Properties.Resources.formSelectWait_01_grbwaitfunc;
@@ -259,7 +259,7 @@ namespace BRISAVIA
 		public formSelectWait(TaskMgr task)
 		{
 			InitializeComponent();
-			InitLang_formSettingDisp();
+			InitLang_formSelectWait();
 			_task = task;
 		}
 

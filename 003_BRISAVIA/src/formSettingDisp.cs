@@ -42,7 +42,7 @@ namespace BRISAVIA
         /// Updated only in Text_Validated. OK writes it when it differs from the current value.
         /// </summary>
         Int16 _sSettingValue;
-        EDispMode _dispMpde;
+        EDispMode _dispMode;
         RANGE _range;
         bool _bInMs;
         List<TextBox> _lstTexts;
@@ -80,7 +80,7 @@ namespace BRISAVIA
         /// <summary>
         /// 表示形態
         /// </summary>
-        public EDispMode DispMode { set { _dispMpde = value; } }
+        public EDispMode DispMode { set { _dispMode = value; } }
 
         /// <summary>
         /// 現在値の設定
@@ -168,7 +168,7 @@ namespace BRISAVIA
             _range = _task.MakeRange(_nEqNo, _sznCom, _szhundredsDigit, _sztensDigit);
             string unit = _task.MakeUnit(_nEqNo, _sznCom);
 
-            switch (_dispMpde)
+            switch (_dispMode)
             {
                 case EDispMode.TIME:
                     // 時間
@@ -539,7 +539,6 @@ namespace BRISAVIA
             }
             catch (Exception ex)
             {
-                string strErr = ex.Message;
                 System.Windows.Forms.MessageBox.Show(BRISAVIA.Properties.Resources.msg040, BRISAVIA.Properties.Resources.msg000);
                 e.Cancel = true;
                 _lstTexts[_nIndex].SelectAll();
@@ -816,10 +815,7 @@ namespace BRISAVIA
         /// <param name="e"></param>
         private void Cmd_Click(object sender, System.EventArgs e)
         {
-            string[] szCmdName;
-
-            string[] temp = { "0", "1", "2", "3", "4", "5", "6", "7", "8", "9", ".", "-" };
-            szCmdName = temp;
+            string[] szCmdName = { "0", "1", "2", "3", "4", "5", "6", "7", "8", "9", ".", "-" };
 
             //フォーカスのある部分にﾀﾞｲﾚｸﾄに入力を迫る
             TopLevelControl.SelectNextControl(this, _bInMs, true, true, true);
@@ -832,8 +828,8 @@ namespace BRISAVIA
             Button btn = sender as Button;
             // Button tags map keys to actions: 0–9 are digits, 10 is the decimal point, 11 is the
             // sign, 12 is DEL and 13 is CE. Tags 10 and 11 also index "." and "-" in szCmdName.
-            int num = Convert.ToInt32(btn.Tag);
-            switch (num)
+            int tag = Convert.ToInt32(btn.Tag);
+            switch (tag)
             {
                 case 0:
                 case 1:
@@ -848,7 +844,7 @@ namespace BRISAVIA
                     if (_nTextLen >= _lstTexts[_nIndex].MaxLength && _nSel == 0)
                         _nStart--;
                     else
-                        str = str.Insert(_nStart, szCmdName[num]);
+                        str = str.Insert(_nStart, szCmdName[tag]);
                     break;
 
                 //------------------
@@ -865,7 +861,7 @@ namespace BRISAVIA
                     }
                     else
                     {
-                        str = str.Insert(_nStart, szCmdName[num]);
+                        str = str.Insert(_nStart, szCmdName[tag]);
                     }
                     break;
 
@@ -904,7 +900,7 @@ namespace BRISAVIA
                             }
                             else
                             {
-                                str = str.Insert(0, szCmdName[num]);
+                                str = str.Insert(0, szCmdName[tag]);
                             }
                         }
                     }
