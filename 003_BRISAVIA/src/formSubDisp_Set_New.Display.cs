@@ -388,7 +388,7 @@ namespace BRISAVIA
 
             // The stored value is used directly as the list index. It must lie within the combo's
             // item range, or SelectedIndex throws.
-            PT_cmbPTL.SelectedIndex = _task.DataRD[BRISAVIA.Common.GetDicKey(currsub, 32, currpnt - 1)];
+            PT_cmbPTL.SelectedIndex = _task.DataRD[BRISAVIA.Common.GetDicKey(currsub, (ushort)ECom32Item.OveFillingMethod, currpnt - 1)];
 
             PT_lblRepeat.Text = _task.MakeText(currsub, 31, currpnt - 1, 0);
             PT_lblgrpMax.Text = _task.MakeText(currsub, 87, 0, 0);
@@ -398,21 +398,21 @@ namespace BRISAVIA
 
             for (short i = 0; i < 10; i++)
             {
-                gridViewPT1[i, 0].Value = _task.MakeText(currsub, (ushort)(1 + i * 3), currpnt - 1, 0);
-                gridViewPT1[i, 1].Value = _task.MakeText(currsub, (ushort)(2 + i * 3), currpnt - 1, 0);
-                gridViewPT1[i, 2].Value = _task.MakeText(currsub, (ushort)(3 + i * 3), currpnt - 1, 0);
+                gridViewPT1[i, 0].Value = _task.MakeText(currsub, (ushort)(ECom32Item.PT1 + i * 3), currpnt - 1, 0);
+                gridViewPT1[i, 1].Value = _task.MakeText(currsub, (ushort)(ECom32Item.PIT1 + i * 3), currpnt - 1, 0);
+                gridViewPT1[i, 2].Value = _task.MakeText(currsub, (ushort)(ECom32Item.PDT1 + i * 3), currpnt - 1, 0);
                 // The stored wait code indexes waitcmbList directly. A value outside the list
                 // throws and ends the refresh through the caller's catch.
-                gridViewPT1[i, 3].Value = waitcmbList[_task.DataRD[Common.GetDicKey(currsub, (ushort)(69 + i), currpnt - 1)]];
+                gridViewPT1[i, 3].Value = waitcmbList[_task.DataRD[Common.GetDicKey(currsub, (ushort)(ECom32Item.PAT1 + i), currpnt - 1)]];
             }//← for
 
             for (short i = 0; i < 10; i++)
             {
-                gridViewPIDBlock[i, 0].Value = _task.MakeText(currsub, 63, i, 0);
-                gridViewPIDBlock[i, 1].Value = _task.MakeText(currsub, 64, i, 0);
-                gridViewPIDBlock[i, 2].Value = _task.MakeText(currsub, 65, i, 0);
-                gridViewPIDBlock[i, 3].Value = _task.MakeText(currsub, 66, i, 0);
-                gridViewPIDBlock[i, 4].Value = _task.MakeText(currsub, 67, i, 0);
+                gridViewPIDBlock[i, 0].Value = _task.MakeText(currsub, (ushort)ECom32Item.PIDInput1, i, 0);
+                gridViewPIDBlock[i, 1].Value = _task.MakeText(currsub, (ushort)ECom32Item.PIDPV1, i, 0);
+                gridViewPIDBlock[i, 2].Value = _task.MakeText(currsub, (ushort)ECom32Item.PIDStatus1, i, 0);
+                gridViewPIDBlock[i, 3].Value = _task.MakeText(currsub, (ushort)ECom32Item.PIDDirAct1, i, 0);
+                gridViewPIDBlock[i, 4].Value = _task.MakeText(currsub, (ushort)ECom32Item.PIDInputType1, i, 0);
             }//← for
 
             for (ushort i = 0; i < 143; i++)
@@ -475,7 +475,7 @@ namespace BRISAVIA
                 // Using offset 0 here would show pattern 1's value.
                 if (lstComboBoxs[i] != ComboBoxReserve && lstComboBoxs[i] != PT_cmbPTL)
                 {
-                    if (i == 119)
+                    if (i == (int)ECom32Item.UnitOperationPatNo)
                     {
                         // Combo 119 shows the selected pattern itself, not a stored value. Pattern
                         // numbers are 1-based.
