@@ -16,7 +16,7 @@ namespace BRISAVIA
             ushort nCom = 0;
             string sKey = string.Empty;
             int setEqNo = _task.OCK.SubSelectEqNo;
-            int cntPatNo = PT_cmbPTN.SelectedIndex;
+            int patternIndex = PT_cmbPTN.SelectedIndex;
             // An unset selected unit comes through as 0, so it is raised to 1 and the dialogs
             // always address a real unit number.
             setEqNo = Math.Max(1, setEqNo);
@@ -73,11 +73,11 @@ namespace BRISAVIA
                 // Wait items use a stride of one per step. Column 2 addresses PAT1 + 2.
                 f.nCom = (ushort)(nCom + e.ColumnIndex);
                 f.StepNo = (ushort)e.ColumnIndex;
-                f.hundredsDigit = (ushort)cntPatNo;
+                f.hundredsDigit = (ushort)patternIndex;
                 f.tensDigit = 0;
                 // The dictionary key must be built from the same item number, pattern and unit as
                 // the dialog fields, or the dialog opens with the value of another item.
-                sKey = Common.GetDicKey(setEqNo, (ushort)(nCom + e.ColumnIndex), cntPatNo);
+                sKey = Common.GetDicKey(setEqNo, (ushort)(nCom + e.ColumnIndex), patternIndex);
                 f.CurrentValue = _task.DataRD[sKey];
 
                 DialogResult ret = f.ShowDialog(this);
@@ -107,9 +107,9 @@ namespace BRISAVIA
                     // Pattern step values use a stride of three item numbers per step column.
                     // Column 2 of the first row addresses PT1 + 6.
                     f.nCom = (ushort)(nCom + e.ColumnIndex * 3);
-                    f.hundredsDigit = (ushort)cntPatNo;
+                    f.hundredsDigit = (ushort)patternIndex;
                     f.tensDigit = 0;
-                    sKey = Common.GetDicKey(setEqNo, (ushort)(nCom + e.ColumnIndex * 3), cntPatNo);
+                    sKey = Common.GetDicKey(setEqNo, (ushort)(nCom + e.ColumnIndex * 3), patternIndex);
                 }
                 else
                 {
@@ -270,8 +270,7 @@ namespace BRISAVIA
             {
                 return;
             }
-            Font changedFont = new Font(cb.Font.Name, cb.Font.Size, FontStyle.Bold);
-            Common.ReplaceFont(cb, changedFont);
+            Common.ReplaceFont(cb, new Font(cb.Font.Name, cb.Font.Size, FontStyle.Bold));
         }
 
         private void lstComboBoxs_MouseLeave(object sender, EventArgs e)
@@ -281,8 +280,7 @@ namespace BRISAVIA
             {
                 return;
             }
-            Font changedFont = new Font(cb.Font.Name, cb.Font.Size, FontStyle.Regular);
-            Common.ReplaceFont(cb, changedFont);
+            Common.ReplaceFont(cb, new Font(cb.Font.Name, cb.Font.Size, FontStyle.Regular));
         }
 
         private void Button1_Click(object sender, EventArgs e)
@@ -340,8 +338,7 @@ namespace BRISAVIA
             }
             int index = lstDisplay1Buttons.IndexOf(btn);
 
-            Font changedFont = new Font(btn.Font.Name, btn.Font.Size, FontStyle.Bold);
-            Common.ReplaceFont(btn, changedFont);
+            Common.ReplaceFont(btn, new Font(btn.Font.Name, btn.Font.Size, FontStyle.Bold));
             // Hover images are looked up by the same index, so the image lists must line up with
             // the button list.
             btn.Image = lstDisplay1MoveImage[index];
@@ -356,8 +353,7 @@ namespace BRISAVIA
             }
             int index = lstDisplay1Buttons.IndexOf(btn);
 
-            Font changedFont = new Font(btn.Font.Name, btn.Font.Size, FontStyle.Regular);
-            Common.ReplaceFont(btn, changedFont);
+            Common.ReplaceFont(btn, new Font(btn.Font.Name, btn.Font.Size, FontStyle.Regular));
             btn.Image = lstDisplay1LeaveImage[index];
         }
 
@@ -396,8 +392,7 @@ namespace BRISAVIA
             }
             int index = lstDisplay2Buttons.IndexOf(btn);
 
-            Font changedFont = new Font(btn.Font.Name, btn.Font.Size, FontStyle.Bold);
-            Common.ReplaceFont(btn, changedFont);
+            Common.ReplaceFont(btn, new Font(btn.Font.Name, btn.Font.Size, FontStyle.Bold));
             btn.Image = lstDisplay2MoveImage[index];
         }
 
@@ -409,8 +404,7 @@ namespace BRISAVIA
                 return;
             }
             int index = lstDisplay2Buttons.IndexOf(btn);
-            Font changedFont = new Font(btn.Font.Name, btn.Font.Size, FontStyle.Regular);
-            Common.ReplaceFont(btn, changedFont);
+            Common.ReplaceFont(btn, new Font(btn.Font.Name, btn.Font.Size, FontStyle.Regular));
             btn.Image = lstDisplay2LeaveImage[index];
         }
 

@@ -586,9 +586,7 @@ namespace BRISAVIA
 
             // A new Font is built on each move to make the label bold under the pointer.
             // MouseLeave restores regular style.
-            var fuentes = new Font(lablTemp.Font.Name, lablTemp.Font.Size, FontStyle.Bold);
-
-            Common.ReplaceFont(lablTemp, fuentes);
+            Common.ReplaceFont(lablTemp, new Font(lablTemp.Font.Name, lablTemp.Font.Size, FontStyle.Bold));
         }
 
         private void lstLables_MouseLeave(object sender, EventArgs e)
@@ -598,8 +596,7 @@ namespace BRISAVIA
             if (lablTemp == null)
                 return;
 
-            var fuentes = new Font(lablTemp.Font.Name, lablTemp.Font.Size, FontStyle.Regular);
-            Common.ReplaceFont(lablTemp, fuentes);
+            Common.ReplaceFont(lablTemp, new Font(lablTemp.Font.Name, lablTemp.Font.Size, FontStyle.Regular));
         }
 
         private void lstDataGridViews_MouseMove(object sender, DataGridViewCellMouseEventArgs e)
@@ -612,8 +609,7 @@ namespace BRISAVIA
 
             // The bold font is taken from the grid's default cell style, so only the hovered cell
             // changes.
-            var fuentes = new Font(gridTemp.DefaultCellStyle.Font.Name, gridTemp.DefaultCellStyle.Font.Size, FontStyle.Bold);
-            gridTemp[e.ColumnIndex, e.RowIndex].Style.Font = fuentes;
+            gridTemp[e.ColumnIndex, e.RowIndex].Style.Font = new Font(gridTemp.DefaultCellStyle.Font.Name, gridTemp.DefaultCellStyle.Font.Size, FontStyle.Bold);
         }
 
         private void lstDataGridViews_MouseLeave(object sender, DataGridViewCellEventArgs e)
@@ -624,8 +620,7 @@ namespace BRISAVIA
             if (gridTemp == null)
                 return;
 
-            var fuentes = new Font(gridTemp.DefaultCellStyle.Font.Name, gridTemp.DefaultCellStyle.Font.Size, FontStyle.Regular);
-            gridTemp[e.ColumnIndex, e.RowIndex].Style.Font = fuentes;
+            gridTemp[e.ColumnIndex, e.RowIndex].Style.Font = new Font(gridTemp.DefaultCellStyle.Font.Name, gridTemp.DefaultCellStyle.Font.Size, FontStyle.Regular);
         }
 
         private void lstDataGridViews_KeyDown(object sender, KeyEventArgs e)
