@@ -467,8 +467,7 @@ namespace BRISAVIA {
                                     fsize = 9;
                                 }
                                 //-----------
-                                System.Drawing.Font fonts1 = new System.Drawing.Font(_uctF1[idx].FontName, fsize, _uctF1[idx].FontStyle);
-                                Common.ReplaceFont(con1, fonts1);
+                                Common.ReplaceFont(con1, new System.Drawing.Font(_uctF1[idx].FontName, fsize, _uctF1[idx].FontStyle));
                                 //-----------
                                 if (con1.HasChildren) {
                                     foreach (Control con2 in con1.Controls) {
@@ -493,8 +492,7 @@ namespace BRISAVIA {
                                                 fsize = 9;
                                             }
                                             //-----------
-                                            System.Drawing.Font fonts2 = new System.Drawing.Font(_uctF2[idx].FontName, fsize, _uctF2[idx].FontStyle);
-                                            Common.ReplaceFont(con2, fonts2);
+                                            Common.ReplaceFont(con2, new System.Drawing.Font(_uctF2[idx].FontName, fsize, _uctF2[idx].FontStyle));
 
                                         }
                                     }

@@ -1852,7 +1852,7 @@ namespace BRISAVIA
             float ScaleH = 0;
             int nFontSize = 10;
             int iWork;
-            int oCnt = 0;
+            int index = 0;
 
             // フォーム全体にかかる倍率を取得
             ScaleW = this.Width / _uctWidth;
@@ -1864,19 +1864,19 @@ namespace BRISAVIA
             foreach (Control ctl0 in this.Controls) {
                 // A negative index means SaveSizes never recorded the control. It and its children
                 // are left as they are.
-                oCnt = Common.SearchCtrlIndex(ctl0, _uctF0);
-                if (oCnt >= 0) {
+                index = Common.SearchCtrlIndex(ctl0, _uctF0);
+                if (index >= 0) {
                     // 位置の変更
-                    ctl0.Left = (int)(ScaleW * _uctF0[oCnt].Left);
-                    ctl0.Top = (int)(ScaleH * _uctF0[oCnt].Top);
+                    ctl0.Left = (int)(ScaleW * _uctF0[index].Left);
+                    ctl0.Top = (int)(ScaleH * _uctF0[index].Top);
 
                     // サイズの変更
-                    iWork = (int)(ScaleW * _uctF0[oCnt].Width);
-                    int iHeight = (int)(ScaleH * _uctF0[oCnt].Height);
+                    iWork = (int)(ScaleW * _uctF0[index].Width);
+                    int iHeight = (int)(ScaleH * _uctF0[index].Height);
                     ctl0.Size = new Size(iWork, iHeight);
 
                     // フォント
-                    nFontSize = (int)(_uctF0[oCnt].FontSize * Math.Min(ScaleW, ScaleH));
+                    nFontSize = (int)(_uctF0[index].FontSize * Math.Min(ScaleW, ScaleH));
                     // Font rules, applied in order. lblPV and lblSV are capped at 25 pt. A font
                     // that started below 16 pt here (below 17 pt on the nested levels) is held at
                     // 16 pt. Nothing goes under 9 pt. Any other control that started larger can
@@ -1886,14 +1886,13 @@ namespace BRISAVIA
                             nFontSize = 25;
                         }
                     }
-                    if (_uctF0[oCnt].FontSize < 16 && nFontSize > 16) {
+                    if (_uctF0[index].FontSize < 16 && nFontSize > 16) {
                         nFontSize = 16;
                     }
                     if (nFontSize < 9) {
                         nFontSize = 9;
                     }
-                    Font fFont = new Font(_uctF0[oCnt].FontName, nFontSize, _uctF0[oCnt].FontStyle);
-                    Common.ReplaceFont(ctl0, fFont);
+                    Common.ReplaceFont(ctl0, new Font(_uctF0[index].FontName, nFontSize, _uctF0[index].FontStyle));
 
                     if (ctl0 is Label) {
                         Label lblCtl = (Label)ctl0;
@@ -1907,7 +1906,7 @@ namespace BRISAVIA
                                 // With Left 100, Width 50 and ScaleW 1.5 the edge is at 225, so a
                                 // label now 60 wide is placed at 165. The width used is the
                                 // label's width after the new size and font were applied.
-                                iWork = (int)(ScaleW * (_uctF0[oCnt].Left + _uctF0[oCnt].Width));
+                                iWork = (int)(ScaleW * (_uctF0[index].Left + _uctF0[index].Width));
                                 iWork = iWork - lblCtl.Width;
                                 lblCtl.Left = iWork;
                             }
@@ -1917,33 +1916,32 @@ namespace BRISAVIA
                     //=== For Control F1 ===============
                     if (ctl0.HasChildren) {
                         foreach (Control ctl1 in ctl0.Controls) {
-                            // Same steps for the second level. oCnt is reused for each level.
-                            oCnt = Common.SearchCtrlIndex(ctl1, _uctF1);
-                            if (oCnt >= 0) {
+                            // Same steps for the second level. index is reused for each level.
+                            index = Common.SearchCtrlIndex(ctl1, _uctF1);
+                            if (index >= 0) {
                                 // 位置の変更
-                                ctl1.Left = (int)(ScaleW * _uctF1[oCnt].Left);
-                                ctl1.Top = (int)(ScaleH * _uctF1[oCnt].Top);
+                                ctl1.Left = (int)(ScaleW * _uctF1[index].Left);
+                                ctl1.Top = (int)(ScaleH * _uctF1[index].Top);
 
                                 // サイズの変更
-                                iWork = (int)(ScaleW * _uctF1[oCnt].Width);
-                                iHeight = (int)(ScaleH * _uctF1[oCnt].Height);
+                                iWork = (int)(ScaleW * _uctF1[index].Width);
+                                iHeight = (int)(ScaleH * _uctF1[index].Height);
                                 ctl1.Size = new Size(iWork, iHeight);
 
                                 // フォント
-                                nFontSize = (int)(_uctF1[oCnt].FontSize * Math.Min(ScaleW, ScaleH));
+                                nFontSize = (int)(_uctF1[index].FontSize * Math.Min(ScaleW, ScaleH));
                                 if (nFontSize > 25) {
                                     if (ctl1.Name == "lblPV" || ctl1.Name == "lblSV") {
                                         nFontSize = 25;
                                     }
                                 }
-                                if (_uctF1[oCnt].FontSize < 17 && nFontSize > 16) {
+                                if (_uctF1[index].FontSize < 17 && nFontSize > 16) {
                                     nFontSize = 16;
                                 }
                                 if (nFontSize < 9) {
                                     nFontSize = 9;
                                 }
-                                Font fFont1 = new Font(_uctF1[oCnt].FontName, nFontSize, _uctF1[oCnt].FontStyle);
-                                Common.ReplaceFont(ctl1, fFont1);
+                                Common.ReplaceFont(ctl1, new Font(_uctF1[index].FontName, nFontSize, _uctF1[index].FontStyle));
 
                                 if (ctl1 is Label) {
                                     Label lblCtl = (Label)ctl1;
@@ -1953,7 +1951,7 @@ namespace BRISAVIA
                                         if (lblCtl.TextAlign == ContentAlignment.BottomRight ||
                                             lblCtl.TextAlign == ContentAlignment.MiddleRight ||
                                             lblCtl.TextAlign == ContentAlignment.TopRight) {
-                                            iWork = (int)(ScaleW * (_uctF1[oCnt].Left + _uctF1[oCnt].Width));
+                                            iWork = (int)(ScaleW * (_uctF1[index].Left + _uctF1[index].Width));
                                             iWork = iWork - lblCtl.Width;
                                             lblCtl.Left = iWork;
                                         }
@@ -1965,32 +1963,31 @@ namespace BRISAVIA
                                     foreach (Control ctl2 in ctl1.Controls) {
                                         // Third level, such as the labels inside grbMV1 and
                                         // groupBox1.
-                                        oCnt = Common.SearchCtrlIndex(ctl2, _uctF2);
-                                        if (oCnt >= 0) {
+                                        index = Common.SearchCtrlIndex(ctl2, _uctF2);
+                                        if (index >= 0) {
                                             // 位置の変更
-                                            ctl2.Left = (int)(ScaleW * _uctF2[oCnt].Left);
-                                            ctl2.Top = (int)(ScaleH * _uctF2[oCnt].Top);
+                                            ctl2.Left = (int)(ScaleW * _uctF2[index].Left);
+                                            ctl2.Top = (int)(ScaleH * _uctF2[index].Top);
 
                                             // サイズの変更
-                                            iWork = (int)(ScaleW * _uctF2[oCnt].Width);
-                                            ctl2.Size = new Size(iWork, (int)(ScaleH * _uctF2[oCnt].Height));
+                                            iWork = (int)(ScaleW * _uctF2[index].Width);
+                                            ctl2.Size = new Size(iWork, (int)(ScaleH * _uctF2[index].Height));
 
                                             // フォント
-                                            nFontSize = (int)(_uctF2[oCnt].FontSize * Math.Min(ScaleW, ScaleH));
+                                            nFontSize = (int)(_uctF2[index].FontSize * Math.Min(ScaleW, ScaleH));
                                             if (nFontSize > 25) {
                                                 if (ctl2.Name == "lblPV" || ctl2.Name == "lblSV") {
                                                     nFontSize = 25;
                                                 }
                                             }
-                                            if (_uctF2[oCnt].FontSize < 17 && nFontSize > 16) {
+                                            if (_uctF2[index].FontSize < 17 && nFontSize > 16) {
                                                 nFontSize = 16;
                                             }
                                             if (nFontSize < 9) {
                                                 nFontSize = 9;
                                             }
 
-                                            Font fFont2 = new Font(_uctF2[oCnt].FontName, nFontSize, _uctF2[oCnt].FontStyle);
-                                            Common.ReplaceFont(ctl2, fFont2);
+                                            Common.ReplaceFont(ctl2, new Font(_uctF2[index].FontName, nFontSize, _uctF2[index].FontStyle));
 
                                             if (ctl2 is Label) {
                                                 Label lblCtl2 = (Label)ctl2;
@@ -2000,7 +1997,7 @@ namespace BRISAVIA
                                                     if (lblCtl2.TextAlign == ContentAlignment.BottomRight ||
                                                         lblCtl2.TextAlign == ContentAlignment.MiddleRight ||
                                                         lblCtl2.TextAlign == ContentAlignment.TopRight) {
-                                                        iWork = (int)(ScaleW * (_uctF2[oCnt].Left + _uctF2[oCnt].Width));
+                                                        iWork = (int)(ScaleW * (_uctF2[index].Left + _uctF2[index].Width));
                                                         iWork = iWork - lblCtl2.Width;
                                                         lblCtl2.Left = iWork;
                                                     }
