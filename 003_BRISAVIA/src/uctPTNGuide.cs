@@ -222,8 +222,7 @@ namespace BRISAVIA
 					//コントロールに表示する文字の最小 2023/07/31
 					if (FSize0 < 9) FSize0 = 9;
 
-					Font tmpFont = new Font(_uctF0[ind].FontName, FSize0);
-					Common.ReplaceFont(C1, tmpFont);
+					Common.ReplaceFont(C1, new Font(_uctF0[ind].FontName, FSize0));
 					if (C1 is Label)
 					{
 						Label lb1 = (Label)C1;
@@ -362,19 +361,19 @@ namespace BRISAVIA
 		/// <param name="bPend"></param>
 		public void PaintImage(float[] stepValues, int nStep = 0, bool bRun = false, bool bPend = false)
 		{
-			Point[] pP = new Point[34];
+			Point[] points = new Point[34];
 			Point[] ptArea = new Point[4];
 			float px = 0;
 			float py = 0;
 			int AreaDt = 1;
 
 			Graphics grD = null;
-			Pen p1 = null;
+			Pen pen = null;
 
 			//表面帳
 			grD = Graphics.FromImage(picBox_Image());
 			grD.SmoothingMode = Graph.mPen.SmoothingMode;
-			p1 = new Pen(global::System.Drawing.Color.Black, 2);
+			pen = new Pen(global::System.Drawing.Color.Black, 2);
 
 			// stepValues needs at least 11 values, one per step boundary from 0 to 10. Values at or
 			// above 上限 plot at the top, and values at or below 下限 plot on the baseline, which sits
@@ -400,12 +399,12 @@ namespace BRISAVIA
 				// 3, 915 / 10 gives 91.
 				px = (picBox.Width * i) / 10;
 
-				pP[i] = new Point((int)px, picBox.Height - 5 - (int)py);
-				pP[i + 17] = new Point((int)px, picBox.Height - 5);
+				points[i] = new Point((int)px, picBox.Height - 5 - (int)py);
+				points[i + 17] = new Point((int)px, picBox.Height - 5);
 			}
 			for (int i = 1; i <= 10; i++)
 			{
-				grD.DrawLine(p1, pP[i - 1], pP[i]);
+				grD.DrawLine(pen, points[i - 1], points[i]);
 			}
 
 			if (bRun)
@@ -414,13 +413,13 @@ namespace BRISAVIA
 				{
 					// Each corner is inset by AreaDt pixels, so the fill stays inside the profile
 					// line and the grid lines.
-					ptArea[0].X = pP[0].X + AreaDt;
-					ptArea[0].Y = pP[0].Y + AreaDt;
-					ptArea[1].X = pP[1].X - AreaDt;
-					ptArea[1].Y = pP[1].Y + AreaDt;
-					ptArea[2].X = pP[1].X - AreaDt;
+					ptArea[0].X = points[0].X + AreaDt;
+					ptArea[0].Y = points[0].Y + AreaDt;
+					ptArea[1].X = points[1].X - AreaDt;
+					ptArea[1].Y = points[1].Y + AreaDt;
+					ptArea[2].X = points[1].X - AreaDt;
 					ptArea[2].Y = picBox.Height - 5 - AreaDt;
-					ptArea[3].X = pP[0].X + AreaDt;
+					ptArea[3].X = points[0].X + AreaDt;
 					ptArea[3].Y = picBox.Height - 5 - AreaDt;
 					// A pending current step is filled in the same blue as finished steps.
 					// Otherwise it is light blue.
@@ -439,27 +438,27 @@ namespace BRISAVIA
 					// Steps before nStep are finished and are filled solid blue.
 					for (int i = 0; i <= nStep - 1; i++)
 					{
-						ptArea[0].X = pP[i].X + AreaDt;
-						ptArea[0].Y = pP[i].Y + AreaDt;
-						ptArea[1].X = pP[i + 1].X - AreaDt;
-						ptArea[1].Y = pP[i + 1].Y + AreaDt;
-						ptArea[2].X = pP[i + 1].X - AreaDt;
+						ptArea[0].X = points[i].X + AreaDt;
+						ptArea[0].Y = points[i].Y + AreaDt;
+						ptArea[1].X = points[i + 1].X - AreaDt;
+						ptArea[1].Y = points[i + 1].Y + AreaDt;
+						ptArea[2].X = points[i + 1].X - AreaDt;
 						ptArea[2].Y = picBox.Height - 5 - AreaDt;
-						ptArea[3].X = pP[i].X + AreaDt;
+						ptArea[3].X = points[i].X + AreaDt;
 						ptArea[3].Y = picBox.Height - 5 - AreaDt;
 
 						grD.FillPolygon(Brushes.Blue, ptArea);
 					}
 
-					// pP[nStep + 1] is one of the eleven points set above only while nStep is 0 to
+					// points[nStep + 1] is one of the eleven points set above only while nStep is 0 to
 					// 9.
-					ptArea[0].X = pP[nStep].X + AreaDt;
-					ptArea[0].Y = pP[nStep].Y + AreaDt;
-					ptArea[1].X = pP[nStep + 1].X - AreaDt;
-					ptArea[1].Y = pP[nStep + 1].Y + AreaDt;
-					ptArea[2].X = pP[nStep + 1].X - AreaDt;
+					ptArea[0].X = points[nStep].X + AreaDt;
+					ptArea[0].Y = points[nStep].Y + AreaDt;
+					ptArea[1].X = points[nStep + 1].X - AreaDt;
+					ptArea[1].Y = points[nStep + 1].Y + AreaDt;
+					ptArea[2].X = points[nStep + 1].X - AreaDt;
 					ptArea[2].Y = picBox.Height - 5 - AreaDt;
-					ptArea[3].X = pP[nStep].X + AreaDt;
+					ptArea[3].X = points[nStep].X + AreaDt;
 					ptArea[3].Y = picBox.Height - 5 - AreaDt;
 					if (bPend)
 					{
@@ -473,7 +472,7 @@ namespace BRISAVIA
 				}
 			}
 			grD.Dispose();
-			p1.Dispose();
+			pen.Dispose();
 			picBox.Refresh();
 
 		}
