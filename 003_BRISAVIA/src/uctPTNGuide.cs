@@ -144,7 +144,6 @@ namespace BRISAVIA
 			//この呼び出しはデザイナーで必要です。
 			InitializeComponent();
 			InitLang_uctPTNGuide();
-			string sErrMsg;
 
 			try
 			{
@@ -173,8 +172,7 @@ namespace BRISAVIA
 			}
 			catch (Exception ex)
 			{
-				sErrMsg = ex.Message;
-				MessageBox.Show(sErrMsg, MethodBase.GetCurrentMethod().Name);		//error
+				MessageBox.Show(ex.Message, MethodBase.GetCurrentMethod().Name);		//error
 			}
 		}
 
@@ -224,8 +222,7 @@ namespace BRISAVIA
 					//コントロールに表示する文字の最小 2023/07/31
 					if (FSize0 < 9) FSize0 = 9;
 
-					Font tmpFont = new Font(_uctF0[ind].FontName, FSize0);
-					Common.ReplaceFont(C1, tmpFont);
+					Common.ReplaceFont(C1, new Font(_uctF0[ind].FontName, FSize0));
 					if (C1 is Label)
 					{
 						Label lb1 = (Label)C1;
@@ -358,36 +355,36 @@ namespace BRISAVIA
 		/// <summary>
 		/// 台帳の表示
 		/// </summary>
-		/// <param name="fZenBff"></param>
+		/// <param name="stepValues"></param>
 		/// <param name="nStep"></param>
 		/// <param name="bRun"></param>
 		/// <param name="bPend"></param>
-		public void PaintImage(float[] fZenBff, int nStep = 0, bool bRun = false, bool bPend = false)
+		public void PaintImage(float[] stepValues, int nStep = 0, bool bRun = false, bool bPend = false)
 		{
-			Point[] pP = new Point[34];
+			Point[] points = new Point[34];
 			Point[] ptArea = new Point[4];
 			float px = 0;
 			float py = 0;
 			int AreaDt = 1;
 
 			Graphics grD = null;
-			Pen p1 = null;
+			Pen pen = null;
 
 			//表面帳
 			grD = Graphics.FromImage(picBox_Image());
 			grD.SmoothingMode = Graph.mPen.SmoothingMode;
-			p1 = new Pen(global::System.Drawing.Color.Black, 2);
+			pen = new Pen(global::System.Drawing.Color.Black, 2);
 
-			// fZenBff needs at least 11 values, one per step boundary from 0 to 10. Values at or
+			// stepValues needs at least 11 values, one per step boundary from 0 to 10. Values at or
 			// above 上限 plot at the top, and values at or below 下限 plot on the baseline, which sits
 			// 5 pixels above the bottom edge.
 			for (int i = 0; i <= 10; i++)
 			{
-				if (fZenBff[i] >= Graph.mHani.上限)
+				if (stepValues[i] >= Graph.mHani.上限)
 				{
 					py = picBox.Height - 5;
 				}
-				else if (fZenBff[i] <= Graph.mHani.下限)
+				else if (stepValues[i] <= Graph.mHani.下限)
 				{
 					py = 0;
 				}
@@ -395,19 +392,19 @@ namespace BRISAVIA
 				{
 					// For example, with 上限 100, 下限 0 and a height of 105, the value 50 gives py =
 					// 0.5 * 100 = 50, so the point is drawn at Y = 100 - 50 = 50.
-					py = ((fZenBff[i] - Graph.mHani.下限) / (Graph.mHani.上限 - Graph.mHani.下限)) * (picBox.Height - 5);
+					py = ((stepValues[i] - Graph.mHani.下限) / (Graph.mHani.上限 - Graph.mHani.下限)) * (picBox.Height - 5);
 				}
 
 				// Both operands are int, so this is integer division. With a width of 305 and i =
 				// 3, 915 / 10 gives 91.
 				px = (picBox.Width * i) / 10;
 
-				pP[i] = new Point((int)px, picBox.Height - 5 - (int)py);
-				pP[i + 17] = new Point((int)px, picBox.Height - 5);
+				points[i] = new Point((int)px, picBox.Height - 5 - (int)py);
+				points[i + 17] = new Point((int)px, picBox.Height - 5);
 			}
 			for (int i = 1; i <= 10; i++)
 			{
-				grD.DrawLine(p1, pP[i - 1], pP[i]);
+				grD.DrawLine(pen, points[i - 1], points[i]);
 			}
 
 			if (bRun)
@@ -416,17 +413,17 @@ namespace BRISAVIA
 				{
 					// Each corner is inset by AreaDt pixels, so the fill stays inside the profile
 					// line and the grid lines.
-					ptArea[0].X = pP[0].X + AreaDt;
-					ptArea[0].Y = pP[0].Y + AreaDt;
-					ptArea[1].X = pP[1].X - AreaDt;
-					ptArea[1].Y = pP[1].Y + AreaDt;
-					ptArea[2].X = pP[1].X - AreaDt;
+					ptArea[0].X = points[0].X + AreaDt;
+					ptArea[0].Y = points[0].Y + AreaDt;
+					ptArea[1].X = points[1].X - AreaDt;
+					ptArea[1].Y = points[1].Y + AreaDt;
+					ptArea[2].X = points[1].X - AreaDt;
 					ptArea[2].Y = picBox.Height - 5 - AreaDt;
-					ptArea[3].X = pP[0].X + AreaDt;
+					ptArea[3].X = points[0].X + AreaDt;
 					ptArea[3].Y = picBox.Height - 5 - AreaDt;
 					// A pending current step is filled in the same blue as finished steps.
 					// Otherwise it is light blue.
-					if (Convert.ToBoolean(bPend))
+					if (bPend)
 					{
 						grD.FillPolygon(Brushes.Blue, ptArea);
 					}
@@ -441,29 +438,29 @@ namespace BRISAVIA
 					// Steps before nStep are finished and are filled solid blue.
 					for (int i = 0; i <= nStep - 1; i++)
 					{
-						ptArea[0].X = pP[i].X + AreaDt;
-						ptArea[0].Y = pP[i].Y + AreaDt;
-						ptArea[1].X = pP[i + 1].X - AreaDt;
-						ptArea[1].Y = pP[i + 1].Y + AreaDt;
-						ptArea[2].X = pP[i + 1].X - AreaDt;
+						ptArea[0].X = points[i].X + AreaDt;
+						ptArea[0].Y = points[i].Y + AreaDt;
+						ptArea[1].X = points[i + 1].X - AreaDt;
+						ptArea[1].Y = points[i + 1].Y + AreaDt;
+						ptArea[2].X = points[i + 1].X - AreaDt;
 						ptArea[2].Y = picBox.Height - 5 - AreaDt;
-						ptArea[3].X = pP[i].X + AreaDt;
+						ptArea[3].X = points[i].X + AreaDt;
 						ptArea[3].Y = picBox.Height - 5 - AreaDt;
 
 						grD.FillPolygon(Brushes.Blue, ptArea);
 					}
 
-					// pP[nStep + 1] is one of the eleven points set above only while nStep is 0 to
+					// points[nStep + 1] is one of the eleven points set above only while nStep is 0 to
 					// 9.
-					ptArea[0].X = pP[nStep].X + AreaDt;
-					ptArea[0].Y = pP[nStep].Y + AreaDt;
-					ptArea[1].X = pP[nStep + 1].X - AreaDt;
-					ptArea[1].Y = pP[nStep + 1].Y + AreaDt;
-					ptArea[2].X = pP[nStep + 1].X - AreaDt;
+					ptArea[0].X = points[nStep].X + AreaDt;
+					ptArea[0].Y = points[nStep].Y + AreaDt;
+					ptArea[1].X = points[nStep + 1].X - AreaDt;
+					ptArea[1].Y = points[nStep + 1].Y + AreaDt;
+					ptArea[2].X = points[nStep + 1].X - AreaDt;
 					ptArea[2].Y = picBox.Height - 5 - AreaDt;
-					ptArea[3].X = pP[nStep].X + AreaDt;
+					ptArea[3].X = points[nStep].X + AreaDt;
 					ptArea[3].Y = picBox.Height - 5 - AreaDt;
-					if (Convert.ToBoolean(bPend))
+					if (bPend)
 					{
 						grD.FillPolygon(Brushes.Blue, ptArea);
 					}
@@ -475,7 +472,7 @@ namespace BRISAVIA
 				}
 			}
 			grD.Dispose();
-			p1.Dispose();
+			pen.Dispose();
 			picBox.Refresh();
 
 		}

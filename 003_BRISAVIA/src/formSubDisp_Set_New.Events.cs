@@ -16,7 +16,7 @@ namespace BRISAVIA
             ushort nCom = 0;
             string sKey = string.Empty;
             int setEqNo = _task.OCK.SubSelectEqNo;
-            int cntPatNo = PT_cmbPTN.SelectedIndex;
+            int patternIndex = PT_cmbPTN.SelectedIndex;
             // An unset selected unit comes through as 0, so it is raised to 1 and the dialogs
             // always address a real unit number.
             setEqNo = Math.Max(1, setEqNo);
@@ -73,11 +73,11 @@ namespace BRISAVIA
                 // Wait items use a stride of one per step. Column 2 addresses PAT1 + 2.
                 f.nCom = (ushort)(nCom + e.ColumnIndex);
                 f.StepNo = (ushort)e.ColumnIndex;
-                f.hundredsDigit = (ushort)cntPatNo;
+                f.hundredsDigit = (ushort)patternIndex;
                 f.tensDigit = 0;
                 // The dictionary key must be built from the same item number, pattern and unit as
                 // the dialog fields, or the dialog opens with the value of another item.
-                sKey = Common.GetDicKey(setEqNo, (ushort)(nCom + e.ColumnIndex), cntPatNo);
+                sKey = Common.GetDicKey(setEqNo, (ushort)(nCom + e.ColumnIndex), patternIndex);
                 f.CurrentValue = _task.DataRD[sKey];
 
                 DialogResult ret = f.ShowDialog(this);
@@ -107,9 +107,9 @@ namespace BRISAVIA
                     // Pattern step values use a stride of three item numbers per step column.
                     // Column 2 of the first row addresses PT1 + 6.
                     f.nCom = (ushort)(nCom + e.ColumnIndex * 3);
-                    f.hundredsDigit = (ushort)cntPatNo;
+                    f.hundredsDigit = (ushort)patternIndex;
                     f.tensDigit = 0;
-                    sKey = Common.GetDicKey(setEqNo, (ushort)(nCom + e.ColumnIndex * 3), cntPatNo);
+                    sKey = Common.GetDicKey(setEqNo, (ushort)(nCom + e.ColumnIndex * 3), patternIndex);
                 }
                 else
                 {
@@ -156,7 +156,7 @@ namespace BRISAVIA
                 string sKey = string.Empty;
                 ushort nCom;
                 int setEqNo = _task.OCK.SubSelectEqNo;
-                int apno = _task.SetPatternNo;
+                int patternNo = _task.SetPatternNo;
                 setEqNo = Math.Max(1, setEqNo);   //通信相手が未設定の場合もあるからその時は1にしておく
 
                 ComboBox cb = sender as ComboBox;
@@ -198,11 +198,11 @@ namespace BRISAVIA
                 {
                     // The overfilling method is kept per pattern, so its key uses the zero-based
                     // pattern number. Pattern 3 gives index 2.
-                    sKey = Common.GetDicKey(setEqNo, (ushort)nCom, apno - 1);
+                    sKey = Common.GetDicKey(setEqNo, nCom, patternNo - 1);
                 }
                 else
                 {
-                    sKey = Common.GetDicKey(setEqNo, (ushort)nCom, 0);
+                    sKey = Common.GetDicKey(setEqNo, nCom, 0);
                 }
                 short currentIndex;
                 if (nCom == (ushort)ECom32Item.UnitOperationPatNo)
@@ -211,7 +211,7 @@ namespace BRISAVIA
                 }
                 else
                 {
-                    currentIndex = (short)_task.DataRD[sKey];
+                    currentIndex = _task.DataRD[sKey];
                 }
                 // Nothing is sent when the selection already matches the held value. This also
                 // stops a write when the selection is set from code during a refresh.
@@ -230,7 +230,7 @@ namespace BRISAVIA
                 {
                     // Restoring the old index raises this handler again. The equality check above
                     // then returns without writing.
-                    cb.SelectedIndex = (int)_task.DataRD[sKey];
+                    cb.SelectedIndex = _task.DataRD[sKey];
                     return;
                 }
                 if (nCom == (ushort)ECom32Item.UnitOperationPatNo)
@@ -244,9 +244,9 @@ namespace BRISAVIA
                     sendData = API.Right("0000" + API.ConvShortToHex((short)cb.SelectedIndex), 4);
                     if (nCom == (ushort)ECom32Item.OveFillingMethod)
                     {
-                        // The overfilling method is written to the current pattern's slot, apno -
+                        // The overfilling method is written to the current pattern's slot, patternNo -
                         // 1. All other items go to slot 0.
-                        _task.Sendcomm.OneItemWrite(setEqNo, nCom, (ushort)(apno - 1), 0, sendData, true);
+                        _task.Sendcomm.OneItemWrite(setEqNo, nCom, (ushort)(patternNo - 1), 0, sendData, true);
                     }
                     else
                     {
@@ -257,10 +257,9 @@ namespace BRISAVIA
             }
             catch (Exception ex)
             {
-                String Msg = ex.Message;
                 // Failures are reported in a message box whose title is this method's name, and
                 // the screen stays open.
-                System.Windows.Forms.MessageBox.Show(Msg, System.Reflection.MethodBase.GetCurrentMethod().Name);
+                System.Windows.Forms.MessageBox.Show(ex.Message, System.Reflection.MethodBase.GetCurrentMethod().Name);
             }
         }
 
@@ -271,10 +270,7 @@ namespace BRISAVIA
             {
                 return;
             }
-            int index = lstComboBoxs.IndexOf(cb);
-
-            Font changedFont = new Font(cb.Font.Name, cb.Font.Size, FontStyle.Bold);
-            Common.ReplaceFont(cb, changedFont);
+            Common.ReplaceFont(cb, new Font(cb.Font.Name, cb.Font.Size, FontStyle.Bold));
         }
 
         private void lstComboBoxs_MouseLeave(object sender, EventArgs e)
@@ -284,10 +280,7 @@ namespace BRISAVIA
             {
                 return;
             }
-            int index = lstComboBoxs.IndexOf(cb);
-
-            Font changedFont = new Font(cb.Font.Name, cb.Font.Size, FontStyle.Regular);
-            Common.ReplaceFont(cb, changedFont);
+            Common.ReplaceFont(cb, new Font(cb.Font.Name, cb.Font.Size, FontStyle.Regular));
         }
 
         private void Button1_Click(object sender, EventArgs e)
@@ -345,8 +338,7 @@ namespace BRISAVIA
             }
             int index = lstDisplay1Buttons.IndexOf(btn);
 
-            Font changedFont = new Font(btn.Font.Name, btn.Font.Size, FontStyle.Bold);
-            Common.ReplaceFont(btn, changedFont);
+            Common.ReplaceFont(btn, new Font(btn.Font.Name, btn.Font.Size, FontStyle.Bold));
             // Hover images are looked up by the same index, so the image lists must line up with
             // the button list.
             btn.Image = lstDisplay1MoveImage[index];
@@ -361,8 +353,7 @@ namespace BRISAVIA
             }
             int index = lstDisplay1Buttons.IndexOf(btn);
 
-            Font changedFont = new Font(btn.Font.Name, btn.Font.Size, FontStyle.Regular);
-            Common.ReplaceFont(btn, changedFont);
+            Common.ReplaceFont(btn, new Font(btn.Font.Name, btn.Font.Size, FontStyle.Regular));
             btn.Image = lstDisplay1LeaveImage[index];
         }
 
@@ -401,8 +392,7 @@ namespace BRISAVIA
             }
             int index = lstDisplay2Buttons.IndexOf(btn);
 
-            Font changedFont = new Font(btn.Font.Name, btn.Font.Size, FontStyle.Bold);
-            Common.ReplaceFont(btn, changedFont);
+            Common.ReplaceFont(btn, new Font(btn.Font.Name, btn.Font.Size, FontStyle.Bold));
             btn.Image = lstDisplay2MoveImage[index];
         }
 
@@ -414,8 +404,7 @@ namespace BRISAVIA
                 return;
             }
             int index = lstDisplay2Buttons.IndexOf(btn);
-            Font changedFont = new Font(btn.Font.Name, btn.Font.Size, FontStyle.Regular);
-            Common.ReplaceFont(btn, changedFont);
+            Common.ReplaceFont(btn, new Font(btn.Font.Name, btn.Font.Size, FontStyle.Regular));
             btn.Image = lstDisplay2LeaveImage[index];
         }
 
@@ -855,7 +844,7 @@ namespace BRISAVIA
         {
             // The file dialog is modal and built anew each time. Its result is not used.
             formSubDisp_File f = new formSubDisp_File(_task);
-            DialogResult dr = f.ShowDialog(this);
+            f.ShowDialog(this);
         }
 
         private void OneUnitYToolStripMenuItem_Click(object sender, EventArgs e)
@@ -912,7 +901,7 @@ namespace BRISAVIA
         private void SettingValueCopyOnTheScreenCToolStripMenuItem_Click_1(object sender, EventArgs e)
         {
             formSubDisp_File f = new formSubDisp_File(_task);
-            DialogResult dr = f.ShowDialog(this);
+            f.ShowDialog(this);
         }
 
         private void PrintPToolStripMenuItem_Click(object sender, EventArgs e)
