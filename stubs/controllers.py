@@ -8,7 +8,7 @@ answers as a controller: read (03), write single (06), write multiple (10), with
 checksum, only for its own unit numbers. Every written value is kept per unit and register and
 read back; a register never written holds that table's factory default. Writes to the command
 items RUN/STOP, AT, ADV and HOLD set the status bits that the program polls (RUN also starts the
-selected pattern at step 1), by the register codes of 003_BRISAVIA/src/DadrPCB1.dat.
+selected pattern at step 1), by the register codes of BRISAVIA/DadrPCB1.dat.
 
   controllers.py start --dir DIR [--port COM1] [--protocol rtu|ascii|stx] [--units 1,2]
                        [--seed FILE] [--map FILE] [--at-seconds 3]
@@ -26,7 +26,7 @@ import argparse, json, os, selectors, signal, socket, subprocess, sys, time
 
 HERE = os.path.dirname(os.path.abspath(__file__))
 SHIM = os.path.join(HERE, "obj", "ptyshim.so")
-DEFAULT_MAP = os.path.join(HERE, "..", "003_BRISAVIA", "src", "DadrPCB1.dat")
+DEFAULT_MAP = os.path.join(HERE, "..", "BRISAVIA", "DadrPCB1.dat")
 
 # Mon3 (item 136) bits, the same values as TaskMgr's MON_RUNSTOP_* constants.
 RUN, DH, ATSTEP, HOLD, ADV, END, WAITING = 0x01, 0x02, 0x04, 0x08, 0x10, 0x20, 0x80
