@@ -415,9 +415,8 @@ namespace BRISAVIA
             {
                 return dtDateTime.ToOADate();
             }
-            catch (Exception ex)
+            catch (Exception)
             {
-                _ = ex.Message;
             }
 
             return 0;
